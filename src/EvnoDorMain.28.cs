@@ -597,7 +597,7 @@ namespace IxraLia
 
             // The component is bound late through its COM ProgID. If it is not registered, this
             // throws, and nothing in this method catches it.
-            object asd = Activator.CreateInstance(Type.GetTypeFromProgID("iftWinExAdapter.clsAdapter"));            
+            object asd = Activator.CreateInstance(ProgIdType.GetTypeFromProgID("iftWinExAdapter.clsAdapter"));            
             object asd2 = asd.GetType().InvokeMember(
                 "serviceCall",
                  System.Reflection.BindingFlags.InvokeMethod,

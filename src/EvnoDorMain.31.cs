@@ -73,7 +73,7 @@ namespace IxraLia
             xmlDoc.WriteTo(xw);
             String XmlInput = sw.ToString();
             //커넥션 객체 생성
-            object connection = Activator.CreateInstance(Type.GetTypeFromProgID("iftWinExAdapter.clsAdapter"));
+            object connection = Activator.CreateInstance(ProgIdType.GetTypeFromProgID("iftWinExAdapter.clsAdapter"));
 
             //프로시저호출
             object oResult = connection.GetType().InvokeMember("serviceCall", System.Reflection.BindingFlags.InvokeMethod, null, connection, new object[] { Program.pgm.FormatXml(xmlDoc.InnerXml) });
@@ -468,7 +468,7 @@ namespace IxraLia
             xmlDoc.WriteTo(xw);
             String XmlInput = sw.ToString();
             //커넥션 객체 생성
-            object connection = Activator.CreateInstance(Type.GetTypeFromProgID("iftWinExAdapter.clsAdapter"));
+            object connection = Activator.CreateInstance(ProgIdType.GetTypeFromProgID("iftWinExAdapter.clsAdapter"));
 
             //프로시저호출
             object oResult = connection.GetType().InvokeMember("serviceCall", System.Reflection.BindingFlags.InvokeMethod, null, connection, new object[] { Program.pgm.FormatXml(xmlDoc.InnerXml) });
@@ -817,7 +817,7 @@ namespace IxraLia
             xmlDoc.WriteTo(xw);
             String XmlInput = sw.ToString();
             //커넥션 객체 생성
-            object connection = Activator.CreateInstance(Type.GetTypeFromProgID("iftWinExAdapter.clsAdapter"));
+            object connection = Activator.CreateInstance(ProgIdType.GetTypeFromProgID("iftWinExAdapter.clsAdapter"));
 
             //프로시저호출
             object oResult = connection.GetType().InvokeMember("serviceCall", System.Reflection.BindingFlags.InvokeMethod, null, connection, new object[] { Program.pgm.FormatXml(xmlDoc.InnerXml) });

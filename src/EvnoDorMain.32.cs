@@ -75,7 +75,7 @@ namespace IxraLia
 			xmlData.WriteTo(tx1);
 			string strXMLData = sw1.ToString();
 		
-			object iftWinExAdapter = Activator.CreateInstance(Type.GetTypeFromProgID("iftWinExAdapter.clsAdapter"));
+			object iftWinExAdapter = Activator.CreateInstance(ProgIdType.GetTypeFromProgID("iftWinExAdapter.clsAdapter"));
 			object retVal = iftWinExAdapter.GetType().InvokeMember("serviceCall", System.Reflection.BindingFlags.InvokeMethod, null, iftWinExAdapter, new object[] { Program.pgm.FormatXml(xmlData.InnerXml) });
 			
 			// Three outcomes: "" when the adapter returns an empty string, "ISERROR" when the

@@ -126,7 +126,7 @@ namespace IxraLia
             string strSendXml = stringWriter.ToString();
             // The ProgID is resolved at run time. If the adapter is not registered,
             // GetTypeFromProgID returns null and CreateInstance throws out of this method.
-            object winForm = Activator.CreateInstance(Type.GetTypeFromProgID("iftWinExAdapter.clsAdapter"));
+            object winForm = Activator.CreateInstance(ProgIdType.GetTypeFromProgID("iftWinExAdapter.clsAdapter"));
             object result = winForm.GetType().InvokeMember("serviceCall", BindingFlags.InvokeMethod, null, winForm, new object[] { Program.pgm.FormatXml(iDoc.InnerXml) });
             XmlDocument oriDocument = new XmlDocument();
             String retText = ""; String retText006 = "";
@@ -550,7 +550,7 @@ namespace IxraLia
             Program.pgm.AddXmlNode(iDoc, "root", "txnrmEndYm", "2019");
             Program.pgm.AddXmlNode(iDoc, "root", "txnrmYm", "201912");
 
-            object obj = Activator.CreateInstance(Type.GetTypeFromProgID("iftWinExAdapter.clsAdapter"));
+            object obj = Activator.CreateInstance(ProgIdType.GetTypeFromProgID("iftWinExAdapter.clsAdapter"));
             object ret = obj.GetType().InvokeMember("serviceCall", BindingFlags.InvokeMethod, null, obj, new object[] { Program.pgm.FormatXml(iDoc.InnerXml) });
 
             XmlDocument xDoc = new XmlDocument();

@@ -32,7 +32,7 @@ namespace IxraLia
 			try {
                 // Late-bound COM lookup; if the engine is not installed this throws, and the catch
                 // offers the library download.
-                object objCryptENC = Activator.CreateInstance(Type.GetTypeFromProgID("iftCoreEngine.iftGate"));
+                object objCryptENC = Activator.CreateInstance(ProgIdType.GetTypeFromProgID("iftCoreEngine.iftGate"));
                 Object signCert = objCryptENC.GetType().InvokeMember("getUserCert", BindingFlags.InvokeMethod, null, objCryptENC, new Object[] { "" });
                 
                 JsonTextParser parser = new JsonTextParser();    //## 인스턴스에는 몇가지 조회할 수 있는 프로퍼티가 존재.

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace IxraLia
 {
-    static class Program
+    static partial class Program
     {
         /// <summary>
         /// 해당 응용 프로그램의 주 진입점입니다.

@@ -94,7 +94,7 @@ namespace IxraLia
             
             // Late-bound COM call: the adapter is found by ProgID and serviceCall takes the
             // request XML string and returns the response as a string.
-            Object iftWinEx = Activator.CreateInstance(Type.GetTypeFromProgID("iftWinExAdapter.clsAdapter"));
+            Object iftWinEx = Activator.CreateInstance(ProgIdType.GetTypeFromProgID("iftWinExAdapter.clsAdapter"));
             Object iftResResult = iftWinEx.GetType().InvokeMember("serviceCall", System.Reflection.BindingFlags.InvokeMethod, null, iftWinEx, new object[] { Program.pgm.FormatXml(xmlReqApi.InnerXml) });
 
             XmlDocument xmlResResult = new XmlDocument();

@@ -1,0 +1,176 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using System.Xml;
+using IxraLia;
+using Xunit;
+
+namespace IxraLia.Tests
+{
+    /// <summary>
+    /// J16 (a tax agent picks a client company in subPopup41, through the scraping stand-in) and the
+    /// agency checklist page subForm5.
+    /// </summary>
+    public class ClientPickTests
+    {
+        static ProgramGlobals Pgm
+        {
+            get { return (ProgramGlobals)typeof(subPopup41).Assembly.GetType("IxraLia.Program").GetField("pgm").GetValue(null); }
+        }
+
+        static T Field<T>(object target, string name)
+        {
+            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
+        }
+
+        /// <summary>
+        /// A portal data folder of the test's own, for the stand-in to answer from.
+        /// </summary>
+        static void UsePortalData()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "bizq-portal-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            File.WriteAllLines(Path.Combine(folder, "clients.tsv"), new[] {
+                "resno\tafaDt\tagrDt\ttxprNm\ttnmNm\tbsno",
+                "214-86-00001\t20190301\t20190305\t이가람\t(주)가람테크\t",
+                "800101-1000000\t20180115\t\t박바다\t바다식당\t305-12-34567",
+                "409-81-11111\t20170610\t20170612\t최옛날\t(주)옛날물산\t" });
+            File.WriteAllLines(Path.Combine(folder, "companies.tsv"), new[] {
+                "bizNo\tsignCert\ttxprNm\trprsTxprNm\tcrpno\trprsResno\titmNm\tbcNm\tldAdr\troadAdr\ttxprStatNm",
+                "214-86-00001\t\t(주)가람테크\t이가람\t110111-7654321\t\t\t\t\t\t계속사업자",
+                "305-12-34567\t\t바다식당\t박바다\t\t800101-1000000\t\t\t\t\t계속사업자",
+                "409-81-11111\t\t(주)옛날물산\t최옛날\t120111-1111111\t\t\t\t\t\t폐업자" });
+            Environment.SetEnvironmentVariable("BIZQ_PORTAL_DATA", folder);
+        }
+
+        /// <summary>
+        /// Answers every message box as it opens (they are modal) and keeps its caption and text.
+        /// </summary>
+        sealed class MessageBoxes : IDisposable
+        {
+            readonly Timer timer = new Timer { Interval = 50 };
+            public readonly List<string> Texts = new List<string>();
+
+            public MessageBoxes()
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                    {
+                        Texts.Add(box.Text + "|" + box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
+                        box.Controls.OfType<Button>().First().PerformClick();
+                    }
+                };
+                timer.Start();
+            }
+
+            public void Dispose()
+            {
+                timer.Dispose();
+            }
+        }
+
+        static subPopup41 OpenClientList()
+        {
+            UsePortalData();
+            Pgm.xmlZ1001 = new XmlDocument();
+            subPopup41 popup = new subPopup41();
+            popup.Show();
+            return popup;
+        }
+
+        [Fact]
+        public void AgentPicksAnIndividualClientFromThePortalList()
+        {
+            using (MessageBoxes boxes = new MessageBoxes())
+            {
+                subPopup41 popup = OpenClientList();
+                DataGridView grid = Field<DataGridView>(popup, "dataGridView1");
+
+                Assert.Equal(3, grid.Rows.Count);
+                Assert.Equal(new object[] { "214-86-00001", "(주)가람테크", "이가람", "법인사업자", "2019-03-01", "2019-03-05" },
+                             grid.Rows[0].Cells.Cast<DataGridViewCell>().Select(c => c.Value).ToArray());
+
+                grid.CurrentCell = grid.Rows[1].Cells[0];
+                Field<Button>(popup, "btn_Ok").PerformClick();
+
+                Assert.Equal(DialogResult.OK, popup.DialogResult);
+                Assert.False(popup.Visible);
+                Assert.Equal(new[] { "305", "12", "34567" }, new[] { Pgm.corpInfo.bizNo1, Pgm.corpInfo.bizNo2, Pgm.corpInfo.bizNo3 });
+                Assert.Equal("바다식당", Pgm.corpInfo.corpNm);
+                Assert.Equal("박바다", Pgm.corpInfo.rpstvNm);
+                Assert.Equal(2, Pgm.corpInfo.jobGubn);
+            }
+        }
+
+        [Fact]
+        public void ClosedClientIsRefusedByTheStatusCheck()
+        {
+            using (MessageBoxes boxes = new MessageBoxes())
+            {
+                subPopup41 popup = OpenClientList();
+                DataGridView grid = Field<DataGridView>(popup, "dataGridView1");
+
+                grid.CurrentCell = grid.Rows[2].Cells[0];
+                Field<Button>(popup, "btn_Ok").PerformClick();
+
+                Assert.NotEqual(DialogResult.OK, popup.DialogResult);
+                Assert.True(popup.Visible);
+                Assert.Contains(boxes.Texts, t => t.StartsWith("Error!") && t.Contains("폐업자"));
+                popup.Dispose();
+            }
+        }
+
+        class WizardHost : Form, frmBizQForm
+        {
+            public bool nextEnabled;
+
+            public void call_ChangeEnableNext(bool enable)
+            {
+                nextEnabled = enable;
+            }
+        }
+
+        [Fact]
+        public void AgencyChoicesAreSavedWhenTheUserLeavesThePage()
+        {
+            using (MessageBoxes boxes = new MessageBoxes())
+            using (WizardHost host = new WizardHost())
+            {
+                bool[] saved = Enumerable.Repeat(true, 28).ToArray();
+                saved[3] = false;
+                Pgm.chkTrgtArray = saved;
+                Panel panel = new Panel();
+                host.Controls.Add(panel);
+                subForm5 page = new subForm5 { TopLevel = false };
+                panel.Controls.Add(page);
+                host.Show();
+                page.Show();
+
+                Assert.True(host.nextEnabled);
+                Assert.False(Field<CheckBox>(page, "check4").Checked);
+
+                Field<CheckBox>(page, "check1").Checked = false;
+                Field<CheckBox>(page, "check4").Checked = true;
+                MethodInfo leave = typeof(subForm5).GetMethod("subForm5_Leave", BindingFlags.Instance | BindingFlags.NonPublic);
+                leave.Invoke(page, new object[] { page, EventArgs.Empty });
+
+                Assert.False(Pgm.chkTrgtArray[0]);
+                Assert.Equal(27, Pgm.chkTrgtArray.Count(c => c));
+                Assert.True(page.check_validation());
+
+                foreach (int i in Enumerable.Range(1, 28))
+                {
+                    Field<CheckBox>(page, "check" + i).Checked = false;
+                }
+                leave.Invoke(page, new object[] { page, EventArgs.Empty });
+
+                Assert.False(page.check_validation());
+                Assert.Contains(boxes.Texts, t => t.Contains("제출대상 기관이 선택되지 않았습니다."));
+            }
+        }
+    }
+}
