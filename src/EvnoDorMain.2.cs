@@ -166,7 +166,14 @@ namespace IxraLia
                 rsBaseUrl = "http://rs.pelmelor.example";
             }
 
-            
+            // App.config 의 ConvServerURL 이 있으면 세 주소 모두 그 서버를 가리킨다.
+            string convServerURL = System.Configuration.ConfigurationManager.AppSettings["ConvServerURL"];
+            if (!string.IsNullOrEmpty(convServerURL))
+            {
+                baseURL = convServerURL;
+                vatBaseURL = convServerURL;
+                rsBaseUrl = convServerURL;
+            }
         }
 
 
