@@ -1,6 +1,5 @@
 #region Using directives
 
-using BusinessEzSmTax;
 using SourceGrid;
 
 using System;

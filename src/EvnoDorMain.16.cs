@@ -8,20 +8,14 @@ using System.Text;
 using System.Collections.Generic;
 
 using SourceGrid2;
-using SourceGrid2.Cells;
 using SourceGrid2.Cells.Real;
 using SourceGrid2.DataModels;
 using SourceGrid2.VisualModels;
-using SourceLibrary.Xml;
 using zlib;
 
-using DigitalCenter.ExcelConvert;
 
-using DigitalCenter.TouchEn.Ns3.Conv;
 
-using Extension;
 
-using Extension.Encryption;
 using System.Net.Json;
 
 namespace IxraLia

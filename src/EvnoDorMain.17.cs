@@ -6,18 +6,13 @@ using System.Text;
 using System.Xml;
 using System.Net;
 using System.Collections.Generic;
-using SourceLibrary;
 using SmartXLS;
 
-using scpAutoPattern;
-using LUlti;
-using MData;
 
 
 using System.Net.Json;
 
 
-using MGVatConv;
 
 namespace IxraLia
 {

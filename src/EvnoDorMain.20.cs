@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using SourceGrid2;
-using SourceLibrary.Excel;
 using SourceGrid;
 using System.Net;
 using System.Net.Json;

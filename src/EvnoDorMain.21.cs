@@ -14,26 +14,6 @@ using Microsoft.Win32;
 using SourceGrid;
 using SourceGrid.Cells;
 using SourceGrid.Cells.Controllers;
-using SourceGrid.Cells.Editors;
-using SourceDef;
-using SourceDir;
-using SourceLibrary.Common;
-using SourceLibrary.Data.SqlClient;
-using SourceLibrary.Model;
-using SourceLibrary.Query;
-using SourceLibrary.View.eFORM;
-using SourceLibrary.View.eFORM.Success;
-using SourceLibrary.View.WinForm;
-using SourceLibrary.View.WinForm.Query;
-using SourceLibrary.View.WinForm.Success;
-using SourceLibrary.Xml;
-using SourceLibrary.Xml.XPath;
-using SourceTable;
-using SourceUp;
-using SourceLibrary.View.eFORM.DzBlogin;
-using SourceConverter;
-using com.dorvonia.sync.account;
-using SourceLibrary.View.eFORM.DzOnlineView;
 
 namespace IxraLia
 {

@@ -18,9 +18,7 @@ using SourceGrid.Cells;
 
 using zlib;
 
-using IcuLib;
 
-using IxraLia.Classes;
 
 namespace IxraLia
 {

@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Security.Permissions;
 using System.Security.Principal;
-using SX;
 using SourceGrid2;
 
 namespace IxraLia

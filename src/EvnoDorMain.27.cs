@@ -2,10 +2,8 @@ using System;
 using System.Text;
 using System.Windows.Forms;
 using System.Security.Permissions;
-using SourceLibrary;
 using SourceGrid2;
 using System.Data.OleDb;
-using SX;
 
 namespace IxraLia
 {

@@ -10,8 +10,6 @@ namespace IxraLia
 	using System.Security.Permissions;
 	using System.Text;
 	using System.Windows.Forms;
-	using mwe;
-	using com.lanrano.common;
 
 	public partial class EvnoDorMain : Form
 	{

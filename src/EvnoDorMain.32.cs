@@ -4,7 +4,6 @@ using System.Xml;
 using System.IO;
 
 using SourceGrid;
-using SourceGrid.Cells.Editors;
 using SourceGrid.Cells.Views;
 using SourceGrid.Cells.Controllers;
 using System.IO.Compression;

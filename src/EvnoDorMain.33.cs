@@ -4,34 +4,14 @@ using System.Windows.Forms;
 using System.Xml;
 using System.IO;
 using SourceGrid2;
-using SG_CAPPATXLib;
-using Scraping;
 using System.Text;
-using JsonFx.Json;
-using SGFileStream;
 using System.Reflection;
-using architecture.lib;
-using architecture.controls;
-using architecture.service;
 using System.Xml.Linq;
-using iCUBEERDSQLlib.iCUBESQL;
-using iCUBEERDSQLlib.iCUBEPartSQL;
-using iCUBECommon.iCUBECommon_fn;
-using iCUBEERDSQLlib;
-using System.Windows.Interop;
-using architecture.lib.socket;
-using architecture.lib.socket.client;
-using architecture.lib.socket.events;
-using architecture.lib.socket.exceptions;
 using System.Security.Permissions;
-using DataService;
 
 
 // 사용자생성 라이브러리 추가선언
 
-using EDIService;
-using architecture.lib.log;
-using architecture.lib.util;
 
 namespace IxraLia
 {

@@ -2,7 +2,6 @@ using System.IO.Compression;
 using System.Windows.Forms;
 using System.Security.Permissions;
 using SourceGrid2;
-using SX;
 
 namespace IxraLia
 {

@@ -15,10 +15,6 @@ using System.Linq;
 using System.Net.Json;
 using SourceGrid2;
 using SourceGrid2.Cells.Real;
-using SourceGrid2.Cells;
-using BusinessQuick;
-using SX = AxSkyXLib;
-using SG = AxSG_CAPPATXLib;
 using System.Security.Permissions;
 
 namespace IxraLia

@@ -11,9 +11,7 @@ using System.Net.Json;
 
 using SourceGrid;
 using SourceGrid.Cells;
-using SourceGrid.Cells.Editors;
 
-using AxSG_CAPPATXLib;
 
 using zlib;
 using IxraLia;

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using SourceGrid2;
-using SourceGrid2.Cells;
 using SourceGrid2.Cells.Real;
 using SourceGrid2.VisualModels;
 using System.Security.Permissions;
@@ -13,8 +12,6 @@ using System.Net.Json;
 
 using System.Security.Cryptography;
 using System.Net.NetworkInformation;
-using Sx;
-using MgComFunction;
 
 namespace IxraLia
 {

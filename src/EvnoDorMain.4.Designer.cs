@@ -7,15 +7,6 @@ namespace IxraLia
     using SourceGrid2;
     using System.Security.Permissions;
     using System.Xml.XPath;
-    using SourceGrid2.Cells;
-    using SourceGrid2.Cells.Controllers;
-    using SourceGrid2.Cells.Editors;
-    using SourceGrid2.Cells.Models;
-    using SourceGrid2.Cells.Virtual;
-    using SourceGrid2.Conditions;
-    using SourceGrid2.DataGridPackage;
-    using SourceGrid2.Exceptions;
-    using SourceGrid2.Fonts;
 
     public partial class EvnoDorMain : Form
     {

@@ -10,12 +10,6 @@ using System.Security.Permissions;
 using System.Windows.Forms;
 using System.Xml.XPath;
 
-using MSXML2;
-using SourceLibrary.XBRL;
-using SourceLibrary.Excel;
-using SourceLibrary.BizInfo.DaouOffice.DalraVan;
-using SourceLibrary.BizInfo.DaouOffice.BraleNor;
-using SourceLibrary.IO;
 
 namespace IxraLia
 {

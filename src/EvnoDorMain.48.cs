@@ -1,17 +1,4 @@
-using CommonDLL.Login;
-using CommonModule;
-using Converter;
-using Converter.Analysis;
-using Converter.Net;
-using Converter.Security;
-using DbLib;
-using DbLib.Extension;
-using Ionic.Zlib;
-using IxraLia.fgTransfer;
-using IxraLia.MDI;
-using SCICode;
 using SmartXLS;
-using SX;
 using System;
 using System.Collections.Generic;
 using System.Data.OleDb;

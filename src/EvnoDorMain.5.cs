@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Security.Permissions;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using GALMERIA.Common;
 using System.IO;
 using System.Net;
 using zlib;

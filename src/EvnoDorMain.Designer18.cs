@@ -1,5 +1,4 @@
 using System;
-using SX;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Collections;                                       // Queue 사용시 필요함

@@ -9,12 +9,8 @@ using System.Windows.Forms;
 using IxraLia.Properties;
 
 using SourceGrid;
-using SourceGrid.Cells.Editors;
-using WzIni;
 using Microsoft.Win32;
-using AxSG_CAPPATXLib;
 
-using IxraLia.Services;
 
 
 using SourceGrid.Cells;

@@ -8,7 +8,6 @@ using System.Text;
 using System.Windows.Forms;
 
 using Microsoft.Win32;
-using GDM;
 using System.Security.Permissions;
 using System.Security.Cryptography;
 

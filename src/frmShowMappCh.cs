@@ -8,13 +8,10 @@ using System.Xml;
 using System.Net;
 using System.IO;
 using zlib;
-using SourceGrid.Cells.Editors;
 using SourceGrid.Cells;
 using SourceGrid.Cells.Views;
 using SourceGrid.Cells.Controllers;
 using DevAge.Drawing;
-using DevAge.Drawing.BorderLines;
-using SourceGrid.Conditions;
 using SourceGrid;
 
 namespace IxraLia

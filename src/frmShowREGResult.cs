@@ -8,7 +8,6 @@ using System.Security.Cryptography;
 
 using System.Text;
 using System.Runtime.InteropServices;
-using SourceGrid.Selection;
 using SourceGrid.Cells.Views;
 using SourceGrid.Cells;
 using SourceGrid.Cells.Controllers;
