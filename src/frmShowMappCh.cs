@@ -557,7 +557,8 @@ namespace IxraLia
                     }
                     else
                     {
-                        grdFsMappCh.Rows[seqRowCnt].Visible = false ;
+                        // 남는 줄은 아래에서부터 숨긴다 (다음에 찾은 자료가 들어갈 줄이 아니라).
+                        grdFsMappCh.Rows[arrCnt - i - 1 + seqRowCnt].Visible = false ;
                     }
                 }
 
@@ -595,7 +596,7 @@ namespace IxraLia
                     }
                     else
                     {
-                        grdFsMappCh.Rows[seqRowCnt].Visible = false;
+                        grdFsMappCh.Rows[arrCnt - i - 1 + seqRowCnt].Visible = false;
                     }
                 }
                 // With both boxes empty there is nothing to filter, so the list is reloaded from
