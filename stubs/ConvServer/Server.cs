@@ -105,7 +105,6 @@ namespace ConvServer
         Thread acceptThread;
 
         public Store Store { get; private set; }
-        public int Port { get; private set; }
 
         /// <summary>dataFolder 가 있으면 상태를 그 폴더의 state.xml 에 보관한다.</summary>
         public Server(string dataFolder = null)
@@ -116,7 +115,6 @@ namespace ConvServer
 
         public void Start(int port)
         {
-            this.Port = port;
             this.listener = new HttpListener();
             this.listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
             this.listener.Start();

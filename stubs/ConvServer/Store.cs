@@ -173,15 +173,6 @@ namespace ConvServer
             }
         }
 
-        /// <summary>넘겨준 목록/상세 토큰이 돌아왔을 때 그 등록 건을 찾는다.</summary>
-        public Submission FindByToken(string token)
-        {
-            lock (this.gate)
-            {
-                return this.data.Submissions.FirstOrDefault(s => s.ListToken == token || s.DetailToken == token);
-            }
-        }
-
         void Save()
         {
             if (this.stateFile == null)
