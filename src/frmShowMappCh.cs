@@ -557,7 +557,8 @@ namespace IxraLia
                     }
                     else
                     {
-                        grdFsMappCh.Rows[seqRowCnt].Visible = false ;
+                        // Each miss hides one unused row from the bottom up, not the row the next hit fills.
+                        grdFsMappCh.Rows[arrCnt - i - 1 + seqRowCnt].Visible = false ;
                     }
                 }
 
@@ -595,7 +596,7 @@ namespace IxraLia
                     }
                     else
                     {
-                        grdFsMappCh.Rows[seqRowCnt].Visible = false;
+                        grdFsMappCh.Rows[arrCnt - i - 1 + seqRowCnt].Visible = false;
                     }
                 }
                 // With both boxes empty there is nothing to filter, so the list is reloaded from

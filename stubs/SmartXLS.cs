@@ -73,7 +73,7 @@ namespace SmartXLS
                 {
                     this.book = WorkbookFactory.Create(file, string.IsNullOrEmpty(password) ? null : password, true);
                 }
-                catch (NPOI.EncryptedDocumentException ex)
+                catch (Exception ex) when (IsPasswordFailure(ex))
                 {
                     throw new InvalidPasswordException(ex);
                 }
@@ -83,6 +83,14 @@ namespace SmartXLS
                 }
             }
             this.sheet = 0;
+        }
+
+        // NPOI reports a wrong or missing password as an EncryptedDocumentException, for .xlsx wrapped in an IOException.
+        private static bool IsPasswordFailure(Exception ex)
+        {
+            for (; ex != null; ex = ex.InnerException)
+                if (ex is NPOI.EncryptedDocumentException) return true;
+            return false;
         }
 
         /// <summary>The index of the sheet's last row.</summary>
