@@ -557,7 +557,7 @@ namespace IxraLia
                     }
                     else
                     {
-                        // 남는 줄은 아래에서부터 숨긴다 (다음에 찾은 자료가 들어갈 줄이 아니라).
+                        // Each miss hides one unused row from the bottom up, not the row the next hit fills.
                         grdFsMappCh.Rows[arrCnt - i - 1 + seqRowCnt].Visible = false ;
                     }
                 }
