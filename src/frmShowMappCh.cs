@@ -8,13 +8,10 @@ using System.Xml;
 using System.Net;
 using System.IO;
 using zlib;
-using SourceGrid.Cells.Editors;
 using SourceGrid.Cells;
 using SourceGrid.Cells.Views;
 using SourceGrid.Cells.Controllers;
 using DevAge.Drawing;
-using DevAge.Drawing.BorderLines;
-using SourceGrid.Conditions;
 using SourceGrid;
 
 namespace IxraLia
@@ -560,7 +557,8 @@ namespace IxraLia
                     }
                     else
                     {
-                        grdFsMappCh.Rows[seqRowCnt].Visible = false ;
+                        // Each miss hides one unused row from the bottom up, not the row the next hit fills.
+                        grdFsMappCh.Rows[arrCnt - i - 1 + seqRowCnt].Visible = false ;
                     }
                 }
 
@@ -598,7 +596,7 @@ namespace IxraLia
                     }
                     else
                     {
-                        grdFsMappCh.Rows[seqRowCnt].Visible = false;
+                        grdFsMappCh.Rows[arrCnt - i - 1 + seqRowCnt].Visible = false;
                     }
                 }
                 // With both boxes empty there is nothing to filter, so the list is reloaded from
