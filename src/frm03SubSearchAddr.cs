@@ -1,15 +1,17 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Net;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml;
+using zlib;
 
 namespace IxraLia
 {
     /// <summary>
-    /// 사업장 주소 검색 창. 회사 서버의 주소 검색(/conv/common/BizQSearchAddr.jsp)에 검색어를 보내 받은
+    /// 사업장 주소 검색 창. 회사 서버(baseURL)의 주소 검색(/conv/common/BizQSearchAddr.jsp)에 검색어를 보내 받은
     /// 주소 목록에서 하나를 고르고 상세주소를 적으면, 우편번호(ReturnValue1), 시/도(ReturnValue2),
     /// 시/군/구(ReturnValue3), 상세주소(ReturnValue4), 나머지 도로명주소(ReturnValue5)를 돌려준다.
     /// </summary>
@@ -58,7 +60,7 @@ namespace IxraLia
         }
 
         /// <summary>
-        /// 서버에 검색어를 보내고 응답 root/dataset/record 마다 한 줄을 채운다.
+        /// 서버에 검색어를 보내고(keyword = 압축+Base64) 응답 root/dataset/record 마다 한 줄을 채운다.
         /// </summary>
         private void searchAddr(string keyword)
         {
@@ -66,12 +68,11 @@ namespace IxraLia
             string resData = "";
             try
             {
-                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(baseURL + "/conv/common/BizQSearchAddr.jsp?keyword=" + Uri.EscapeDataString(keyword));
-                using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
-                using (StreamReader reader = new StreamReader(response.GetResponseStream(), Encoding.UTF8))
-                {
-                    resData = reader.ReadToEnd();
-                }
+                Dictionary<string, object> postParameters = new Dictionary<string, object>();
+                postParameters.Add("keyword", rstCompressStringWithBase64(keyword));
+                HttpWebResponse webResponse = frmShowMappCh.MultipartFormDataPost(baseURL + "/conv/common/BizQSearchAddr.jsp", "Someone", postParameters);
+                resData = new StreamReader(webResponse.GetResponseStream()).ReadToEnd();
+                webResponse.Close();
             }
             catch (Exception ex)
             {
@@ -79,16 +80,40 @@ namespace IxraLia
                 return;
             }
 
-            XmlDocument doc = new XmlDocument();
-            doc.LoadXml(resData);
-            foreach (XmlNode node in doc.SelectNodes("root/dataset/record"))
+            if (resData != "")
             {
-                grdAddr.Rows.Add(node["S_ZIP_NO"].InnerText, node["S_SIDO"].InnerText, node["S_SIGUNGU"].InnerText, node["S_ADDR"].InnerText);
+                XmlDocument doc = new XmlDocument();
+                doc.LoadXml(rstDecompressStringWithBase64(resData));
+                foreach (XmlNode node in doc.SelectNodes("root/dataset/record"))
+                {
+                    grdAddr.Rows.Add(node["S_ZIP_NO"].InnerText, node["S_SIDO"].InnerText, node["S_SIGUNGU"].InnerText, node["S_ADDR"].InnerText);
+                }
             }
             if (grdAddr.Rows.Count == 0)
             {
                 MessageBox.Show("검색된 주소가 없습니다.");
             }
+        }
+
+        // 서버와 주고받는 값의 형식: EUC-KR → zlib(레벨 3) → Base64 (frmShowMappCh 의 것과 같다)
+        private string rstCompressStringWithBase64(string inFile)
+        {
+            byte[] data = Encoding.GetEncoding(51949).GetBytes(inFile);
+            MemoryStream memoryStream = new MemoryStream();
+            ZOutputStream outZStream = new ZOutputStream(memoryStream, 3);
+            outZStream.Write(data, 0, data.Length);
+            outZStream.Close();
+            return Convert.ToBase64String(memoryStream.ToArray());
+        }
+
+        private string rstDecompressStringWithBase64(string inFile)
+        {
+            byte[] data = Convert.FromBase64String(inFile);
+            MemoryStream memoryStream = new MemoryStream();
+            ZOutputStream outZStream = new ZOutputStream(memoryStream);
+            outZStream.Write(data, 0, data.Length);
+            outZStream.Close();
+            return Encoding.GetEncoding(51949).GetString(memoryStream.ToArray());
         }
 
         private void btnOk_Click(object sender, EventArgs e)

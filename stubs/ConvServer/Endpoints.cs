@@ -24,6 +24,7 @@ namespace ConvServer
             this.routes["/conv/common/BizQCheckClosedBiz.jsp"] = this.CheckClosedBiz;
             this.routes["/conv/common/BizQStartingVerCheck.jsp"] = this.StartingVerCheck;
             this.routes["/conv/common/Cc_ETCERP_Insert.jsp"] = this.EtcErpInsert;
+            this.routes["/conv/common/BizQSearchAddr.jsp"] = this.SearchAddr;
             this.routes["/conv/FSV10/CcFsMappTable.jsp"] = this.FsMappTable;
             this.routes["/conv/FSV10/CcSearchDataResult.jsp"] = this.SearchDataResult;
             this.routes["/conv/FSV10/CcSearchDataResultCPACert.jsp"] = this.SearchDataResultCpaCert;
@@ -50,6 +51,21 @@ namespace ConvServer
         {
             string version = (request.Raw("startingVerCheck") ?? "").Trim();
             return Codec.Z(string.CompareOrdinal(version, this.CurrentClientVersion) >= 0 ? "OK" : "UPDATE");
+        }
+
+        /// <summary>
+        /// 주소 검색 (frm03SubSearchAddr). keyword = Z(검색어); 띄어 쓴 낱말이 모두 시/도·시/군/구·도로명·지번·건물명
+        /// 어딘가에 들어 있는 주소를 준다. S_ADDR 는 시/군/구 다음의 도로명주소 (건물명이 있으면 괄호로 덧붙임).
+        /// </summary>
+        string SearchAddr(Request request)
+        {
+            string[] words = (request.Text("keyword") ?? "").Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            IEnumerable<XElement> records = this.Store.Addresses
+                .Where(a => words.Length > 0 && words.All(w => string.Join(" ", a).Contains(w)))
+                .Select(a => Record(
+                    "S_ZIP_NO", a[0], "S_SIDO", a[1], "S_SIGUNGU", a[2],
+                    "S_ADDR", a[3] + (a.Length > 5 && a[5] != "" ? " (" + a[5] + ")" : "")));
+            return Codec.Z(Dataset(records));
         }
 
         /// <summary>기타 ERP 패키지 사용 등록. 클라이언트는 회신을 읽고 버린다.</summary>

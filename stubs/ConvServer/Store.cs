@@ -82,6 +82,8 @@ namespace ConvServer
         public readonly List<MappRow> MappTable = new List<MappRow>();
         /// <summary>폐업 사업자번호 → 폐업일자.</summary>
         public readonly Dictionary<string, string> ClosedBiz = new Dictionary<string, string>();
+        /// <summary>주소 검색 자료: 우편번호, 시/도, 시/군/구, 도로명주소, 지번주소, 건물명.</summary>
+        public readonly List<string[]> Addresses = new List<string[]>();
 
         public Store(string dataFolder)
         {
@@ -92,6 +94,10 @@ namespace ConvServer
             foreach (string[] f in ReadTsv("ClosedBiz.tsv"))
             {
                 this.ClosedBiz[f[0]] = f[1];
+            }
+            foreach (string[] f in ReadTsv("Address.tsv"))
+            {
+                this.Addresses.Add(f);
             }
 
             if (!string.IsNullOrEmpty(dataFolder))
