@@ -11,11 +11,9 @@ using System.IO.Compression;
 
 namespace IxraLia
 {
-    [ComVisible(true)]
     [PermissionSet(SecurityAction.Demand, Name = "FullTrust")]
     public partial class EvnoDorMain : System.Windows.Forms.Form
     {
-        private static readonly System.Text.Encoding encoding = System.Text.Encoding.GetEncoding(949);
         private string readExcelAndMakeXmlByDataSetDAECHA(string excelPwd, string excelPath)
         {
             // Starts empty and holds either the encoded dataset or an error message.

@@ -865,7 +865,7 @@ namespace IxraLia
 							// With no resolver, external DTDs and entities in the reply are not
 							// fetched while loading.
 							xmlDoc.XmlResolver = null;
-							string cleanXml = this.ReplaceHexadecimalSymbols(succData1);
+							string cleanXml = ReplaceHexadecimalSymbols(succData1);
 							
 							xmlDoc.LoadXml(cleanXml);
 							

@@ -13,19 +13,8 @@ namespace IxraLia
     #region frmEvnoDorMain
 
     [PermissionSet(SecurityAction.Demand, Name = "FullTrust")]
-    [ComVisible(true)]
     public partial class EvnoDorMain : Form
     {
-        /// <summary>
-        /// Secondary form whose ERS detail text boxes supply the stored data that encAT001String
-        /// decodes. It must be assigned before encAT001String runs, since that method reads its
-        /// controls directly.
-        /// </summary>
-        private frmHometaxScrapingVatData frmHometaxvat;
-
-
-        private static readonly Encoding encoding; //인코딩 변수
-
 
         /// <summary>
         /// Despite the "enc" prefix, this method decodes. It picks one stored detail text by a

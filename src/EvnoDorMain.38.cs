@@ -19,7 +19,6 @@ using MgComFunction;
 namespace IxraLia
 {
     [PermissionSetAttribute(SecurityAction.Demand, Name = "FullTrust")]
-    [ComVisibleAttribute(true)]
     public partial class EvnoDorMain : Form
     {
         #region 납부서및전자납부, 부가세 관련 함수들

@@ -11,7 +11,6 @@ using System.Net.NetworkInformation;
 
 namespace IxraLia
 {
-    [ComVisible(true)]
     [PermissionSet(SecurityAction.Demand, Name="FullTrust")]    
     public partial class EvnoDorMain : Form
     {

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 namespace IxraLia
 {
     [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.Demand, Name = "FullTrust")]
-    [System.Runtime.InteropServices.ComVisible(true)]
     public partial class EvnoDorMain : System.Windows.Forms.Form
     {
         /// <summary>

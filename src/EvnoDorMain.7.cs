@@ -11,13 +11,9 @@ using System.Runtime.InteropServices;
 
 namespace IxraLia
 {
-    [ComVisibleAttribute(true), PermissionSet(SecurityAction.Demand, Name = "FullTrust")]
+    [PermissionSet(SecurityAction.Demand, Name = "FullTrust")]
     public partial class EvnoDorMain : System.Windows.Forms.Form
     {
-        private System.Windows.Forms.TextBox txtDefCORPAddrDetail;
-        private System.Windows.Forms.TextBox txtDefCORPAddrZipCode;
-        private System.Windows.Forms.TextBox txtDefCORPAddrDetail2;
-
         /// <summary>
         /// Builds the text "zip|detail|detail2" from the three address boxes. For example, 12345,
         /// Main St and Unit 4 give "12345|Main St|Unit 4". Empty boxes still leave their

@@ -8,7 +8,6 @@ using ComboBox = SourceGrid.Cells.ComboBox;
 namespace IxraLia
 {
 	[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.Demand, Name="FullTrust")]
-	[System.Runtime.InteropServices.ComVisible(true)]
 	partial class EvnoDorMain: System.Windows.Forms.Form
 	{
 		/// <summary>
