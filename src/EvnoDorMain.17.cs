@@ -785,7 +785,7 @@ namespace IxraLia
 
 				exeResult = this.rstCompressStringWithBase64(exeResult);
 
-				SettSubmitVatInfoDataWithQUARENEXWeb01(exeResult);
+				SettSubmitVatInfoDataWithMCGWeb01(exeResult);
 			}
 		}
 		#endregion

@@ -186,7 +186,7 @@ namespace IxraLia
 		/// or otherwise the result of checkSettVatSubmitData01. The progress panel is hidden again
 		/// before returning on every path that returns normally.
 		/// </summary>
-		private string parseDzVatDataWithMCGWeb01()
+		private string parseDzVatDataWithQUARENEXWeb01()
 		{
 			string rtnVal = "";
 

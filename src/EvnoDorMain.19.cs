@@ -552,7 +552,7 @@ namespace IxraLia
         /// the not-trade endpoint. The difference is that the ledger may be omitted after user
         /// confirmation, and vatExcelFileIsNON tells the server which case applies.
         /// </summary>
-        private string parseDzVatDataWithMCGWebWithNotTrade01()
+        private string parseDzVatDataWithQUARENEXWebWithNotTrade01()
         {
 
             //[처리1]

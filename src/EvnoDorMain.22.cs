@@ -554,7 +554,7 @@ namespace IxraLia
 				
 				resultText = Util.SplitString(firstResult, '#')[1];
 				
-				this.SettSubmitVatInfoDataWithMCGWeb02(resultText);
+				this.SettSubmitVatInfoDataWithQUARENEXWeb02(resultText);
 				
 			}
 			

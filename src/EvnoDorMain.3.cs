@@ -7,7 +7,7 @@ public partial class EvnoDorMain : Form
 {
 	/// <summary>
 	/// Dispatches the attached files by source package (radDuzon, radDuzonICUBE, radKicom,
-	/// radEtcErp, useQUARENEXExcel) and then by data kind (radFs, radVat, radCrPr, radWo). The
+	/// radEtcErp, useMCGExcel) and then by data kind (radFs, radVat, radCrPr, radWo). The
 	/// package blocks are separate ifs rather than else-ifs, so every block whose radio is checked
 	/// runs in turn. btnRegNext is never disabled here; it is only enabled on success, so any
 	/// earlier enabled state carries over.
@@ -430,7 +430,7 @@ public partial class EvnoDorMain : Form
 												secondOk = "false";
 											}
 										}
-										else if (parseDzVatDataWithQUARENEXWeb02() == "ERROR")
+										else if (parseDzVatDataWithMCGWeb02() == "ERROR")
 										{
 											secondOk = "false";
 										}
@@ -897,7 +897,7 @@ public partial class EvnoDorMain : Form
 												secondOk = "false";
 											}
 										}
-										else if (parseDzVatDataWithQUARENEXWeb02() == "ERROR")
+										else if (parseDzVatDataWithMCGWeb02() == "ERROR")
 										{
 											secondOk = "false";
 										}
@@ -1033,7 +1033,7 @@ public partial class EvnoDorMain : Form
 			{
 				try
 				{
-					parseKicomVatDataWithQUARENEXWeb();
+					parseKicomVatDataWithMCGWeb();
 				}
 				catch (Exception ex)
 				{
@@ -1202,7 +1202,7 @@ public partial class EvnoDorMain : Form
 							// There is no protection or QUARENEXWeb fallback in this path.
 							if (radEtcErpVat01NotTrade.Checked)
 							{
-								if (parseNotTradeEtcErpVatDataWithQUARENEXWeb01() == "ERROR")
+								if (parseNotTradeEtcErpVatDataWithMCGWeb01() == "ERROR")
 								{
 									firstOk = "false";
 								}
@@ -1250,7 +1250,7 @@ public partial class EvnoDorMain : Form
 									secondOk = "true";
 									if (radEtcErpVat02NotTrade.Checked)
 									{
-										if (parseNotTradeEtcErpVatDataWithQUARENEXWeb02() == "ERROR")
+										if (parseNotTradeEtcErpVatDataWithMCGWeb02() == "ERROR")
 										{
 											secondOk = "false";
 										}
@@ -1341,15 +1341,15 @@ public partial class EvnoDorMain : Form
 		}
 		// The QUARENEX Excel block sets no success flag and shows no panel, so its results do not
 		// enable btnRegNext.
-		if (useQUARENEXExcel.Checked)
+		if (useMCGExcel.Checked)
 		{
 			if (radFs.Checked)
 			{
-				if (radUseQUARENEXExcel.Checked)
+				if (radUseMCGExcel.Checked)
 				{
 					try
 					{
-						parseQUARENEXExcelFsData();
+						parseMCGExcelFsData();
 					}
 					catch (Exception ex)
 					{
@@ -1357,9 +1357,9 @@ public partial class EvnoDorMain : Form
 						MessageBox.Show(ex.Message);
 					}
 				}
-				// The value of radHometaxStdFsQUARENEXExcel.Checked is read and discarded, so that
+				// The value of radHometaxStdFsMCGExcel.Checked is read and discarded, so that
 				// option does nothing here.
-				_ = radHometaxStdFsQUARENEXExcel.Checked;
+				_ = radHometaxStdFsMCGExcel.Checked;
 			}
 			if (radVat.Checked)
 			{
