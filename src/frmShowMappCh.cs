@@ -383,7 +383,7 @@ namespace IxraLia
         }
         //end multipart from/form-data post
 
-        private string rstCompressStringWithBase64(string inFile)
+        internal static string rstCompressStringWithBase64(string inFile)
         {
             // Compresses at deflate level 3 over the EUC-KR bytes, then Base64-encodes so the
             // result can travel as plain text in a form field or a property. Close has to run
@@ -398,7 +398,7 @@ namespace IxraLia
             return Convert.ToBase64String(memoryStream.ToArray());
         }
 
-        private string rstDecompressStringWithBase64(string inFile)
+        internal static string rstDecompressStringWithBase64(string inFile)
         {
             // Both directions use code page 51949, so the server must compress and decompress with
             // the same encoding or Korean account names come out garbled.

@@ -1,0 +1,73 @@
+using System;
+using System.Windows.Forms;
+
+namespace IxraLia
+{
+    /// <summary>
+    /// 자리표시(placeholder) : 뒤의 이슈가 맡는 변환·제출 함수들. 그 이슈들이 들어올 때까지 폼이 빌드되도록
+    /// 호출하는 곳이 쓰는 모양만 두고, 부르면 NotImplementedException 을 던진다.
+    /// </summary>
+    public partial class EvnoDorMain : Form
+    {
+        #region 재무제표 (J4-J8)
+        private string checkDzFsFilesIsProtected() { throw new NotImplementedException(); }
+        private string checkExcelExportExcelFS(string excelPath, string excelPwd) { throw new NotImplementedException(); }
+        private void parseDzFsDataByDataSetReNewZ() { throw new NotImplementedException(); }
+        private void parseDzFsData() { throw new NotImplementedException(); }
+        private void parseDzSFSPdfFile() { throw new NotImplementedException(); }
+        private void parseDzSFSHometaxData() { throw new NotImplementedException(); }
+        private void parseETCERPSFSHometaxData() { throw new NotImplementedException(); }
+        private void parseEtcErpMCGSTDFSData() { throw new NotImplementedException(); }
+        private void btnHometaxFSScrapSubmitResultActionEtcErp() { throw new NotImplementedException(); }
+        private string readExcelAndMakeXmlByDataSetSONIK(string excelPwd, string excelPath) { throw new NotImplementedException(); }
+        private string readExcelAndMakeXmlByDataSetIIK(string excelPwd, string excelPath) { throw new NotImplementedException(); }
+        private string readExcelAndMakeXmlByDataSetWONGA1(string excelPwd, string excelPath) { throw new NotImplementedException(); }
+        private string sendFSDataByDataSet(string data1, string data2, string data3, string data4, string data5, string data6, string data7) { throw new NotImplementedException(); }
+        private void SettSubmitFSInfoData(string encSrcData, int fsYear) { throw new NotImplementedException(); }
+        private string ckeckNoMappDataFromGrid() { throw new NotImplementedException(); }
+        private void settMappingValueToGrid(int iRow, string encChoice, string rptCd) { throw new NotImplementedException(); }
+        private string submitFsData(string data1, string data2, string data3, string data4, string data5, string data6, string data7, int fsYear) { throw new NotImplementedException(); }
+        private string submitCPAFsData(string data1, string data2, string data3, string data4, string data5, string data6, string data7, int fsYear) { throw new NotImplementedException(); }
+        private string parseListDelimi() { throw new NotImplementedException(); }
+        private string parsesFS002Delimi() { throw new NotImplementedException(); }
+        private string parsesFS003Delimi() { throw new NotImplementedException(); }
+        private string parseDetailDelimi(string detailsFS002, string detailsFS003) { throw new NotImplementedException(); }
+        private string SendFSDataPOST(string listDelimi, string detailDelimi, string encScrapData) { throw new NotImplementedException(); }
+        private string fsExecDataMCGExcel(string excelPath1, string excelPath2, string excelPath3) { throw new NotImplementedException(); }
+        private void submitDataAndShowResultMCGExcel(string fsExecResult) { throw new NotImplementedException(); }
+        #endregion
+
+        #region 부가세 (J9-J12)
+        private string vatMaipMachulListCheck01() { throw new NotImplementedException(); }
+        private string vatMaipMachulListCheck02() { throw new NotImplementedException(); }
+        private string vatETCERPVersion01() { throw new NotImplementedException(); }
+        private string vatETCERPVersion02() { throw new NotImplementedException(); }
+        private string encVatListEtcPkb(string ersHeader) { throw new NotImplementedException(); }
+        private string calcVatData(string totalSales, string ceoNm, string coXlsPath) { throw new NotImplementedException(); }
+        private string encVatDetailEtcPkb(string detailXml, string zipCd, string at003) { throw new NotImplementedException(); }
+        private void parseQUARENEXExcelVatData() { throw new NotImplementedException(); }
+        private string submitVatData(string vatList, string vatDetail, string cpaBizNo, string cpaNm, string cpaManNo, string scrapData) { throw new NotImplementedException(); }
+        private string decryptProcessErsfile(string ersPath, string ersPwd) { throw new NotImplementedException(); }
+        private string vatExecDataDzIplus(string ersText, string ledger) { throw new NotImplementedException(); }
+        #endregion
+
+        #region 홈택스 부가세 자료 (J10)
+        private void checkSettForHometaxVatErsData(string encResult, string slot) { throw new NotImplementedException(); }
+        private string ErrorCheckHometaxErsFileData() { throw new NotImplementedException(); }
+        private string getVatFromHometaxScraping() { throw new NotImplementedException(); }
+        private void func_chkDzIplusVatUseHometax_CheckedChanged() { throw new NotImplementedException(); }
+        private void func_chkEtcErpVatUseHometax_CheckedChanged() { throw new NotImplementedException(); }
+        #endregion
+
+        #region 전자신고 (J13), 기관제출, 결제요청 (J15)
+        private void parseERSDataWithQUARENEXWeb() { throw new NotImplementedException(); }
+        private string submitERSData(string ersList, string ersDetail, string cpaBizNo, string cpaNm, string cpaManNo) { throw new NotImplementedException(); }
+
+        /// <summary>panSelectOrg 에서 고른 기관으로 등록 자료를 제출한다 ("기관선택 완료").</summary>
+        private void submitSelectedOrgData() { throw new NotImplementedException(); }
+
+        /// <summary>세무대리인의 수수료 결제요청 ("결제요청 진행하기").</summary>
+        private void requestCPACertPayment() { throw new NotImplementedException(); }
+        #endregion
+    }
+}
