@@ -331,18 +331,6 @@ namespace IxraLia
                 this.settERSSubmitDataInfoToGrid(this.globalERSsuccData, seq);
             }
         }
-
-        /// <summary>
-        /// The certificate-data viewer (panel2) sits in the preview panel, placed as the previews are.
-        /// </summary>
-        private void showMWData()
-        {
-            this.panShowSubmitData_init();
-            this.panel2.Location = new Point(0, 0);
-            this.panel2.Size = new Size(873, 555);
-            this.panel2.Visible = true;
-            this.panel2.BringToFront();
-        }
         #endregion
 
         #region 기본정보 입력 칸
@@ -396,7 +384,7 @@ namespace IxraLia
         // wired in EvnoDorMain.2.Designer.cs
         private void btnShowDaechaERROR_Click(object sender, EventArgs e) { this.fsResultfrm.Show(); }
         // wired in EvnoDorMain.40.cs
-        private void btnShowMWData_Click(object sender, EventArgs e) { this.showMWData(); }
+        private void btnShowMWData_Click(object sender, EventArgs e) { this.panel2_init(); }
         private void btnShowRegData_Click(object sender, EventArgs e) { new frmShowREGResult(this.baseURL).Show(); }
         private void lnllblPelmeLorWeb_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { Process.Start(this.lnllblPelmeLorWeb.Text); }
         // wired in EvnoDorMain.50.cs
