@@ -11,7 +11,7 @@ namespace IxraLia.Tests
 {
     public class MappingDialogTests
     {
-        const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+        const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public;
 
         static object Call(object target, string method, params object[] args)
         {
