@@ -515,7 +515,7 @@ namespace IxraLia
                 Program.pgm.AddXmlNode(iDoc, "root", "bizNo", "");
             }
             Program.pgm.AddXmlNode(iDoc, "root", "bizNm", "");
-            Program.pgm.AddXmlNode(iDoc, "root", "telNo", txtCORPTEL01.Text + txtCORPTEL01.Text + txtCORPTEL01.Text);
+            Program.pgm.AddXmlNode(iDoc, "root", "telNo", txtCORPTEL01.Text + txtCORPTEL02.Text + txtCORPTEL03.Text);
             Program.pgm.AddXmlNode(iDoc, "root", "hpNo", "");
             Program.pgm.AddXmlNode(iDoc, "root", "email", "");
             Program.pgm.AddXmlNode(iDoc, "root", "englCvaAplnYn", "N");

@@ -367,8 +367,8 @@ namespace IxraLia
                     t04VI = "";
                 }
 
-                // The AT006 key joins T02, T03, T04, T05 and T09 with no separator.
-                string sKey = t02 + t03 + t04 + t05 + t09;
+                // The AT006 key joins T02, T03, T04, T05 and T10 with no separator.
+                string sKey = t02 + t03 + t04 + t05 + t10;
                 xml2 += "<record type=\"1\" orgidx=\" - 1\">\n";
                 xml2 += "<T01>" + t01 + "</T01>\n";
                 xml2 += "<T02>" + t02 + "</T02>\n";

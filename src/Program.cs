@@ -490,7 +490,7 @@ namespace IxraLia
         /// <returns></returns>
         private static string ReplaceHexadecimalSymbols(string txt)
         {
-            string r = "";
+            string r = "[\x00-\x08\x0B\x0C\x0E-\x1F]";
 
             return System.Text.RegularExpressions.Regex.Replace(txt, r, "    ", System.Text.RegularExpressions.RegexOptions.Compiled);
         }
