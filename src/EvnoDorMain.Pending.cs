@@ -15,10 +15,7 @@ namespace IxraLia
         private void parseDzFsDataByDataSetReNewZ() { throw new NotImplementedException(); }
         private void parseDzFsData() { throw new NotImplementedException(); }
         private void parseDzSFSPdfFile() { throw new NotImplementedException(); }
-        private void parseDzSFSHometaxData() { throw new NotImplementedException(); }
-        private void parseETCERPSFSHometaxData() { throw new NotImplementedException(); }
         private void parseEtcErpMCGSTDFSData() { throw new NotImplementedException(); }
-        private void btnHometaxFSScrapSubmitResultActionEtcErp() { throw new NotImplementedException(); }
         private string readExcelAndMakeXmlByDataSetSONIK(string excelPwd, string excelPath) { throw new NotImplementedException(); }
         private string readExcelAndMakeXmlByDataSetIIK(string excelPwd, string excelPath) { throw new NotImplementedException(); }
         private string readExcelAndMakeXmlByDataSetWONGA1(string excelPwd, string excelPath) { throw new NotImplementedException(); }
@@ -28,11 +25,6 @@ namespace IxraLia
         private void settMappingValueToGrid(int iRow, string encChoice, string rptCd) { throw new NotImplementedException(); }
         private string submitFsData(string data1, string data2, string data3, string data4, string data5, string data6, string data7, int fsYear) { throw new NotImplementedException(); }
         private string submitCPAFsData(string data1, string data2, string data3, string data4, string data5, string data6, string data7, int fsYear) { throw new NotImplementedException(); }
-        private string parseListDelimi() { throw new NotImplementedException(); }
-        private string parsesFS002Delimi() { throw new NotImplementedException(); }
-        private string parsesFS003Delimi() { throw new NotImplementedException(); }
-        private string parseDetailDelimi(string detailsFS002, string detailsFS003) { throw new NotImplementedException(); }
-        private string SendFSDataPOST(string listDelimi, string detailDelimi, string encScrapData) { throw new NotImplementedException(); }
         private string fsExecDataMCGExcel(string excelPath1, string excelPath2, string excelPath3) { throw new NotImplementedException(); }
         private void submitDataAndShowResultMCGExcel(string fsExecResult) { throw new NotImplementedException(); }
         #endregion
@@ -49,14 +41,6 @@ namespace IxraLia
         private string submitVatData(string vatList, string vatDetail, string cpaBizNo, string cpaNm, string cpaManNo, string scrapData) { throw new NotImplementedException(); }
         private string decryptProcessErsfile(string ersPath, string ersPwd) { throw new NotImplementedException(); }
         private string vatExecDataDzIplus(string ersText, string ledger) { throw new NotImplementedException(); }
-        #endregion
-
-        #region 홈택스 부가세 자료 (J10)
-        private void checkSettForHometaxVatErsData(string encResult, string slot) { throw new NotImplementedException(); }
-        private string ErrorCheckHometaxErsFileData() { throw new NotImplementedException(); }
-        private string getVatFromHometaxScraping() { throw new NotImplementedException(); }
-        private void func_chkDzIplusVatUseHometax_CheckedChanged() { throw new NotImplementedException(); }
-        private void func_chkEtcErpVatUseHometax_CheckedChanged() { throw new NotImplementedException(); }
         #endregion
 
         #region 전자신고 (J13), 기관제출, 결제요청 (J15)

@@ -18,11 +18,8 @@ namespace IxraLia
         // wired in EvnoDorMain.41.cs
         private void btnETCErpExcelDownload_Click(object sender, EventArgs e) { throw new NotImplementedException(); }
         private void btnReloadDzKicomFs_Click(object sender, EventArgs e) { throw new NotImplementedException(); }
-        // wired in EvnoDorMain.43.cs
-        private void btnHometaxFSScrapStart_Click(object sender, EventArgs e) { throw new NotImplementedException(); }
         // wired in EvnoDorMain.47.cs
         private void btnDownLoadEtcERPFS_Click(object sender, EventArgs e) { throw new NotImplementedException(); }
-        private void btnHometaxFSScrapStartEtcErp_Click(object sender, EventArgs e) { throw new NotImplementedException(); }
         private void lnkEtcErpExcelDownload_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { throw new NotImplementedException(); }
         private void lnkEtcErpExcelSample_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { throw new NotImplementedException(); }
         // wired in EvnoDorMain.50.cs

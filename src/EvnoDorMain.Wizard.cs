@@ -85,6 +85,11 @@ namespace IxraLia
                     // 세무대리인은 재무자료 확인 및 검증 정보를 입력한 뒤(입력완료) 기본정보로 간다.
                     if (radCpa.Checked)
                     {
+                        // 제출할 수임기업을 먼저 고른다 (J16).
+                        if (!pickCpaClientCompany())
+                        {
+                            return;
+                        }
                         panCPACertInfo.Visible = true;
                         panCPACertInfo.BringToFront();
                         return;
