@@ -162,7 +162,8 @@ namespace iftWinExAdapter
                 Add(rows, "acntSbjCd", row["acntSbjCd"]);
                 Add(rows, "frmlClusRfrnNo", row["frmlClusRfrnNo"]);
                 Add(rows, "frmlClusNm", row["frmlClusNm"]);
-                Add(rows, "crtAmt", row["crtAmt"]);
+                // 명세서(fnstBrkd…) 줄의 금액은 debAmt, 그 밖의 줄은 crtAmt 로 읽힌다.
+                Add(rows, row["list"].StartsWith("fnstBrkd") ? "debAmt" : "crtAmt", row["crtAmt"]);
             }
             if (lists.Count == 0)
             {

@@ -29,6 +29,7 @@ namespace ConvServer
             this.routes["/conv/FSV10/CcSearchDataResult.jsp"] = this.SearchDataResult;
             this.routes["/conv/FSV10/CcSearchDataResultCPACert.jsp"] = this.SearchDataResultCpaCert;
             this.routes["/conv/FSV10/showFSViewer.jsp"] = this.ShowFsViewer;
+            this.routes["/conv/FSV10/CcFsExecHometaxData.jsp"] = this.FsExecHometaxData;
             this.routes["/conv/VATV10/CcVatExecFile.jsp"] = r => this.VatExec(r, "101");
             this.routes["/conv/VATV10/Cc601VatExecFile.jsp"] = r => this.VatExec(r, "601");
             this.routes["/conv/VATV10/CcVatExecFile2.jsp"] = r => this.VatExec(r, "101");
