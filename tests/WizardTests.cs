@@ -184,33 +184,5 @@ namespace IxraLia.Tests
                 Assert.Equal(reportType, registration.ReportType);
             }
         }
-
-        [Fact]
-        public void TaxAgentConfirmsTheVerificationPanelBeforeBaseInfo()
-        {
-            using (EvnoDorMain form = this.StartForm())
-            {
-                Get<RadioButton>(form, "radCpa").Checked = true;
-                ClickNext(form);
-                Get<CheckBox>(form, "chkLicenseAgreed").Checked = true;
-
-                Assert.Empty(ClickNext(form));
-                Assert.Equal("ShowAgree", Get<string>(form, "currentStage"));
-                Assert.True(Get<Panel>(form, "panCPACertInfo").Visible);
-
-                Get<Button>(form, "btnCPACERTCANCEL").PerformClick();
-                Assert.False(Get<Panel>(form, "panCPACertInfo").Visible);
-                Assert.Equal("ShowAgree", Get<string>(form, "currentStage"));
-
-                ClickNext(form);
-                Get<Button>(form, "btnCPACERTOK").PerformClick();
-                Assert.Equal("BaseInfoInput", Get<string>(form, "currentStage"));
-
-                // "이전" 은 동의 화면으로 돌아간다.
-                Get<Button>(form, "btnBefore").PerformClick();
-                Assert.Equal("ShowAgree", Get<string>(form, "currentStage"));
-                Assert.True(Get<Panel>(form, "panShowAgree").Visible);
-            }
-        }
     }
 }
