@@ -56,7 +56,8 @@ namespace IxraLia.Tests
                 "123-45-67890\t2019\tagitxFnstTrtLeftDVOList1\t1140000\t2\t매출채권\t20000000",
                 "123-45-67890\t2019\tagitxFnstTrtRightDVOList1\t2100000\t1\t매입채무\t10000000",
                 "123-45-67890\t2019\tagitxFnstTrtRightDVOList2\t3100000\t2\t보통주자본금\t40000000",
-                "123-45-67890\t2019\tfnstBrkdDVOList01\t4100000\t1\t상품매출\t100000000");
+                "123-45-67890\t2019\tfnstBrkdDVOList01\t4100000\t1\t상품매출\t100000000",
+                "123-45-67890\t2019\tfnstBrkdDVOList01\t4900000\t2\t당기순이익\t100000000");
             this.Portal("invoices.tsv",
                 "bizNo\tsupByr\ttaxGb\twrtDt\tissueDt\tpartnerBizNo\tpartnerNm\tsupAmt\ttaxAmt",
                 "123-45-67890\t01\t01\t20190115\t20190115\t2148600001\t라마상사\t1000000\t100000",
@@ -226,7 +227,7 @@ namespace IxraLia.Tests
             Assert.Equal("1234567890", this.Get<TextBox>("txtHometaxBizNo").Text);
             Assert.Equal("2019010120191231", this.Get<TextBox>("txtHometaxSperiod").Text);
             DataGridView grid = this.Get<DataGridView>("dataGridViewHometax");
-            Assert.Equal(new[] { "30000000", "20000000", "10000000", "40000000", "100000000" }, grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[3].Value));
+            Assert.Equal(new[] { "30000000", "20000000", "10000000", "40000000", "100000000", "100000000" }, grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[3].Value));
         }
 
         /// <summary>J10: 1분기 전자신고파일(EUC-KR 글)을 붙이고 홈택스 거래내역을 쓰기로 한 뒤 "다음".</summary>
