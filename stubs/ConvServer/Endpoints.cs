@@ -28,6 +28,11 @@ namespace ConvServer
             this.routes["/conv/FSV10/CcSearchDataResult.jsp"] = this.SearchDataResult;
             this.routes["/conv/FSV10/CcSearchDataResultCPACert.jsp"] = this.SearchDataResultCpaCert;
             this.routes["/conv/FSV10/showFSViewer.jsp"] = this.ShowFsViewer;
+            this.routes["/conv/FSV10/CcFsExecDataSet.jsp"] = this.FsExecDataSet;
+            this.routes["/conv/FSV10/CcFsExecPdfFile.jsp"] = this.FsExecPdfFile;
+            this.routes["/conv/FSV10/CcFsExecFileMCGExcel.jsp"] = this.FsExecFileMcgExcel;
+            this.routes["/conv/FSV10/CcFsSubmitData.jsp"] = r => this.FsSubmitData(r, false);
+            this.routes["/conv/FSV10/CcFsSubmitDataCPACert.jsp"] = r => this.FsSubmitData(r, true);
             this.routes["/conv/VATV10/CcVatExecFile.jsp"] = r => this.VatExec(r, "101");
             this.routes["/conv/VATV10/Cc601VatExecFile.jsp"] = r => this.VatExec(r, "601");
             this.routes["/conv/VATV10/CcVatExecFile2.jsp"] = r => this.VatExec(r, "101");
