@@ -8,13 +8,10 @@ using System.Xml;
 using System.Net;
 using System.IO;
 using zlib;
-using SourceGrid.Cells.Editors;
 using SourceGrid.Cells;
 using SourceGrid.Cells.Views;
 using SourceGrid.Cells.Controllers;
 using DevAge.Drawing;
-using DevAge.Drawing.BorderLines;
-using SourceGrid.Conditions;
 using SourceGrid;
 
 namespace IxraLia
@@ -383,7 +380,7 @@ namespace IxraLia
         }
         //end multipart from/form-data post
 
-        private string rstCompressStringWithBase64(string inFile)
+        internal static string rstCompressStringWithBase64(string inFile)
         {
             // Compresses at deflate level 3 over the EUC-KR bytes, then Base64-encodes so the
             // result can travel as plain text in a form field or a property. Close has to run
@@ -398,7 +395,7 @@ namespace IxraLia
             return Convert.ToBase64String(memoryStream.ToArray());
         }
 
-        private string rstDecompressStringWithBase64(string inFile)
+        internal static string rstDecompressStringWithBase64(string inFile)
         {
             // Both directions use code page 51949, so the server must compress and decompress with
             // the same encoding or Korean account names come out garbled.
