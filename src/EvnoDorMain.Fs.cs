@@ -265,7 +265,7 @@ namespace IxraLia
 
         private void fsMappButton_Executed(object sender, EventArgs e)
         {
-            fsMappGrid = (SourceGrid.Grid)((SourceGrid.CellContext)sender).Grid;
+            fsMappGrid = ((SourceGrid.CellContext)sender).Grid;
         }
 
         private SourceGrid.Grid[] fsGridsOfYear(int year)
@@ -284,29 +284,6 @@ namespace IxraLia
         private RadioButton fsYearRadio(int year)
         {
             return year == 1 ? radFsYear01 : year == 2 ? radFsYear02 : radFsYear03;
-        }
-
-        private void radFsYear01_CheckedChanged(object sender, EventArgs e)
-        {
-            showFsYearTab();
-        }
-
-        private void radFsYear02_CheckedChanged(object sender, EventArgs e)
-        {
-            showFsYearTab();
-        }
-
-        private void radFsYear03_CheckedChanged(object sender, EventArgs e)
-        {
-            showFsYearTab();
-        }
-
-        // 선택한 결산년도의 탭만 보인다 (세 탭은 같은 자리에 겹쳐 있다)
-        private void showFsYearTab()
-        {
-            tabFsYear01.Visible = radFsYear01.Checked;
-            tabFsYear02.Visible = radFsYear02.Checked;
-            tabFsYear03.Visible = radFsYear03.Checked;
         }
 
         /// <summary>
@@ -337,7 +314,7 @@ namespace IxraLia
                 }
             }
             radFsYear01.Checked = true;
-            showFsYearTab();
+            showFsYearTab(radFsYear01, tabFsYear01);
             return true;
         }
 
@@ -560,31 +537,6 @@ namespace IxraLia
             string body = new StreamReader(res.GetResponseStream()).ReadToEnd();
             res.Close();
             return body;
-        }
-
-        /// <summary>
-        /// 재무제표 등록 결과 화면 (라벨은 submitDataAnsShowResult 가 채운다). 마지막 단계라 다음 버튼은 숨긴다.
-        /// </summary>
-        private void panRptSendResult_init()
-        {
-            allPanVisibleSetFalse();
-            panRptSendResult.Location = new Point(2, 52);
-            panRptSendResult.Size = new Size(825, 556);
-            panRptSendResult.Visible = true;
-            prevStage = currentStage;
-            currentStage = "RptSendResult";
-            btnRegNext.Visible = false;
-        }
-
-        // 오류 상세보기: 등록 때 채운 결과 창
-        private void btnShowDaechaERROR_Click(object sender, EventArgs e)
-        {
-            fsResultfrm.Show();
-        }
-
-        private void btnShowFsErrorStatus_Click(object sender, EventArgs e)
-        {
-            fsResultfrm.Show();
         }
 
         #endregion

@@ -10,31 +10,14 @@ namespace IxraLia
     public partial class EvnoDorMain : Form
     {
         #region 재무제표 (J4-J8)
-        private string checkDzFsFilesIsProtected() { throw new NotImplementedException(); }
-        private string checkExcelExportExcelFS(string excelPath, string excelPwd) { throw new NotImplementedException(); }
-        private void parseDzFsDataByDataSetReNewZ() { throw new NotImplementedException(); }
-        private void parseDzFsData() { throw new NotImplementedException(); }
-        private void parseDzSFSPdfFile() { throw new NotImplementedException(); }
         private void parseDzSFSHometaxData() { throw new NotImplementedException(); }
         private void parseETCERPSFSHometaxData() { throw new NotImplementedException(); }
-        private void parseEtcErpMCGSTDFSData() { throw new NotImplementedException(); }
         private void btnHometaxFSScrapSubmitResultActionEtcErp() { throw new NotImplementedException(); }
-        private string readExcelAndMakeXmlByDataSetSONIK(string excelPwd, string excelPath) { throw new NotImplementedException(); }
-        private string readExcelAndMakeXmlByDataSetIIK(string excelPwd, string excelPath) { throw new NotImplementedException(); }
-        private string readExcelAndMakeXmlByDataSetWONGA1(string excelPwd, string excelPath) { throw new NotImplementedException(); }
-        private string sendFSDataByDataSet(string data1, string data2, string data3, string data4, string data5, string data6, string data7) { throw new NotImplementedException(); }
-        private void SettSubmitFSInfoData(string encSrcData, int fsYear) { throw new NotImplementedException(); }
-        private string ckeckNoMappDataFromGrid() { throw new NotImplementedException(); }
-        private void settMappingValueToGrid(int iRow, string encChoice, string rptCd) { throw new NotImplementedException(); }
-        private string submitFsData(string data1, string data2, string data3, string data4, string data5, string data6, string data7, int fsYear) { throw new NotImplementedException(); }
-        private string submitCPAFsData(string data1, string data2, string data3, string data4, string data5, string data6, string data7, int fsYear) { throw new NotImplementedException(); }
         private string parseListDelimi() { throw new NotImplementedException(); }
         private string parsesFS002Delimi() { throw new NotImplementedException(); }
         private string parsesFS003Delimi() { throw new NotImplementedException(); }
         private string parseDetailDelimi(string detailsFS002, string detailsFS003) { throw new NotImplementedException(); }
         private string SendFSDataPOST(string listDelimi, string detailDelimi, string encScrapData) { throw new NotImplementedException(); }
-        private string fsExecDataMCGExcel(string excelPath1, string excelPath2, string excelPath3) { throw new NotImplementedException(); }
-        private void submitDataAndShowResultMCGExcel(string fsExecResult) { throw new NotImplementedException(); }
         #endregion
 
         #region 부가세 (J9-J12)

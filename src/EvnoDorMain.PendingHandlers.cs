@@ -17,7 +17,6 @@ namespace IxraLia
         private void btnShowSubmitOrgData_Click(object sender, EventArgs e) { throw new NotImplementedException(); }
         // wired in EvnoDorMain.41.cs
         private void btnETCErpExcelDownload_Click(object sender, EventArgs e) { throw new NotImplementedException(); }
-        private void btnReloadDzKicomFs_Click(object sender, EventArgs e) { throw new NotImplementedException(); }
         // wired in EvnoDorMain.43.cs
         private void btnHometaxFSScrapStart_Click(object sender, EventArgs e) { throw new NotImplementedException(); }
         // wired in EvnoDorMain.47.cs
