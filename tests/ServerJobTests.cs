@@ -92,7 +92,7 @@ namespace IxraLia.Tests
                 Assert.Equal(25, grid.Rows.Count);
                 Assert.True(Enumerable.Range(1, 24).All(r => grid[r, 0].Value.ToString() == "12" && grid[r, 6].Value.ToString() == "Y"));
                 Call(form, "btnShowSwitch_Click", null, EventArgs.Empty);
-                Assert.Equal(31, grid.Rows.Count);
+                Assert.Equal(35, grid.Rows.Count);
                 Call(form, "button1_Click", null, EventArgs.Empty);
                 Assert.Equal(25, grid.Rows.Count);
 

@@ -1,0 +1,379 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using IxraLia;
+using NPOI.POIFS.FileSystem;
+using UglyToad.PdfPig.Core;
+using UglyToad.PdfPig.Fonts.Standard14Fonts;
+using UglyToad.PdfPig.Writer;
+using Xunit;
+
+namespace IxraLia.Tests
+{
+    /// <summary>
+    /// The financial-statement jobs (J4, J5, J7, J8) from the program's start through the wizard against the
+    /// conversion-server stand-in, with statements the tests write (through the SmartXLS stand-in, or a PDF).
+    /// </summary>
+    public class FsJobTests : IDisposable
+    {
+        const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+        const string BizNo = "1234567890";
+
+        readonly ConvServer.Server server = new ConvServer.Server();
+        readonly string baseURL;
+        readonly string folder = Path.Combine(Path.GetTempPath(), "fsjob-" + Guid.NewGuid().ToString("N"));
+        readonly EvnoDorMain form = new EvnoDorMain();
+        readonly Timer timer = new Timer { Interval = 50 };
+        readonly List<string> messages = new List<string>();
+        /// <summary>The account code the mapping dialog (J8) picks when it opens.</summary>
+        string mappingPick;
+
+        public FsJobTests()
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            this.server.Start(port);
+            this.baseURL = "http://127.0.0.1:" + port;
+            Directory.CreateDirectory(this.folder);
+
+            // As App.config's ConvServerURL does for the program, before the form loads.
+            foreach (string name in new[] { "baseURL", "vatBaseURL", "rsBaseUrl" })
+            {
+                typeof(EvnoDorMain).GetField(name, Any).SetValue(this.form, this.baseURL);
+            }
+            this.timer.Tick += this.AnswerDialogs;
+            this.timer.Start();
+            this.form.Show();
+        }
+
+        public void Dispose()
+        {
+            this.timer.Dispose();
+            this.form.Dispose();
+            this.server.Stop();
+            Directory.Delete(this.folder, true);
+        }
+
+        T Field<T>(string name)
+        {
+            return (T)typeof(EvnoDorMain).GetField(name, Any).GetValue(this.form);
+        }
+
+        static object Call(object target, string method, params object[] args)
+        {
+            return target.GetType().GetMethod(method, Any).Invoke(target, args);
+        }
+
+        /// <summary>Closes each message box (keeping "caption: text"), and picks mappingPick in the mapping dialog.</summary>
+        void AnswerDialogs(object sender, EventArgs e)
+        {
+            foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (open.GetType().Name == "MessageBoxForm")
+                {
+                    this.messages.Add(open.Text + ": " + open.GetType().GetField("msgbox_text", Any).GetValue(open));
+                    open.Close();
+                }
+                else if (open is frmShowMappCh && open.Visible)
+                {
+                    SourceGrid.Grid grid = (SourceGrid.Grid)open.GetType().GetField("grdFsMappCh", Any).GetValue(open);
+                    int row = Enumerable.Range(1, grid.Rows.Count - 1).First(r => grid[r, 1].Value.ToString() == this.mappingPick);
+                    Click(grid, row, 3);
+                }
+            }
+        }
+
+        /// <summary>A mouse click on the grid's cell (what the grid does once it has found the cell under the mouse).</summary>
+        static void Click(SourceGrid.Grid grid, int row, int col)
+        {
+            Call(grid, "OnCellClick", grid[row, col], new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0), false);
+        }
+
+        void Next()
+        {
+            Field<Button>("btnRegNext").PerformClick();
+        }
+
+        /// <summary>Step 1 (a corporation's financial statements from the given program), consent, base info.</summary>
+        void ToAttachFile(string program)
+        {
+            Field<RadioButton>("radCorp").Checked = true;
+            Field<RadioButton>("radFs").Checked = true;
+            Field<RadioButton>(program).Checked = true;
+            if (program == "radEtcErp")
+            {
+                Field<ComboBox>("cmbEtcErpName").SelectedIndex = 1;
+                Field<TextBox>("txtEtcErpName").Text = "기타ERP";
+            }
+            this.Next();
+            Field<CheckBox>("chkLicenseAgreed").Checked = true;
+            this.Next();
+            Field<TextBox>("txtCorpBizNo1").Text = BizNo.Substring(0, 3);
+            Field<TextBox>("txtCorpBizNo2").Text = BizNo.Substring(3, 2);
+            Field<TextBox>("txtCorpBizNo3").Text = BizNo.Substring(5);
+            Field<TextBox>("txtCorpNmBd").Text = "(주)가나다";
+            this.Next();
+            Assert.Equal("AttachFile", Field<string>("currentStage"));
+        }
+
+        /// <summary>A statement as the accounting program exports it: "과목" first, the year in the heading.</summary>
+        string Statement(string name, string heading, params string[] rows)
+        {
+            SmartXLS.WorkBook book = new SmartXLS.WorkBook();
+            book.setText(0, 0, "과목");
+            book.setText(0, 1, heading);
+            for (int r = 0; r < rows.Length; r++)
+            {
+                string[] cells = rows[r].Split('|');
+                for (int c = 0; c < cells.Length; c++)
+                {
+                    book.setText(r + 1, c, cells[c]);
+                }
+            }
+            // a closing blank line, as the exports end (the readers stop before the sheet's last row)
+            book.setText(rows.Length + 1, 0, "");
+            string path = Path.Combine(this.folder, name);
+            book.write(path);
+            return path;
+        }
+
+        string BalanceSheet(string name, int year, string cash, string extraRow = "매출채권|500,000")
+        {
+            return this.Statement(name, "제 5(당)기 " + year + "년 12월 31일 현재",
+                "Ⅰ. 유동자산||1,500,000", "현금및현금성자산|" + cash, extraRow, "자산총계||1,500,000",
+                "미지급금|500,000", "보통주자본금|1,000,000", "부채와자본총계||1,500,000");
+        }
+
+        void AttachFs(int year, int statement, string path)
+        {
+            Field<TextBox>("txtDzKicomFs" + year + "Excel" + statement + "FilePath").Text = path;
+            Field<TextBox>("txtDzKicomFs" + year + "Excel" + statement + "FileName").Text = Path.GetFileName(path);
+        }
+
+        string[] Column(SourceGrid.Grid grid, int col)
+        {
+            return Enumerable.Range(2, grid.Rows.Count - 2).Select(r => grid[r, col].Value.ToString()).ToArray();
+        }
+
+        /// <summary>The closing years the results search (J14) lists as 재무제표 for the company.</summary>
+        string[] RegisteredYears()
+        {
+            using (frmShowREGResult search = new frmShowREGResult(this.baseURL))
+            {
+                Call(search, "frmShowREGResult_Load", search, EventArgs.Empty);
+                search.txtBizNo.Text = BizNo;
+                Call(search, "btnSubmitRequest_Click", null, EventArgs.Empty);
+                SourceGrid.Grid grid = (SourceGrid.Grid)search.GetType().GetField("grdResultSearchResult", Any).GetValue(search);
+                return Enumerable.Range(1, grid.Rows.Count - 1).Where(r => grid[r, 3].Value.ToString() == "재무제표")
+                    .Select(r => grid[r, 4].Value.ToString()).OrderBy(y => y).ToArray();
+            }
+        }
+
+        void AssertRegistered(params string[] years)
+        {
+            Assert.Equal("RptSendResult", Field<string>("currentStage"));
+            Label[] results = { Field<Label>("lblYear01SendResult"), Field<Label>("lblYear02SendResult") };
+            Label[] titles = { Field<Label>("lblSendYear01"), Field<Label>("lblSendYear02") };
+            for (int i = 0; i < years.Length; i++)
+            {
+                Assert.Equal("[등록완료]", results[i].Text);
+                Assert.Equal("등록자료 결산년도 : " + years[i], titles[i].Text);
+            }
+            Assert.Empty(this.messages);
+        }
+
+        // J4: two closing years of Duzon exports (balance sheet, and an income statement for year 1) are converted,
+        // previewed with their accounts mapped, registered, and then found by the results search.
+        [Fact]
+        public void DuzonStatementsAreMappedRegisteredAndFound()
+        {
+            this.ToAttachFile("radDuzon");
+            this.AttachFs(1, 1, this.BalanceSheet("bs2023.xls", 2023, "1,000,000"));
+            this.AttachFs(1, 2, this.Statement("is2023.xls", "제 5(당)기 2023년 1월 1일부터 2023년 12월 31일까지",
+                "Ⅰ. 매출액||1,000,000", "상품매출|1,000,000", "Ⅲ. 판매비와관리비||800,000", "급여|800,000", "당기순이익||200,000"));
+            this.AttachFs(2, 1, this.BalanceSheet("bs2022.xls", 2022, "1,000,000"));
+
+            this.Next();
+
+            Assert.Equal("자료등록 완료하기", Field<Button>("btnRegNext").Text);
+            SourceGrid.Grid bs = Field<SourceGrid.Grid>("gridFS01Tab02Daecha");
+            Assert.Equal(new[] { "1100", "1111", "1114", "1900", "2102", "3101", "3910" }, this.Column(bs, 2));
+            Assert.Equal(new[] { "4000", "4001", "4200", "4201", "9400" }, this.Column(Field<SourceGrid.Grid>("gridFS01Tab03Sonik"), 2));
+            Assert.Equal(new[] { "2023년", "2022년" }, new[] { Field<RadioButton>("radFsYear01").Text, Field<RadioButton>("radFsYear02").Text });
+
+            this.Next();
+
+            this.AssertRegistered("2023", "2022");
+            Assert.Equal(new[] { "2022", "2023" }, this.RegisteredYears());
+        }
+
+        // J5: the standard-FS PDF is read by the server and registered like an export.
+        [Fact]
+        public void StandardFsPdfIsReadAndRegistered()
+        {
+            PdfDocumentBuilder builder = new PdfDocumentBuilder();
+            PdfDocumentBuilder.AddedFont font = builder.AddStandard14Font(Standard14Font.Helvetica);
+            PdfPageBuilder page = builder.AddPage(595, 842);
+            string[] lines = { "Standard balance sheet", "Business no 123-45-67890", "Period 2023.01.01 ~ 2023.12.31",
+                "Cash 1111 1,000,000", "Receivables 1114 500,000", "Payables 2102 500,000", "Capital 3101 1,000,000" };
+            for (int i = 0; i < lines.Length; i++)
+            {
+                page.AddText(lines[i], 10, new PdfPoint(50, 800 - 20 * i), font);
+            }
+            string pdf = Path.Combine(this.folder, "std2023.pdf");
+            File.WriteAllBytes(pdf, builder.Build());
+
+            this.ToAttachFile("radDuzon");
+            Field<RadioButton>("radPdfStdFs").Checked = true;
+            Field<TextBox>("txtDzKicomPDFSFs1Excel1FilePath").Text = pdf;
+            this.Next();
+
+            Assert.Equal(new[] { "1111", "1114", "2102", "3101" }, this.Column(Field<SourceGrid.Grid>("gridFS01Tab02Daecha"), 2));
+            this.Next();
+
+            this.AssertRegistered("2023");
+        }
+
+        /// <summary>The company's FS template for one closing year (the layout the server's converter reads).</summary>
+        string Template(string name)
+        {
+            SmartXLS.WorkBook book = new SmartXLS.WorkBook();
+            string[] rows = { "사업자등록번호|123-45-67890", "회사명|(주)가나다", "회계기간|2023-01-01|2023-12-31", "보고서|계정과목|금액",
+                "재무상태표|현금및현금성자산|1000000", "재무상태표|미지급금|400000", "재무상태표|보통주자본금|600000", "손익계산서|급여|300000", "손익계산서|당기순이익|-300000" };
+            for (int r = 0; r < rows.Length; r++)
+            {
+                string[] cells = rows[r].Split('|');
+                for (int c = 0; c < cells.Length; c++)
+                {
+                    book.setText(r, c, cells[c]);
+                }
+            }
+            string path = Path.Combine(this.folder, name);
+            book.write(path);
+            return path;
+        }
+
+        // J7: the other-ERP FS template goes through the preview; the no-accounting-program Excel registers at once.
+        [Fact]
+        public void OtherErpTemplateIsPreviewedThenRegistered()
+        {
+            this.ToAttachFile("radEtcErp");
+            Field<RadioButton>("radEtcErpFs").Checked = true;
+            Field<TextBox>("txtEtcErpExcelFilePath01").Text = this.Template("etc2023.xls");
+            this.Next();
+
+            Assert.Equal(new[] { "1111", "2102", "3101" }, this.Column(Field<SourceGrid.Grid>("gridFS01Tab02Daecha"), 2));
+            Assert.Equal(new[] { "4201", "9400" }, this.Column(Field<SourceGrid.Grid>("gridFS01Tab03Sonik"), 2));
+            this.Next();
+
+            this.AssertRegistered("2023");
+        }
+
+        [Fact]
+        public void NoProgramExcelIsRegisteredAtOnce()
+        {
+            this.ToAttachFile("useMCGExcel");
+            Field<TextBox>("txtMCGExcelFilePath01").Text = this.Template("mcg2023.xls");
+            this.Next();
+
+            this.AssertRegistered("2023");
+            Assert.Equal(new[] { "2023" }, this.RegisteredYears());
+        }
+
+        // J8: an account the server could not map is mapped in the preview through the mapping dialog, then the
+        // year registers.
+        [Fact]
+        public void MappingChangedInThePreviewIsRegistered()
+        {
+            this.ToAttachFile("radDuzon");
+            this.AttachFs(1, 1, this.BalanceSheet("bs.xls", 2023, "990,000", "가지급금|510,000"));
+            this.Next();
+            SourceGrid.Grid bs = Field<SourceGrid.Grid>("gridFS01Tab02Daecha");
+            int row = 2 + Array.IndexOf(this.Column(bs, 0), "가지급금");
+            Assert.Equal("", bs[row, 2].Value);
+
+            this.mappingPick = "1116";
+            Click(bs, row, 4);
+
+            Assert.Equal(new object[] { "1116", "미수금", "1110", "Y" }, new[] { bs[row, 2].Value, bs[row, 3].Value, bs[row, 10].Value, bs[row, 15].Value });
+            this.Next();
+            this.AssertRegistered("2023");
+        }
+
+        // The rules the jobs rest on.
+
+        [Fact]
+        public void PasswordProtectedStatementIsRefusedWithThePasswordMessage()
+        {
+            this.ToAttachFile("radDuzon");
+            this.AttachFs(1, 1, this.EncryptedWorkbook("locked.xlsx"));
+            Field<TextBox>("txtDzKicomFs1Excel1Pwd").Text = "wrong";
+
+            this.Next();
+
+            Assert.Contains("1개년도 재무상태표의 첨부파일의 엑셀 암호가 올바르지 않습니다.", this.messages.Select(m => m.Substring(m.IndexOf(": ") + 2)));
+            Assert.Equal(0, Field<SourceGrid.Grid>("gridFS01Tab02Daecha").Rows.Count);
+        }
+
+        /// <summary>An encrypted workbook container (OOXML agile encryption) whose key the password does not open.</summary>
+        string EncryptedWorkbook(string name)
+        {
+            string salt = Convert.ToBase64String(new byte[16]), hash = Convert.ToBase64String(new byte[64]);
+            string algorithm = "saltSize=\"16\" blockSize=\"16\" keyBits=\"256\" hashSize=\"64\" cipherAlgorithm=\"AES\" cipherChaining=\"ChainingModeCBC\" hashAlgorithm=\"SHA512\" saltValue=\"" + salt + "\"";
+            string xml = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><encryption xmlns=\"http://schemas.microsoft.com/office/2006/encryption\" xmlns:p=\"http://schemas.microsoft.com/office/2006/keyEncryptor/password\">"
+                + "<keyData " + algorithm + "/><dataIntegrity encryptedHmacKey=\"" + hash + "\" encryptedHmacValue=\"" + hash + "\"/>"
+                + "<keyEncryptors><keyEncryptor uri=\"http://schemas.microsoft.com/office/2006/keyEncryptor/password\"><p:encryptedKey spinCount=\"1000\" " + algorithm
+                + " encryptedVerifierHashInput=\"" + salt + "\" encryptedVerifierHashValue=\"" + hash + "\" encryptedKeyValue=\"" + Convert.ToBase64String(new byte[32]) + "\"/></keyEncryptor></keyEncryptors></encryption>";
+            byte[] info = new byte[] { 4, 0, 4, 0, 0x40, 0, 0, 0 }.Concat(Encoding.UTF8.GetBytes(xml)).ToArray();
+            POIFSFileSystem container = new POIFSFileSystem();
+            container.CreateDocument(new MemoryStream(info), "EncryptionInfo");
+            container.CreateDocument(new MemoryStream(new byte[4104]), "EncryptedPackage");
+            string path = Path.Combine(this.folder, name);
+            using (FileStream file = File.Create(path))
+            {
+                container.WriteFileSystem(file);
+            }
+            return path;
+        }
+
+        [Fact]
+        public void UnmappedAccountStopsTheSubmission()
+        {
+            this.ToAttachFile("radDuzon");
+            this.AttachFs(1, 1, this.BalanceSheet("bs.xls", 2023, "990,000", "가지급금|510,000"));
+            this.Next();
+
+            this.Next();
+
+            Assert.Equal(new[] { "맵핑되지 않은 항목이 있습니다.: 2023년 재무상태표 : 가지급금\n\n계정과목의 [변경] 버튼으로 맵핑한 뒤 다시 등록해주세요." }, this.messages);
+            Assert.Equal("ShowSubmitData", Field<string>("currentStage"));
+            Assert.Empty(this.server.Store.Submissions(s => true));
+        }
+
+        [Fact]
+        public void ServerRejectionIsShownOnTheResultScreen()
+        {
+            this.ToAttachFile("radDuzon");
+            this.AttachFs(1, 1, this.BalanceSheet("bs.xls", 2023, "1,100,000"));
+            this.Next();
+            this.Next();
+
+            Assert.Equal("[등록실패]", Field<Label>("lblYear01SendResult").Text);
+            Assert.StartsWith("[11-1000] 자산 합계(1,600,000)", Field<Label>("lblSendYear01ErrorMsg").Text);
+            Assert.True(Field<Button>("btnShowDaechaERROR").Visible);
+            Call(this.form, "btnShowDaechaERROR_Click", null, EventArgs.Empty);
+            frmShowFsSendResult details = Field<frmShowFsSendResult>("fsResultfrm");
+            Assert.True(details.Visible);
+            Assert.StartsWith("[재무상태표]\n[11-1000]", details.lblSendYear01ErrorMsg.Text);
+            Assert.Equal(new[] { "2023" }, this.server.Store.Submissions(s => s.SuccYN == "N").Select(s => s.Period));
+        }
+    }
+}
