@@ -202,13 +202,11 @@ namespace IxraLia
                         fsResultfrm.lblSendYear02.Visible = true;
                         fsResultfrm.lblYear02SendResult.Visible = true;
                         fsResultfrm.lblSendYear02ICN.Visible = true;
-                        // The shared result-label heading uses the Year01 control for all three
-                        // years. So any submitted year makes it visible.
-                        fsResultfrm.lblYear01SendResultLabel.Visible = true;
+                        fsResultfrm.lblYear02SendResultLabel.Visible = true;
 
                         lblOrgSendYear02.Visible  = true;
                         lblSendYear02ICN.Visible = true;
-                        lblYear01SendResultLabel.Visible = true;
+                        lblYear02SendResultLabel.Visible = true;
 
                         // 재무제표 
                         if (MG.Util.SplitString(success02, '|')[1].Trim() == "REGOK") //// 조회 정상동작
@@ -325,11 +323,11 @@ namespace IxraLia
                         fsResultfrm.lblSendYear03.Visible = true;
                         fsResultfrm.lblYear03SendResult.Visible = true;
                         fsResultfrm.lblSendYear03ICN.Visible = true;
-                        fsResultfrm.lblYear01SendResultLabel.Visible = true;
+                        fsResultfrm.lblYear03SendResultLabel.Visible = true;
 
                         lblOrgSendYear03.Visible = true;
                         lblSendYear03ICN.Visible = true;
-                        lblYear01SendResultLabel.Visible = true;
+                        lblYear03SendResultLabel.Visible = true;
 
                         // 재무제표 
                         if (MG.Util.SplitString(success03, '|')[1].Trim() == "REGOK") //// 조회 정상동작

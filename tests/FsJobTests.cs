@@ -182,8 +182,10 @@ namespace IxraLia.Tests
             Assert.Equal("RptSendResult", Field<string>("currentStage"));
             Label[] results = { Field<Label>("lblYear01SendResult"), Field<Label>("lblYear02SendResult") };
             Label[] titles = { Field<Label>("lblSendYear01"), Field<Label>("lblSendYear02") };
+            Label[] headings = { Field<Label>("lblYear01SendResultLabel"), Field<Label>("lblYear02SendResultLabel") };
             for (int i = 0; i < years.Length; i++)
             {
+                Assert.True(headings[i].Visible);
                 Assert.Equal("[등록완료]", results[i].Text);
                 Assert.Equal("등록자료 결산년도 : " + years[i], titles[i].Text);
             }
