@@ -1,0 +1,451 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Net;
+using System.Windows.Forms;
+
+namespace IxraLia
+{
+    public partial class EvnoDorMain : Form
+    {
+        #region 부가세 매입매출장 형식 확인 (vatMaipMachulListCheck01/02)
+        /// <summary>
+        /// 1개년도 매입매출장의 형식을 머리글 셀로 판별한다. 반환값은 parseAttechedFile 과
+        /// 업로드 메소드들이 비교하는 형식코드이다.
+        /// </summary>
+        private string vatMaipMachulListCheck01()
+        {
+            return this.vatMaipMachulListCheck(this.txtDzIplusVat01ExcelFileFullPath.Text, this.txtDzIplusVatExcelPwd01.Text, this.radDzVatNotTrade01.Checked || this.chkDzVatNotTrade01.Checked);
+        }
+
+        /// <summary>
+        /// 2개년도 매입매출장의 형식을 판별한다.
+        /// </summary>
+        private string vatMaipMachulListCheck02()
+        {
+            return this.vatMaipMachulListCheck(this.txtDzIplusVat02ExcelFileFullPath.Text, this.txtDzIplusVatExcelPwd02.Text, this.radDzVatNotTrade02.Checked || this.chkDzVatNotTrade02.Checked);
+        }
+
+        /// <summary>
+        /// DZEXPORTEXCEL : 더존 엑셀변환 (머리글에 "유형","공급가액","구분")
+        /// DZEXPORTEXCELNOTGBN : 더존 엑셀변환이나 구분 전체로 조회하지 않음 ("구분" 열 없음)
+        /// ICUBEEXCELPREVIEW : iCUBE 인쇄미리보기 (첫 셀이 빈칸, 첫 4행 빈행)
+        /// ICUBEEXCELEXPORT : iCUBE 엑셀변환 (첫 셀이 "번호")
+        /// ETCPKGEXCEL : 다른 회계프로그램의 매입매출장 (첫 셀에 "매입매출장" 제목)
+        /// DONTEXECEXCEL : 처리할 수 없는 파일
+        /// 매입매출 없음(무실적)인데 매입매출장이 없으면 확인할 파일이 없으므로 선택한 프로그램의 형식으로 통과시킨다.
+        /// </summary>
+        private string vatMaipMachulListCheck(string xlsPath, string xlsPwd, bool notTrade)
+        {
+            if (xlsPath.Trim() == "")
+            {
+                if (!notTrade)
+                {
+                    return "";
+                }
+                return this.radDuzonICUBE.Checked ? "ICUBEEXCELEXPORT" : "DZEXPORTEXCEL";
+            }
+
+            SmartXLS.WorkBook wb = new SmartXLS.WorkBook();
+            try
+            {
+                if (Path.GetExtension(xlsPath).Trim() == ".xlsx")
+                {
+                    wb.readXLSX(xlsPath, xlsPwd);
+                }
+                else
+                {
+                    wb.read(xlsPath, xlsPwd);
+                }
+            }
+            catch (Exception ex)
+            {
+                if (ex.ToString().IndexOf("InvalidPassword") > -1)
+                {
+                    MessageBox.Show("매입매출장 엑셀 파일의 암호가 올바르지 않습니다.");
+                }
+                return "DONTEXECEXCEL";
+            }
+            wb.Sheet = 0;
+
+            string firstCell = this.nulltoString(wb.getRichText(0, 0)).Trim();
+            if (firstCell == "")
+            {
+                return "ICUBEEXCELPREVIEW";
+            }
+            if (firstCell == "번호")
+            {
+                return "ICUBEEXCELEXPORT";
+            }
+            if (firstCell.Replace(" ", "").IndexOf("매입매출장") > -1)
+            {
+                return "ETCPKGEXCEL";
+            }
+
+            // 더존 엑셀변환 파일은 첫 행이 열 제목이다.
+            List<string> heads = new List<string>();
+            for (int col = 0; col <= wb.LastCol; col++)
+            {
+                heads.Add(this.nulltoString(wb.getRichText(0, col)).Trim());
+            }
+            if (heads.Contains("유형") && heads.Contains("공급가액"))
+            {
+                return heads.Contains("구분") ? "DZEXPORTEXCEL" : "DZEXPORTEXCELNOTGBN";
+            }
+            return "DONTEXECEXCEL";
+        }
+        #endregion
+
+        #region 기타ERP 부가세 양식 버전 (vatETCERPVersion01/02)
+        /// <summary>
+        /// 1개년도 기타ERP 부가세 양식의 버전. "20191001" 이면 진행, "ERRMSG" 는 이 메소드가 오류를 이미 알린 경우.
+        /// </summary>
+        private string vatETCERPVersion01()
+        {
+            return this.vatETCERPVersion(this.txtEtcErpVat01ExcelFileFullPath.Text, this.radEtcErpVat01NotTrade.Checked || this.chkEtcErpVat01NotTrade.Checked);
+        }
+
+        private string vatETCERPVersion02()
+        {
+            return this.vatETCERPVersion(this.txtEtcErpVat02ExcelFileFullPath.Text, this.radEtcErpVat02NotTrade.Checked || this.chkEtcErpVat02NotTrade.Checked);
+        }
+
+        /// <summary>
+        /// 양식 버전은 첫 시트의 A1 셀에 적혀 있다 (예: "20191001"). 구버전 양식에는 버전이 없다.
+        /// </summary>
+        private string vatETCERPVersion(string xlsPath, bool notTrade)
+        {
+            if (xlsPath.Trim() == "")
+            {
+                // 매입매출이 없는 자료는 양식 없이 진행한다 (업로드 메소드가 다시 확인한다).
+                if (notTrade)
+                {
+                    return "20191001";
+                }
+                MessageBox.Show("매입매출장 파일을 첨부해주세요.");
+                return "ERRMSG";
+            }
+
+            try
+            {
+                SmartXLS.WorkBook wb = new SmartXLS.WorkBook();
+                if (Path.GetExtension(xlsPath).Trim() == ".xlsx")
+                {
+                    wb.readXLSX(xlsPath);
+                }
+                else
+                {
+                    wb.read(xlsPath);
+                }
+                wb.Sheet = 0;
+                return this.nulltoString(wb.getRichText(0, 0)).Trim();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("부가세 양식 파일을 읽을 수 없습니다.\n" + ex.Message);
+                return "ERRMSG";
+            }
+        }
+        #endregion
+
+        #region 회계프로그램 미사용자 부가세 엑셀 (parseQUARENEXExcelVatData)
+        /// <summary>
+        /// 회계프로그램 미사용자의 부가세 엑셀(분기별 최대 4개)을 변환 서버로 보내 1개년도 부가세 탭을 채운다.
+        /// 호출부(parseAttechedFile)는 성공 여부도 패널도 다루지 않으므로 여기서 보여준다.
+        /// </summary>
+        private void parseQUARENEXExcelVatData()
+        {
+            string[] xlsPaths = new string[] { this.txtMCGExcelVatFilePath01.Text, this.txtMCGExcelVatFilePath02.Text, this.txtMCGExcelVatFilePath03.Text, this.txtMCGExcelVatFilePath04.Text };
+
+            Dictionary<string, object> postParameters = new Dictionary<string, object>();
+            for (int i = 0; i < xlsPaths.Length; i++)
+            {
+                if (xlsPaths[i] == "")
+                {
+                    continue;
+                }
+                string convResult = this.saveAsExcelFile(xlsPaths[i]);
+                if (convResult.IndexOf("EXCELERROR") > -1)
+                {
+                    return;
+                }
+                string coPath = xlsPaths[i].Replace(".xls", "_co.xls").Replace(".xlsx", ".xls");
+                postParameters.Add("vatExcelFile_" + (i + 1), new FileParameter(File.ReadAllBytes(coPath), Path.GetFileName(coPath), "xls"));
+            }
+            if (postParameters.Count == 0)
+            {
+                MessageBox.Show("등록하실 부가세 엑셀파일은 1개분기 이상 첨부되어야 합니다.");
+                return;
+            }
+
+            postParameters.Add("corpBizNo", this.rstCompressStringWithBase64(this.txtCorpBizNo1.Text + this.txtCorpBizNo2.Text + this.txtCorpBizNo3.Text));
+            postParameters.Add("corpNm", this.rstCompressStringWithBase64(this.txtCorpNmBd.Text));
+            postParameters.Add("corpBubNo", this.rstCompressStringWithBase64(this.txtCorpBubNo1.Text + this.txtCorpBubNo2.Text));
+            postParameters.Add("corpCeoNm", this.rstCompressStringWithBase64(this.txtCorpCeoNmBd.Text));
+            postParameters.Add("isBubin", this.rstCompressStringWithBase64(this.radCorpGbnPer.Checked ? "0" : "1"));
+            postParameters.Add("verExtCheck", verExtCheck);
+
+            HttpWebResponse webResponse = this.MultipartFormDataPost(vatBaseURL + "/conv/VATV10/CcVatExecMCGExcel.jsp", "Someone", postParameters);
+            string reply = new StreamReader(webResponse.GetResponseStream()).ReadToEnd();
+            webResponse.Close();
+
+            if (this.checkSettVatSubmitData01(reply) == "ERROR")
+            {
+                return;
+            }
+            radVatYear01.Visible = true;
+            radVatYear01.Checked = true;
+            btnRegNext.Enabled = true;
+            btnRegNext.Text = "자료등록 완료하기";
+            panShowSubmitData_init();
+            panShowVatData.Location = new Point(9, 9);
+            panShowVatData.Size = new Size(873, 555);
+            panShowVatData.Visible = true;
+        }
+        #endregion
+
+        #region 기타패키지 매입매출장 분기자료 (encVatListEtcPkb / calcVatData / encVatDetailEtcPkb)
+        /// <summary>
+        /// 전자신고 헤더로 목록부(신고 패키지 정보 dataset)를 만들어 압축한다.
+        /// 헤더 : [1] 사업자번호 [2] 세금계산서 매출금액 [3] 작업자명 [5] 상호 [7] 등록번호.
+        /// </summary>
+        private string encVatListEtcPkb(string data)
+        {
+            if (data.Trim() == "")
+            {
+                return "";
+            }
+            string xml = "<?xml version='1.0' encoding='euc-kr'?>\n<root>\n<params/>\n<dataset id='input'>\n";
+            string[,] cols = new string[,]
+            {
+                { "S_BIZ_NO", Util.SplitString(data, '|')[1].Replace(" ", "").Trim() },
+                { "S_BUB_NO", Util.SplitString(data, '|')[7].Replace(" ", "").Replace("?", "").Trim() },
+                { "S_CORP_NM", Util.SplitString(data, '|')[5].Replace(" ", "").Replace("?", "").Trim() },
+                { "S_KIND", "B" },
+                { "S_UPLOAD_BIZ_NO", this.txtCpaIBizNo1.Text + this.txtCpaIBizNo2.Text + this.txtCpaIBizNo3.Text },
+                { "S_IS_EDITABLE", "N" },
+                { "S_DATA_ENC_GBN", "N" },
+                { "S_ACC_PGM_GBN", "CE" }
+            };
+            for (int i = 0; i < cols.GetLength(0); i++)
+            {
+                xml += "<colinfo id='" + cols[i, 0] + "' size='255' type='STRING'/>\n";
+            }
+            xml += "<record>\n";
+            for (int i = 0; i < cols.GetLength(0); i++)
+            {
+                xml += "<" + cols[i, 0] + ">" + System.Security.SecurityElement.Escape(cols[i, 1]) + "</" + cols[i, 0] + ">\n";
+            }
+            xml += "</record>\n</dataset>\n</root>\n";
+            return this.rstCompressStringWithBase64(xml);
+        }
+
+        /// <summary>
+        /// saveAsExcelFileEtcPkg 로 만든 매입매출장 사본(첫 2행은 표식행)을 읽어 대상기간과 합계를 계산한다.
+        /// 열 : 0 일자, 1 거래처명, 2 거래처 사업자번호, 3 유형, 4 매입 공급가액, 5 매입 세액, 6 매출 공급가액, 7 매출 세액.
+        /// 반환 : 대상기간(yyyyMMdd~yyyyMMdd) | 압축한 합계(매입 거래처수|매수|공급가액|세액|매출 거래처수|매수|공급가액|세액).
+        /// 세금계산서 매출금액(전자신고)과 매입매출장의 매출 공급가액이 다르면 알린다.
+        /// </summary>
+        private string calcVatData(string totalSales, string ceoNm, string filename)
+        {
+            SmartXLS.WorkBook wb = new SmartXLS.WorkBook();
+            wb.read(filename);
+            wb.Sheet = 0;
+
+            string firstDt = "";
+            string lastDt = "";
+            double[] sums = new double[8];
+            List<string> buyers = new List<string>();
+            List<string> sellers = new List<string>();
+            for (int row = 2; row <= wb.LastRow; row++)
+            {
+                string trdDt = this.nulltoString(wb.getRichText(row, 0)).Replace("-", "").Replace("/", "").Replace(".", "").Trim();
+                if (trdDt.Length != 8)
+                {
+                    continue;
+                }
+                if (firstDt == "" || string.CompareOrdinal(trdDt, firstDt) < 0)
+                {
+                    firstDt = trdDt;
+                }
+                if (string.CompareOrdinal(trdDt, lastDt) > 0)
+                {
+                    lastDt = trdDt;
+                }
+                string bizNo = this.nulltoString(wb.getRichText(row, 2)).Replace("-", "").Trim();
+                double buyAmt = this.vatCellAmount(wb, row, 4);
+                double sellAmt = this.vatCellAmount(wb, row, 6);
+                if (buyAmt != 0)
+                {
+                    if (!buyers.Contains(bizNo)) buyers.Add(bizNo);
+                    sums[1]++;
+                    sums[2] += buyAmt;
+                    sums[3] += this.vatCellAmount(wb, row, 5);
+                }
+                if (sellAmt != 0)
+                {
+                    if (!sellers.Contains(bizNo)) sellers.Add(bizNo);
+                    sums[5]++;
+                    sums[6] += sellAmt;
+                    sums[7] += this.vatCellAmount(wb, row, 7);
+                }
+            }
+            sums[0] = buyers.Count;
+            sums[4] = sellers.Count;
+
+            double ersSales;
+            if (double.TryParse(totalSales.Replace(",", "").Trim(), out ersSales) && ersSales != sums[6])
+            {
+                MessageBox.Show("전자신고파일의 세금계산서 매출금액(" + ersSales.ToString("#,0") + ")과 매입매출장의 매출 공급가액(" + sums[6].ToString("#,0") + ")이 다릅니다.\n작업자 : " + ceoNm);
+            }
+
+            string[] sumText = new string[8];
+            for (int i = 0; i < 8; i++)
+            {
+                sumText[i] = sums[i].ToString("0");
+            }
+            return firstDt + "~" + lastDt + "|" + this.rstCompressStringWithBase64(string.Join("|", sumText));
+        }
+
+        private double vatCellAmount(SmartXLS.WorkBook wb, int row, int col)
+        {
+            double amt;
+            double.TryParse(this.nulltoString(wb.getRichText(row, col)).Replace(",", "").Trim(), out amt);
+            return amt;
+        }
+
+        /// <summary>
+        /// 명세부 : 전자신고 내용(S_CONTENTS), 고정 at003 dataset, 대상기간을 S_SEQ 1, 3, 5 레코드로 담아 압축한다.
+        /// </summary>
+        private string encVatDetailEtcPkb(string contents, string period, string at003)
+        {
+            string[] seqs = new string[] { "1", "3", "5" };
+            string[] values = new string[] { contents, at003, this.rstCompressStringWithBase64(period) };
+            string xml = "<?xml version='1.0' encoding='euc-kr'?>\n<root>\n<params/>\n<dataset id='input1'>\n";
+            xml += "<colinfo id='S_SEQ' size='255' type='STRING'/>\n<colinfo id='S_CONTENTS' size='255' type='STRING'/>\n";
+            for (int i = 0; i < seqs.Length; i++)
+            {
+                xml += "<record>\n<S_SEQ>" + seqs[i] + "</S_SEQ>\n<S_CONTENTS>" + values[i] + "</S_CONTENTS>\n</record>\n";
+            }
+            xml += "</dataset>\n</root>\n";
+            return this.rstCompressStringWithBase64(xml);
+        }
+        #endregion
+
+        #region 부가세 분기 등록 (submitVatData)
+        /// <summary>
+        /// 변환 서버가 내준 분기별 목록부/명세부를 그대로 돌려보내 한 분기를 등록한다.
+        /// 반환 : 풀어낸 응답. 성공이면 "성공" 이 들어 있고, 실패면 "코드|오류내용".
+        /// </summary>
+        private string submitVatData(string vatList, string vatDetail, string cpaBizNo, string cpaNm, string cpaManNo, string scrapData)
+        {
+            Dictionary<string, object> postParameters = new Dictionary<string, object>();
+            postParameters.Add("vatList", this.rstCompressStringWithBase64(vatList));
+            postParameters.Add("vatDetail", this.rstCompressStringWithBase64(vatDetail));
+            postParameters.Add("corpBizNo", this.rstCompressStringWithBase64(this.txtCorpBizNo1.Text + this.txtCorpBizNo2.Text + this.txtCorpBizNo3.Text));
+            postParameters.Add("corpNm", this.rstCompressStringWithBase64(this.txtCorpNmBd.Text));
+            postParameters.Add("aCpaBizNo", this.rstCompressStringWithBase64(cpaBizNo));
+            postParameters.Add("aCpaCeoNm", this.rstCompressStringWithBase64(cpaNm));
+            postParameters.Add("aCpaManNo", this.rstCompressStringWithBase64(cpaManNo));
+            postParameters.Add("hometaxScrapData", this.rstCompressStringWithBase64(scrapData));
+            postParameters.Add("verExtCheck", verExtCheck);
+
+            try
+            {
+                HttpWebResponse webResponse = this.MultipartFormDataPost(vatBaseURL + "/conv/VATV10/CcVatSubmitData.jsp", "Someone", postParameters);
+                string reply = new StreamReader(webResponse.GetResponseStream()).ReadToEnd();
+                webResponse.Close();
+                return this.rstDecompressStringWithBase64(reply);
+            }
+            catch (Exception ex)
+            {
+                // 호출부는 "|" 뒤를 오류내용으로 보여준다.
+                return "ERROR|서버와 통신중 오류가 발생했습니다. " + ex.Message;
+            }
+        }
+        #endregion
+
+        #region 부가세 결과 화면
+        /// <summary>
+        /// 부가세 등록결과 화면 (분기별 결과는 submitDataAnsShowResult 가 이미 채웠다).
+        /// </summary>
+        private void panVatSendResult_init()
+        {
+            allPanVisibleSetFalse();
+
+            panVatSendResult.Location = new Point(2, 52);
+            panVatSendResult.Size = new Size(825, 556);
+            panVatSendResult.Visible = true;
+
+            prevStage = currentStage;
+            currentStage = "VatSendResult";
+            // 등록이 끝났으므로 다시 등록하지 않게 한다. "처음으로" 가 다시 켠다.
+            btnRegNext.Enabled = false;
+        }
+
+        /// <summary>
+        /// 미리보기의 연도 선택 : 1개년도 탭(tabVat1-4)을 보인다.
+        /// </summary>
+        private void radVatYear01_CheckedChanged(object sender, EventArgs e)
+        {
+            if (radVatYear01.Checked)
+            {
+                tabVat02SubmitData.Visible = false;
+                tabVat01SubmitData.Visible = true;
+            }
+        }
+
+        /// <summary>
+        /// 미리보기의 연도 선택 : 2개년도 탭(tabVat5-8)을 보인다.
+        /// </summary>
+        private void radVatYear02_CheckedChanged(object sender, EventArgs e)
+        {
+            if (radVatYear02.Checked)
+            {
+                tabVat01SubmitData.Visible = false;
+                tabVat02SubmitData.Location = tabVat01SubmitData.Location;
+                tabVat02SubmitData.Visible = true;
+            }
+        }
+
+        /// <summary>
+        /// 분기별 오류 상세 (등록결과 창).
+        /// </summary>
+        private void btnVatERRDetailStatus_Click(object sender, EventArgs e)
+        {
+            vatResultfrm.Show();
+        }
+
+        private void btnShowVatErrorStatus_Click(object sender, EventArgs e)
+        {
+            vatResultfrm.Show();
+        }
+
+        /// <summary>
+        /// 다중 분기 오류상태보기 : 주화면의 분기별 결과를 결과창 각 행에 옮기고, 자료가 있는 분기의 행만
+        /// 높이를 되돌린다 (setVatResultString_init 가 모든 행의 높이를 0으로 접어 둔다).
+        /// </summary>
+        private void button1_Click_2(object sender, EventArgs e)
+        {
+            string[] lists = new string[] { vat01List, vat02List, vat03List, vat04List, vat05List, vat06List, vat07List, vat08List };
+            for (int i = 1; i <= 8; i++)
+            {
+                string no = i.ToString("00");
+                if (lists[i - 1] == "")
+                {
+                    continue;
+                }
+                Control.ControlCollection src = panVatSendResultMulti.Controls;
+                Control.ControlCollection dst = ((Panel)vatMultiResultfrm.Controls.Find("panVatMultiSendResult" + no, true)[0]).Controls;
+                dst["lvlVatMultiYear" + no].Text = src[i <= 4 ? "lvlVatMultiYear01" : "lvlVatMultiYear02"].Text;
+                dst["lblVatMultiBungi" + no].Text = src["lblVatMultiBungi" + no].Text;
+                dst["lblVatMultiBungi" + no + "Result"].Text = src["lblVatMultiBungi" + no + "Result"].Text;
+                dst["lblSendVatMultiBungi" + no + "ErrorMsg"].Text = "";
+                dst[0].Parent.Size = new Size(655, 71);
+            }
+            vatMultiResultfrm.Show();
+        }
+        #endregion
+    }
+}
