@@ -208,7 +208,7 @@ namespace IxraLia
         #region 기타패키지 매입매출장 분기자료 (encVatListEtcPkb / calcVatData / encVatDetailEtcPkb)
         /// <summary>
         /// 전자신고 헤더로 목록부(신고 패키지 정보 dataset)를 만들어 압축한다.
-        /// 헤더 : [1] 사업자번호 [2] 세금계산서 매출금액 [3] 작업자명 [5] 상호 [7] 등록번호.
+        /// 헤더 : [0] 사업자번호 [1] 우편번호 [2] 세금계산서 매출금액 [3] 작업자명 [5] 상호 [7] 법인번호 [9] 시작일 [10] 종료일.
         /// </summary>
         private string encVatListEtcPkb(string data)
         {
@@ -219,9 +219,10 @@ namespace IxraLia
             string xml = "<?xml version='1.0' encoding='euc-kr'?>\n<root>\n<params/>\n<dataset id='input'>\n";
             string[,] cols = new string[,]
             {
-                { "S_BIZ_NO", Util.SplitString(data, '|')[1].Replace(" ", "").Trim() },
+                { "S_BIZ_NO", Util.SplitString(data, '|')[0].Replace(" ", "").Trim() },
                 { "S_BUB_NO", Util.SplitString(data, '|')[7].Replace(" ", "").Replace("?", "").Trim() },
                 { "S_CORP_NM", Util.SplitString(data, '|')[5].Replace(" ", "").Replace("?", "").Trim() },
+                { "S_PERIOD", Util.SplitString(data, '|')[9].Trim() + Util.SplitString(data, '|')[10].Trim() },
                 { "S_KIND", "B" },
                 { "S_UPLOAD_BIZ_NO", this.txtCpaIBizNo1.Text + this.txtCpaIBizNo2.Text + this.txtCpaIBizNo3.Text },
                 { "S_IS_EDITABLE", "N" },

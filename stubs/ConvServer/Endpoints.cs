@@ -34,6 +34,8 @@ namespace ConvServer
             this.routes["/conv/VATV10/Cc601VatExecFile2.jsp"] = r => this.VatExec(r, "601");
             this.routes["/conv/VATV10/CcVatExecFileNotTrade.jsp"] = r => this.VatExec(r, "101");
             this.routes["/conv/VATV10/CcErsExecFile.jsp"] = this.ErsExec;
+            this.routes["/conv/VATV10/CcVatExecMCGExcel.jsp"] = this.VatExecMcgExcel;
+            this.routes["/conv/VATV10/CcVatSubmitData.jsp"] = this.VatSubmit;
             this.routes["/conv/ERS/ScErsFileChk.jsp"] = r => this.ErsFileCheck(r, "101");
             this.routes["/conv/ERS/Sc601ErsFileChk.jsp"] = r => this.ErsFileCheck(r, "601");
         }

@@ -173,6 +173,16 @@ namespace ConvServer
             }
         }
 
+        /// <summary>보관된 등록 건을 고치고 저장한다.</summary>
+        public void Update(Submission submission, Action<Submission> change)
+        {
+            lock (this.gate)
+            {
+                change(submission);
+                this.Save();
+            }
+        }
+
         /// <summary>넘겨준 목록/상세 토큰이 돌아왔을 때 그 등록 건을 찾는다.</summary>
         public Submission FindByToken(string token)
         {

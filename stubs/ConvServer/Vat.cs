@@ -53,7 +53,12 @@ namespace ConvServer
                 return Codec.Z("e#" + string.Join("|", errors));
             }
 
-            string dataPath = this.DataPath(request.Text("erpPkg") ?? "", corp.BizNo);
+            return this.VatSucc(corp, periods, new[] { ledger, ledger, ledger, ledger }, this.DataPath(request.Text("erpPkg") ?? "", corp.BizNo), ersType);
+        }
+
+        /// <summary>분기마다 등록 건을 만들고 Z("succ#" + Z(Q1#Q2#Q3#Q4)) 회신을 짓는다. 기간이 없는 분기는 "".</summary>
+        string VatSucc(Corp corp, Period[] periods, Ledger[] ledgers, string dataPath, string ersType)
+        {
             string[] segments = new string[4];
             for (int k = 0; k < 4; k++)
             {
@@ -62,6 +67,7 @@ namespace ConvServer
                 {
                     continue;
                 }
+                Ledger ledger = ledgers[k];
                 string sums = ledger == null ? "0|0|0|0|0|0|0|0" : ledger.Sums(periods[k]);
                 Submission s = this.AddConverted(corp, periods[k], dataPath, sums);
                 string compInfo = Join(corp.Name, corp.BizNo, corp.BubNo, corp.CeoNm, corp.CpaBizNo, corp.CpaCeoNm,
@@ -69,6 +75,77 @@ namespace ConvServer
                 segments[k] = Codec.Z(compInfo) + "|" + Codec.Z(sums) + "|" + s.ListToken + "|" + s.DetailToken;
             }
             return Codec.Z("succ#" + Codec.Z(string.Join("#", segments)));
+        }
+
+        /// <summary>
+        /// CcVatExecMCGExcel: 회계프로그램 미사용자의 부가세 엑셀 (vatExcelFile_1…4, 분기마다 한 파일). 전자신고파일이
+        /// 없으므로 과세기간은 각 파일에서 가장 이른 일자가 속한 분기로 본다. 회신은 VatExec 와 같다.
+        /// </summary>
+        string VatExecMcgExcel(Request request)
+        {
+            Corp corp = new Corp(request);
+            List<string> errors = this.CheckCorp(request, corp);
+            Ledger[] ledgers = new Ledger[4];
+            Period[] periods = new Period[4];
+            for (int k = 1; k <= 4; k++)
+            {
+                UploadFile file = request.File("vatExcelFile_" + k);
+                if (file == null)
+                {
+                    continue;
+                }
+                try
+                {
+                    ledgers[k - 1] = Ledger.Read(file.Data);
+                    periods[k - 1] = ledgers[k - 1].Quarter();
+                    if (periods[k - 1] == null)
+                    {
+                        errors.Add(file.FileName + ": 일자가 있는 매입매출 내역이 없습니다.");
+                    }
+                }
+                catch (Exception ex)
+                {
+                    errors.Add("부가세 엑셀(" + file.FileName + ")을 읽을 수 없습니다: " + ex.Message);
+                }
+            }
+            if (ledgers.All(l => l == null) && errors.Count == 0)
+            {
+                errors.Add("부가세 엑셀파일이 첨부되지 않았습니다.");
+            }
+            if (errors.Count > 0)
+            {
+                this.AddFailed(corp, periods, errors);
+                return Codec.Z("e#" + string.Join("|", errors));
+            }
+            return this.VatSucc(corp, periods, ledgers, "mcgExcel", "101");
+        }
+
+        /// <summary>
+        /// CcVatSubmitData: 변환 때 넘겨준 목록/상세 토큰(vatList, vatDetail)이 돌아오면 그 분기를 등록한다 (등록일자와
+        /// 세무대리인을 고쳐 적는다). 회신: Z("succ|<기간> 부가세 자료 등록 성공") 또는 Z("fail|<오류내용>").
+        /// </summary>
+        string VatSubmit(Request request)
+        {
+            Corp corp = new Corp(request);
+            string list = (request.Text("vatList") ?? "").Trim();
+            Submission s = list == "" ? null : this.Store.FindByToken(list);
+            if (s == null || s.DetailToken != (request.Text("vatDetail") ?? "").Trim())
+            {
+                return Codec.Z("fail|등록할 부가세 자료를 찾을 수 없습니다. 자료를 다시 변환하여 주시기 바랍니다.");
+            }
+            if (s.BizNo != corp.BizNo)
+            {
+                return Codec.Z("fail|변환한 자료의 사업자등록번호(" + s.BizNo + ")와 등록하려는 사업자등록번호가 다릅니다.");
+            }
+            this.Store.Update(s, x =>
+            {
+                x.TransDate = DateTime.Now.ToString("yyyyMMdd");
+                x.CpaBizNo = corp.CpaBizNo;
+                x.CpaNm = corp.CpaCeoNm;
+                x.CpaManNo = corp.CpaManNo;
+                x.SuccYN = "Y";
+            });
+            return Codec.Z("succ|" + s.Period + " 부가세 자료 등록 성공");
         }
 
         /// <summary>
@@ -270,10 +347,7 @@ namespace ConvServer
                 string key = m.Groups[2].Value + m.Groups[4].Value;
                 if (m.Groups[1].Value == m.Groups[3].Value && Names.ContainsKey(key))
                 {
-                    Period period = new Period();
-                    period.Start = m.Groups[1].Value + m.Groups[2].Value;
-                    period.End = m.Groups[3].Value + m.Groups[4].Value;
-                    period.Name = m.Groups[1].Value + "년 " + Names[key];
+                    Period period = Of(m.Groups[1].Value + m.Groups[2].Value, m.Groups[3].Value + m.Groups[4].Value);
                     period.BizNo = Number(text, @"\d{3}-?\d{2}-?\d{5}");
                     period.BubNo = Number(text, @"\d{6}-?\d{7}");
                     period.ZipCode = Number(text, @"\d{5}");
@@ -285,6 +359,16 @@ namespace ConvServer
                 }
             }
             return null;
+        }
+
+        /// <summary>yyyyMMdd 시작·종료일의 기간 (같은 해의 분기/반기).</summary>
+        public static Period Of(string start, string end)
+        {
+            Period period = new Period();
+            period.Start = start;
+            period.End = end;
+            period.Name = start.Substring(0, 4) + "년 " + Names[start.Substring(4) + end.Substring(4)];
+            return period;
         }
 
         /// <summary>다른 숫자나 '-' 에 붙어 있지 않은 첫 번째 번호 (숫자만). 없으면 "".</summary>
@@ -472,6 +556,18 @@ namespace ConvServer
                 return true;
             }
             return decimal.TryParse(formatter.FormatCellValue(cell).Replace(",", "").Trim(), NumberStyles.Number, CultureInfo.InvariantCulture, out amount);
+        }
+
+        /// <summary>연도가 있는 줄 중 가장 이른 일자가 속한 분기. 그런 줄이 없으면 null.</summary>
+        public Period Quarter()
+        {
+            Row first = this.rows.Where(r => r.Year != 0).OrderBy(r => r.Year * 10000 + r.Month * 100 + r.Day).FirstOrDefault();
+            if (first == null)
+            {
+                return null;
+            }
+            int q = (first.Month - 1) / 3;
+            return Period.Of(first.Year + new[] { "0101", "0401", "0701", "1001" }[q], first.Year + new[] { "0331", "0630", "0930", "1231" }[q]);
         }
 
         /// <summary>
