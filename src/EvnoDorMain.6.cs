@@ -456,6 +456,7 @@ namespace IxraLia
                 btnVatERRDetailStatus.Visible = false;
 
                 vatResultfrm = new frmShowVatSendResult();
+                vatMultiResultfrm = new frmShowVatMultiSendResult();
                 setVatResultString_init();
 
                 string success11 = "";

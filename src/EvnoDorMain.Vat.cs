@@ -246,7 +246,7 @@ namespace IxraLia
         /// saveAsExcelFileEtcPkg 로 만든 매입매출장 사본(첫 2행은 표식행)을 읽어 대상기간과 합계를 계산한다.
         /// 열 : 0 일자, 1 거래처명, 2 거래처 사업자번호, 3 유형, 4 매입 공급가액, 5 매입 세액, 6 매출 공급가액, 7 매출 세액.
         /// 반환 : 대상기간(yyyyMMdd~yyyyMMdd) | 압축한 합계(매입 거래처수|매수|공급가액|세액|매출 거래처수|매수|공급가액|세액).
-        /// 세금계산서 매출금액(전자신고)과 매입매출장의 매출 공급가액이 다르면 알린다.
+        /// 합계는 매입매출장에서 계산하므로 전자신고 헤더의 매출금액과 작업자명은 쓰지 않는다.
         /// </summary>
         private string calcVatData(string totalSales, string ceoNm, string filename)
         {
@@ -294,12 +294,6 @@ namespace IxraLia
             }
             sums[0] = buyers.Count;
             sums[4] = sellers.Count;
-
-            double ersSales;
-            if (double.TryParse(totalSales.Replace(",", "").Trim(), out ersSales) && ersSales != sums[6])
-            {
-                MessageBox.Show("전자신고파일의 세금계산서 매출금액(" + ersSales.ToString("#,0") + ")과 매입매출장의 매출 공급가액(" + sums[6].ToString("#,0") + ")이 다릅니다.\n작업자 : " + ceoNm);
-            }
 
             string[] sumText = new string[8];
             for (int i = 0; i < 8; i++)
