@@ -38,15 +38,6 @@ namespace IxraLia
         #endregion
 
         #region 부가세 (J9-J12)
-        private string vatMaipMachulListCheck01() { throw new NotImplementedException(); }
-        private string vatMaipMachulListCheck02() { throw new NotImplementedException(); }
-        private string vatETCERPVersion01() { throw new NotImplementedException(); }
-        private string vatETCERPVersion02() { throw new NotImplementedException(); }
-        private string encVatListEtcPkb(string ersHeader) { throw new NotImplementedException(); }
-        private string calcVatData(string totalSales, string ceoNm, string coXlsPath) { throw new NotImplementedException(); }
-        private string encVatDetailEtcPkb(string detailXml, string zipCd, string at003) { throw new NotImplementedException(); }
-        private void parseQUARENEXExcelVatData() { throw new NotImplementedException(); }
-        private string submitVatData(string vatList, string vatDetail, string cpaBizNo, string cpaNm, string cpaManNo, string scrapData) { throw new NotImplementedException(); }
         private string decryptProcessErsfile(string ersPath, string ersPwd) { throw new NotImplementedException(); }
         private string vatExecDataDzIplus(string ersText, string ledger) { throw new NotImplementedException(); }
         #endregion
