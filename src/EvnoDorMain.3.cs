@@ -1033,7 +1033,14 @@ public partial class EvnoDorMain : Form
 			{
 				try
 				{
-					parseKicomVatDataWithMCGWeb();
+					// As in the other VAT blocks, a converted reply ("succ") enables the submit step.
+					string kicomReply = parseKicomVatDataWithMCGWeb();
+					if (kicomReply != "" && Util.SplitString(rstDecompressStringWithBase64(kicomReply), '#')[0] == "succ")
+					{
+						btnRegNext.Enabled = true;
+						btnRegNext.Text = "자료등록 완료하기";
+						panShowSubmitData_init();
+					}
 				}
 				catch (Exception ex)
 				{
