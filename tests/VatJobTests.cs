@@ -278,6 +278,24 @@ namespace IxraLia.Tests
             Assert.Equal("0|0|0|0|1|1|250000|25000", this.VatSubmissions().Single().Sums);
         }
 
+        [Fact]
+        public void J7_NoProgramVatExcelFilesAreConvertedAndRegistered()
+        {
+            this.ToAttachFile("useMCGExcel");
+            this.SetText("txtMCGExcelVatFilePath01", this.Ledger("q1.xls", new[] { new[] { "일자", "거래처명", "사업자번호", "구분", "공급가액", "세액" } },
+                new[] { "2023-02-02", "라마상사", "111-11-11111", "매출", "800000", "80000" }));
+            this.SetText("txtMCGExcelVatFilePath03", this.Ledger("q3.xls", new[] { new[] { "일자", "거래처명", "사업자번호", "구분", "공급가액", "세액" } },
+                new[] { "2023-09-09", "바사상사", "222-22-22222", "매입", "100000", "10000" }));
+
+            this.Next();
+            Assert.Equal(new[] { "2023년  1분기", "2023년  3분기" }, this.Pages("tabVat01SubmitData").Select(p => p.Text));
+            Assert.True(this.Get<Panel>("panShowVatData").Visible);
+
+            this.Next();
+            Assert.Equal("[등록완료]", this.Get<Label>("lblVatBungi03Result").Text);
+            Assert.Equal(new[] { "0|0|0|0|1|1|800000|80000", "1|1|100000|10000|0|0|0|0" }, this.VatSubmissions().Select(s => s.Sums));
+        }
+
         /// <summary>기타 ERP 부가세 양식: A1 은 양식 버전, 그 아래가 열 제목.</summary>
         string EtcErpTemplate(string name, string version)
         {
