@@ -454,7 +454,7 @@ namespace IxraLia
         }
 
         /// <summary>
-        /// 기관제출 결과조회 화면: 조회조건(사업자등록번호, 회사명)은 입력된 회사로 채운다.
+        /// 기관제출 결과조회 화면: 조회조건(사업자등록번호, 회사명)은 입력된 회사이다.
         /// </summary>
         private void panShowRegAnsSubmitResult_init()
         {
@@ -472,10 +472,10 @@ namespace IxraLia
             grdResultSearchCmd.Columns[1].Width = 370;
             grdResultSearchCmd[0, 0] = new SourceGrid.Cells.Cell("사업자등록번호");
             grdResultSearchCmd[0, 0].View = headerView;
-            grdResultSearchCmd[0, 1] = new SourceGrid.Cells.Cell(txtCorpBizNo1.Text + txtCorpBizNo2.Text + txtCorpBizNo3.Text, typeof(string));
+            grdResultSearchCmd[0, 1] = new SourceGrid.Cells.Cell(txtCorpBizNo1.Text + txtCorpBizNo2.Text + txtCorpBizNo3.Text);
             grdResultSearchCmd[1, 0] = new SourceGrid.Cells.Cell("회사명");
             grdResultSearchCmd[1, 0].View = headerView;
-            grdResultSearchCmd[1, 1] = new SourceGrid.Cells.Cell(txtCorpNmBd.Text, typeof(string));
+            grdResultSearchCmd[1, 1] = new SourceGrid.Cells.Cell(txtCorpNmBd.Text);
 
             setSubmitResultGrid(null);
 
@@ -571,9 +571,9 @@ namespace IxraLia
         private string unpaidCertSerialNos()
         {
             string serialNos = "";
-            for (int row = 1; row < grdCPACertDataShowPaymentPan.RowsCount; row++)
+            for (int row = 1; row < grdCPACertDataShowPaymentPan.Rows.Count; row++)
             {
-                if (grdCPACertDataShowPaymentPan.ColumnsCount > 7 && Convert.ToString(grdCPACertDataShowPaymentPan[row, 6].Value) != "확인")
+                if (grdCPACertDataShowPaymentPan.Columns.Count > 7 && Convert.ToString(grdCPACertDataShowPaymentPan[row, 6].Value) != "확인")
                 {
                     serialNos = serialNos + (serialNos == "" ? "" : "#") + Convert.ToString(grdCPACertDataShowPaymentPan[row, 7].Value);
                 }

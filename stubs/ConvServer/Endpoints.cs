@@ -28,6 +28,9 @@ namespace ConvServer
             this.routes["/conv/FSV10/CcSearchDataResult.jsp"] = this.SearchDataResult;
             this.routes["/conv/FSV10/CcSearchDataResultCPACert.jsp"] = this.SearchDataResultCpaCert;
             this.routes["/conv/FSV10/showFSViewer.jsp"] = this.ShowFsViewer;
+            this.routes["/conv/FSV10/CcSubmitOrgData.jsp"] = this.SubmitOrgData;
+            this.routes["/conv/FSV10/CcCertPayment.jsp"] = this.CertPayment;
+            this.routes["/conv/FSV10/CcCertPaymentDirect.jsp"] = this.CertPaymentDirect;
             this.routes["/conv/VATV10/CcVatExecFile.jsp"] = r => this.VatExec(r, "101");
             this.routes["/conv/VATV10/Cc601VatExecFile.jsp"] = r => this.VatExec(r, "601");
             this.routes["/conv/VATV10/CcVatExecFile2.jsp"] = r => this.VatExec(r, "101");
@@ -36,6 +39,7 @@ namespace ConvServer
             this.routes["/conv/VATV10/CcErsExecFile.jsp"] = this.ErsExec;
             this.routes["/conv/ERS/ScErsFileChk.jsp"] = r => this.ErsFileCheck(r, "101");
             this.routes["/conv/ERS/Sc601ErsFileChk.jsp"] = r => this.ErsFileCheck(r, "601");
+            this.routes["/conv/ERS/CcErsSubmitData.jsp"] = this.ErsSubmitData;
         }
 
         /// <summary>checkBizNo(원문 10자리)가 폐업 목록에 있으면 Z("Y"), 없으면 Z("N").</summary>
@@ -93,7 +97,7 @@ namespace ConvServer
 
         /// <summary>
         /// 자료 등록결과 조회. 사업자번호(같음)·회사명(포함)·자료 구분(콤보 글자)·상태(정상/오류)·등록일자 범위로 거른다.
-        /// 사업자번호와 회사명이 모두 비면 한 건도 주지 않는다.
+        /// 사업자번호와 회사명이 모두 비면 한 건도 주지 않는다. searchCmdStatus 가 SUBMITRESULT 면 그 건들의 기관제출 결과.
         /// </summary>
         string SearchDataResult(Request request)
         {
@@ -114,6 +118,10 @@ namespace ConvServer
                 && (succYN == null || s.SuccYN == succYN)
                 && (startDt.Length != 8 || string.CompareOrdinal(s.TransDate, startDt) >= 0)
                 && (endDt.Length != 8 || string.CompareOrdinal(s.TransDate, endDt) <= 0));
+            if (request.Text("searchCmdStatus") == "SUBMITRESULT")
+            {
+                return this.SearchOrgSubmitResult(request, found);
+            }
 
             return Codec.Z(Dataset(found.Select(s => Record(
                 "S_BIZ_NO", s.BizNo, "S_CORP_NM", s.CorpNm, "S_TRANS_DATE", s.TransDate, "S_KIND", s.Kind,

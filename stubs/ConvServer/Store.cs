@@ -1,6 +1,7 @@
 // State of the conversion-server stand-in: registrations, submissions (with serial numbers, registration and
-// confirmation status and the list/detail tokens it handed out), ERS file checks, the closed-business list and
-// the account-mapping master table. Kept in memory; with a data folder it is also saved to <folder>/state.xml.
+// confirmation status and the list/detail tokens it handed out), their submissions to agencies, ERS file checks,
+// the closed-business list and the account-mapping master table. Kept in memory; with a data folder it is also
+// saved to <folder>/state.xml.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -59,12 +60,22 @@ namespace ConvServer
         public string Extension = "";
     }
 
+    /// <summary>등록 건 하나를 한 기관으로 제출 요청한 것 (CcSubmitOrgData).</summary>
+    public class OrgSubmission
+    {
+        public string SerialNo = "";      // 제출한 등록 건의 일련번호
+        public string OrgCode = "";       // 01SHINBO 등 (기관 체크박스 이름의 뒷부분)
+        public string OrgNm = "";
+        public string ReqDate = "";       // yyyyMMdd
+    }
+
     public class StoreData
     {
         public int LastSerial;
         public List<Registration> Registrations = new List<Registration>();
         public List<Submission> Submissions = new List<Submission>();
         public List<ErsCheck> ErsChecks = new List<ErsCheck>();
+        public List<OrgSubmission> OrgSubmissions = new List<OrgSubmission>();
     }
 
     /// <summary>계정과목 맵핑 마스터 한 줄 (FsMappTable.tsv).</summary>
@@ -162,6 +173,23 @@ namespace ConvServer
             lock (this.gate)
             {
                 return this.data.Submissions.Where(filter).ToList();
+            }
+        }
+
+        public void AddOrgSubmissions(IEnumerable<OrgSubmission> orgSubmissions)
+        {
+            lock (this.gate)
+            {
+                this.data.OrgSubmissions.AddRange(orgSubmissions);
+                this.Save();
+            }
+        }
+
+        public List<OrgSubmission> OrgSubmissions(Func<OrgSubmission, bool> filter)
+        {
+            lock (this.gate)
+            {
+                return this.data.OrgSubmissions.Where(filter).ToList();
             }
         }
 

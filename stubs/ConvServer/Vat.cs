@@ -75,9 +75,14 @@ namespace ConvServer
         /// CcErsExecFile: ERS 파일만 (ersFile_01…04). 회신: Z("succ#" + Z(S0#S1#S2#S3)),
         /// Sn = Z( Z(H) # 목록토큰 # Z(root/dataset/record/S_CONTENTS = 상세토큰) ),
         /// H = 사업자번호|우편번호|매출금액|대표자명|상호|상호|전화|법인번호|주소|시작일|종료일.
+        /// ersGbn 이 있으면 법인세/소득세/원천세 전자신고 분석 (Ers.cs).
         /// </summary>
         string ErsExec(Request request)
         {
+            if (request.Text("ersGbn") != null)
+            {
+                return this.ErsReturnExec(request);
+            }
             Corp corp = new Corp(request);
             List<string> errors = this.CheckCorp(request, corp);
             Period[] periods = ReadPeriods(request, k => "ersFile_0" + k, errors);
