@@ -780,7 +780,7 @@ namespace IxraLia
 
 				exeResult = this.rstCompressStringWithBase64(exeResult);
 
-				SettSubmitVatInfoDataWithQUARENEXWeb01(exeResult);
+				SettSubmitVatInfoDataWithMCGWeb01(exeResult);
 			}
 		}
 		#endregion
@@ -860,7 +860,7 @@ namespace IxraLia
 							// With no resolver, external DTDs and entities in the reply are not
 							// fetched while loading.
 							xmlDoc.XmlResolver = null;
-							string cleanXml = this.ReplaceHexadecimalSymbols(succData1);
+							string cleanXml = ReplaceHexadecimalSymbols(succData1);
 							
 							xmlDoc.LoadXml(cleanXml);
 							
