@@ -173,39 +173,6 @@ namespace IxraLia
             return viewYYYYMM(key[3]);
         }
 
-        private void cmbErsList_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            if (cmbErsList.SelectedIndex < 0 || globalERSsuccData == "")
-            {
-                return;
-            }
-            settERSSubmitDataInfoToGrid(globalERSsuccData, cmbErsList.SelectedIndex);
-        }
-
-        private void radErsFile01_CheckedChanged(object sender, EventArgs e)
-        {
-            selectErsFile(radErsFile01, 0);
-        }
-
-        private void radErsFile02_CheckedChanged(object sender, EventArgs e)
-        {
-            selectErsFile(radErsFile02, 1);
-        }
-
-        private void radErsFile03_CheckedChanged(object sender, EventArgs e)
-        {
-            selectErsFile(radErsFile03, 2);
-        }
-
-        // 결산년월 라디오는 cmbErsList 의 같은 순번을 선택한다.
-        private void selectErsFile(RadioButton radErsFile, int seq)
-        {
-            if (radErsFile.Checked && seq < cmbErsList.Items.Count)
-            {
-                cmbErsList.SelectedIndex = seq;
-            }
-        }
-
         /// <summary>
         /// 분석된 전자신고파일 하나(list/detail)를 등록한다. 서버의 결과문구를 돌려주며 실패이면 "실패"가 들어있다.
         /// </summary>
@@ -243,22 +210,11 @@ namespace IxraLia
         }
 
         /// <summary>
-        /// 제출기관 선택화면 준비: 주민등록번호 확인창을 닫고, 이전에 기관으로 제출(동의)한 기관을 체크한다.
-        /// 화면 위치와 단계는 호출하는 쪽에서 정한다.
+        /// 제출기관 선택화면의 안내대로, 이전에 기관으로 제출(동의)한 기관을 체크해 둔다 (chkSelectOrg_Init 에서).
         /// </summary>
-        private void chkSelectOrg_Init()
+        private void checkAgreedOrgs()
         {
-            panChkPerBUBNo.Visible = false;
-            chkConFirminValidBubNo.Checked = false;
-            txtForORGBubNo1.Text = "";
-            txtForORGBubNo2.Text = "";
-
             List<CheckBox> boxes = selectOrgCheckBoxes();
-            foreach (CheckBox chk in boxes)
-            {
-                chk.Checked = false;
-            }
-
             foreach (XmlNode record in searchDataResult("SUBMITRESULT", txtCorpBizNo1.Text + txtCorpBizNo2.Text + txtCorpBizNo3.Text, ""))
             {
                 foreach (CheckBox chk in boxes)
@@ -271,10 +227,10 @@ namespace IxraLia
             }
         }
 
-        // 주민등록번호 13자리 검증번호 확인
+        // 주민등록번호 13자리: 7번째 자리(1-8)와 끝자리 검증번호가 맞아야 한다.
         private static bool isValidJuminNo(string juminNo)
         {
-            if (juminNo.Length != 13)
+            if (juminNo.Length != 13 || juminNo[6] < '1' || juminNo[6] > '8')
             {
                 return false;
             }
@@ -294,10 +250,11 @@ namespace IxraLia
         }
 
         /// <summary>
-        /// "기관선택 완료": 체크한 기관으로 방금 등록한 자료의 제출을 요청하고 결과화면을 보여준다.
-        /// 신용보증기금, 기술보증기금, 경기신용보증재단은 대표자 주민등록번호가 필요하다.
+        /// "기관선택 완료": 체크한 기관으로 등록한 자료의 제출을 요청하고 결과화면을 보여준다. 기관을 고르지 않았거나
+        /// 대표자 주민등록번호가 맞지 않으면(신용보증기금, 기술보증기금, 경기신용보증재단 제출시 필수) 이 화면에 남는다.
+        /// 확인창의 btnChgForBubNo 가 입력한 번호를 법인번호란에 넣는다.
         /// </summary>
-        private void submitSelectOrgData()
+        private void submitSelectedOrgData()
         {
             string orgCode = "";
             string orgNm = "";
@@ -319,10 +276,9 @@ namespace IxraLia
             string juminNo = "";
             if (chk01SHINBO.Checked || chk05KIBO.Checked || chk09KGSB.Checked)
             {
-                juminNo = chkConFirminValidBubNo.Checked ? txtForORGBubNo1.Text + txtForORGBubNo2.Text : txtCorpBubNo1.Text + txtCorpBubNo2.Text;
+                juminNo = txtCorpBubNo1.Text + txtCorpBubNo2.Text;
                 if (!isValidJuminNo(juminNo))
                 {
-                    chkConFirminValidBubNo.Checked = false;
                     panChkPerBUBNo.Visible = true;
                     panChkPerBUBNo.BringToFront();
                     return;
@@ -355,7 +311,7 @@ namespace IxraLia
                 Label[] bungiResults = { lblOrgSendBungi01Result, lblOrgSendBungi02Result, lblOrgSendBungi03Result, lblOrgSendBungi04Result };
                 Label[] bungiErrMsgs = { lblOrgSendBungi01ErrMsg, lblOrgSendBungi02ErrMsg, lblOrgSendBungi03ErrMsg, lblOrgSendBungi04ErrMsg };
                 label93.Visible = setOrgSendResult(lines, null, bungiResults, bungiErrMsgs);
-                showSubmitOrgResultPanel(panShowVatSubmitOrgResult);
+                panShowVatSubmitOrgResult_init();
             }
             else
             {
@@ -364,7 +320,7 @@ namespace IxraLia
                 Label[] yearErrMsgs = { lblOrgSendYear01ErrorMsg, lblOrgSendYear02ErrorMsg, lblOrgSendYear03ErrorMsg };
                 label84.Text = "제출자료 정보 : " + dataKindName(lines[0].Split('|')[0]);
                 label74.Visible = setOrgSendResult(lines, years, yearResults, yearErrMsgs);
-                showSubmitOrgResultPanel(panShowSubmitOrgResult);
+                panShowSubmitOrgResult_init();
             }
         }
 
@@ -397,40 +353,20 @@ namespace IxraLia
             return anyFail;
         }
 
-        private void showSubmitOrgResultPanel(Panel resultPanel)
-        {
-            allPanVisibleSetFalse();
-            resultPanel.Location = new Point(2, 52);
-            resultPanel.Size = new Size(825, 556);
-            resultPanel.Visible = true;
-            prevStage = currentStage;
-            currentStage = resultPanel.Name.Substring(3);
-            btnRegNext.Visible = false;
-        }
-
-        /// <summary>
-        /// 대표자 주민등록번호 확인: 올바른 번호이면 그 번호로 기관제출을 계속한다.
-        /// </summary>
-        private void btnChgForBubNo_Click(object sender, EventArgs e)
-        {
-            if (!isValidJuminNo(txtForORGBubNo1.Text + txtForORGBubNo2.Text))
-            {
-                MessageBox.Show(label205.Text);
-                return;
-            }
-            chkConFirminValidBubNo.Checked = true;
-            panChkPerBUBNo.Visible = false;
-            submitSelectOrgData();
-        }
-
         #endregion
 
         #region 자료등록 / 기관제출 결과조회 (J14)
 
-        private void btnShowRegData_Click(object sender, EventArgs e)
+        /// <summary>
+        /// 결과조회 링크와 세무대리인의 확인자료 조회 단추를 연결한다 (EvnoDorMain_Load 에서).
+        /// </summary>
+        private void resultLinks_Init()
         {
-            frmShowREGResult regResultForm = new frmShowREGResult(baseURL);
-            regResultForm.ShowDialog(this);
+            this.lblGotoSendResult.LinkClicked += new LinkLabelLinkClickedEventHandler(this.lblGotoSendResult_LinkClicked);
+            this.linkLabel1.LinkClicked += new LinkLabelLinkClickedEventHandler(this.linkLabel1_LinkClicked);
+            this.linkLabel3.LinkClicked += new LinkLabelLinkClickedEventHandler(this.linkLabel3_LinkClicked);
+            this.btnShowCertDataResult.Click += new EventHandler(this.btnShowCertDataResult_Click);
+            this.radCpa.CheckedChanged += new EventHandler(this.radCpaCertData_CheckedChanged);
         }
 
         private void lblGotoSendResult_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -440,25 +376,25 @@ namespace IxraLia
 
         private void btnShowSubmitOrgData_Click(object sender, EventArgs e)
         {
-            panShowRegAnsSubmitResult_init();
+            showSubmitOrgResultSearch();
         }
 
         private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            panShowRegAnsSubmitResult_init();
+            showSubmitOrgResultSearch();
         }
 
         private void linkLabel3_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            panShowRegAnsSubmitResult_init();
+            showSubmitOrgResultSearch();
         }
 
         /// <summary>
-        /// 기관제출 결과조회 화면: 조회조건(사업자등록번호, 회사명)은 입력된 회사이다.
+        /// 화면 안의 기관제출 결과조회: 조회조건(사업자등록번호, 회사명)은 입력된 회사이다.
         /// </summary>
-        private void panShowRegAnsSubmitResult_init()
+        private void showSubmitOrgResultSearch()
         {
-            allPanVisibleSetFalse();
+            panShowRegAnsSubmitResult_init();
 
             SourceGrid.Cells.Views.Cell headerView = new SourceGrid.Cells.Views.Cell();
             headerView.BackColor = Color.SteelBlue;
@@ -478,14 +414,6 @@ namespace IxraLia
             grdResultSearchCmd[1, 1] = new SourceGrid.Cells.Cell(txtCorpNmBd.Text);
 
             setSubmitResultGrid(null);
-
-            panShowRegAnsSubmitResult.Location = new Point(2, 52);
-            panShowRegAnsSubmitResult.Size = new Size(825, 556);
-            panShowRegAnsSubmitResult.Visible = true;
-
-            prevStage = currentStage;
-            currentStage = "ShowRegAnsSubmitResult";
-            btnRegNext.Visible = false;
         }
 
         private void btnSendResultSearchCmd_Click(object sender, EventArgs e)
@@ -551,20 +479,42 @@ namespace IxraLia
 
         #region 세무대리인 확인자료 결제요청 (J15)
 
-        /// <summary>
-        /// "결제요청 진행하기": 조회한 확인자료 목록을 결제요청 화면으로 보여준다.
-        /// </summary>
-        private void panCPACertDataPayment_init()
+        private void radCpaCertData_CheckedChanged(object sender, EventArgs e)
         {
-            allPanVisibleSetFalse();
+            btnShowCertDataResult.Visible = radCpa.Checked;
+        }
 
-            panCPACertDataPayment.Location = new Point(2, 52);
-            panCPACertDataPayment.Size = new Size(825, 556);
-            panCPACertDataPayment.Visible = true;
+        /// <summary>
+        /// 세무대리인: 기본정보의 회사와 세무대리인 사업자등록번호로 등록된 재무자료를 조회한다.
+        /// </summary>
+        private void btnShowCertDataResult_Click(object sender, EventArgs e)
+        {
+            if ((txtCpaIBizNo1.Text + txtCpaIBizNo2.Text + txtCpaIBizNo3.Text).Trim() == "")
+            {
+                MessageBox.Show("세무대리인 사업자등록번호를 입력하여 주시기 바랍니다.");
+                return;
+            }
+            try
+            {
+                panCPACertDataShow_init();
+            }
+            catch (Exception)
+            {
+                MessageBox.Show("잠시후 다시시도해주세요.");
+            }
+        }
 
-            prevStage = "CPACertDataShow";
-            currentStage = "CPACertDataPayment";
-            btnRegNext.Visible = false;
+        /// <summary>
+        /// "결제요청 진행하기": 확인(결제)되지 않은 자료가 있으면 결제요청 화면으로 간다.
+        /// </summary>
+        private void requestCPACertPayment()
+        {
+            if (unpaidCertSerialNos() == "")
+            {
+                MessageBox.Show("결제요청할 확인자료가 없습니다.");
+                return;
+            }
+            panCPACertDataPayment_init();
         }
 
         // 확인여부가 "확인"이 아닌(미결제) 자료의 일련번호들
@@ -582,15 +532,10 @@ namespace IxraLia
         }
 
         /// <summary>
-        /// 결제요청: 결제할 자료가 있으면 결제요청창(금액, 담당자 핸드폰)을 띄운다.
+        /// 결제요청: 결제요청창(금액, 담당자 핸드폰)을 결제요청 화면 위에 띄운다.
         /// </summary>
         private void btnPaymentRequest_Click(object sender, EventArgs e)
         {
-            if (unpaidCertSerialNos() == "")
-            {
-                MessageBox.Show("결제요청할 확인자료가 없습니다.");
-                return;
-            }
             panCPACertDataPayment.Controls.Add(panPaymentPROC);
             panPaymentPROC.Location = new Point((panCPACertDataPayment.Width - panPaymentPROC.Width) / 2, 100);
             wbDirectPayment.Visible = false;
@@ -636,13 +581,7 @@ namespace IxraLia
                 return;
             }
             wbDirectPayment.Visible = true;
-            wbDirectPayment.Navigate(payResult[2]);
-        }
-
-        private void cancel_Click(object sender, EventArgs e)
-        {
-            wbDirectPayment.Visible = false;
-            panPaymentPROC.Visible = false;
+            wbDirectPayment.Navigate(baseURL + payResult[2]);
         }
 
         #endregion

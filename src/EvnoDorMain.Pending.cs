@@ -58,16 +58,5 @@ namespace IxraLia
         private void func_chkDzIplusVatUseHometax_CheckedChanged() { throw new NotImplementedException(); }
         private void func_chkEtcErpVatUseHometax_CheckedChanged() { throw new NotImplementedException(); }
         #endregion
-
-        #region 전자신고 (J13), 기관제출, 결제요청 (J15)
-        private void parseERSDataWithQUARENEXWeb() { throw new NotImplementedException(); }
-        private string submitERSData(string ersList, string ersDetail, string cpaBizNo, string cpaNm, string cpaManNo) { throw new NotImplementedException(); }
-
-        /// <summary>panSelectOrg 에서 고른 기관으로 등록 자료를 제출한다 ("기관선택 완료").</summary>
-        private void submitSelectedOrgData() { throw new NotImplementedException(); }
-
-        /// <summary>세무대리인의 수수료 결제요청 ("결제요청 진행하기").</summary>
-        private void requestCPACertPayment() { throw new NotImplementedException(); }
-        #endregion
     }
 }

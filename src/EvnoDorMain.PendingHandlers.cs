@@ -14,7 +14,6 @@ namespace IxraLia
         private void btnDowloadCertWin_Click(object sender, EventArgs e) { throw new NotImplementedException(); }
         // wired in EvnoDorMain.40.cs
         private void btnRemoteSupport_Click(object sender, EventArgs e) { throw new NotImplementedException(); }
-        private void btnShowSubmitOrgData_Click(object sender, EventArgs e) { throw new NotImplementedException(); }
         // wired in EvnoDorMain.41.cs
         private void btnETCErpExcelDownload_Click(object sender, EventArgs e) { throw new NotImplementedException(); }
         private void btnReloadDzKicomFs_Click(object sender, EventArgs e) { throw new NotImplementedException(); }
@@ -26,10 +25,6 @@ namespace IxraLia
         private void lnkEtcErpExcelDownload_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { throw new NotImplementedException(); }
         private void lnkEtcErpExcelSample_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { throw new NotImplementedException(); }
         // wired in EvnoDorMain.50.cs
-        private void btnDIRECTPayment_Click(object sender, EventArgs e) { throw new NotImplementedException(); }
-        private void btnPaymentRequest_Click(object sender, EventArgs e) { throw new NotImplementedException(); }
-        private void btnREQUESTPayment_Click(object sender, EventArgs e) { throw new NotImplementedException(); }
-        private void btnSendResultSearchCmd_Click(object sender, EventArgs e) { throw new NotImplementedException(); }
         // wired in EvnoDorMain.Designer18.cs
         private void gridFS01Tab02Daecha_MouseDoubleClick(object sender, MouseEventArgs e) { throw new NotImplementedException(); }
         // wired in EvnoDorMain.InitializeComponentPart11.cs

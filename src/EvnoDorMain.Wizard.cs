@@ -18,6 +18,7 @@ namespace IxraLia
             this.CenterToScreen();
 
             btnHome_Click(sender, e);
+            resultLinks_Init();
 
             // 최초실행시 버전체크. 회신은 쓰지 않는다. 서버에 닿지 않아도 프로그램은 시작한다.
             try
@@ -40,24 +41,16 @@ namespace IxraLia
                 return;
             }
 
+            // 기관을 고르지 않았거나 대표자 주민등록번호가 맞지 않으면 이 화면에 남는다 (결과 화면은 제출이 보인다).
             if (btnRegNext.Text == "기관선택 완료")
             {
                 submitSelectedOrgData();
-                if (radVat.Checked)
-                {
-                    panShowVatSubmitOrgResult_init();
-                }
-                else
-                {
-                    panShowSubmitOrgResult_init();
-                }
                 return;
             }
 
             if (btnRegNext.Text == "결제요청 진행하기")
             {
                 requestCPACertPayment();
-                panCPACertDataPayment_init();
                 return;
             }
 
@@ -336,7 +329,7 @@ namespace IxraLia
         }
 
         /// <summary>
-        /// 제출기관 선택 준비 : 기관 체크를 모두 풀고 대표자 주민등록번호 확인창을 닫는다.
+        /// 제출기관 선택 준비 : 기관 체크를 모두 풀고 대표자 주민등록번호 확인창을 닫은 뒤, 이전에 제출(동의)한 기관을 체크한다.
         /// 패널의 배치와 단계는 부르는 곳이 정한다.
         /// </summary>
         private void chkSelectOrg_Init()
@@ -353,6 +346,8 @@ namespace IxraLia
             txtForORGBubNo2.Text = "";
             chkConFirminValidBubNo.Checked = false;
             panChkPerBUBNo.Visible = false;
+
+            checkAgreedOrgs();
         }
 
         /// <summary>
