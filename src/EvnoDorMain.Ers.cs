@@ -367,6 +367,7 @@ namespace IxraLia
             this.linkLabel3.LinkClicked += new LinkLabelLinkClickedEventHandler(this.linkLabel3_LinkClicked);
             this.btnShowCertDataResult.Click += new EventHandler(this.btnShowCertDataResult_Click);
             this.radCpa.CheckedChanged += new EventHandler(this.radCpaCertData_CheckedChanged);
+            radCpaCertData_CheckedChanged(radCpa, EventArgs.Empty);
         }
 
         private void lblGotoSendResult_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
