@@ -192,7 +192,7 @@ namespace IxraLia.Tests
             Assert.Equal(5, grid.Rows.Count);
             string[][] rows = Enumerable.Range(1, 4).Select(r => Row(grid, r)).ToArray();
             Assert.All(rows, r => Assert.Equal(new[] { "(주)가나다", "법인세" }, new[] { r[2], r[3] }));
-            Assert.Equal(new[] { "202212|경기신용보증재단", "202212|한국기업데이터", "202312|경기신용보증재단", "202312|한국기업데이터" }.OrderBy(x => x),
+            Assert.Equal(new[] { "202212|서울신용보증재단", "202212|한국기업데이터", "202312|서울신용보증재단", "202312|한국기업데이터" }.OrderBy(x => x),
                 rows.Select(r => r[4] + "|" + r[5]).OrderBy(x => x));
 
             // The next agency selection of this company starts with these agencies ticked.
