@@ -186,7 +186,6 @@ namespace IxraLia
             items.Add("aCpaBizNo", rstCompressStringWithBase64(cpaBizNo));
             items.Add("aCpaCeoNm", rstCompressStringWithBase64(cpaNm));
             items.Add("aCpaManNo", rstCompressStringWithBase64(cpaManNo));
-            items.Add("verExtCheck", verExtCheck);
 
             return rstDecompressStringWithBase64(postAndReadResponse(vatBaseURL + "/conv/ERS/CcErsSubmitData.jsp", items));
         }
@@ -289,14 +288,12 @@ namespace IxraLia
 
             Dictionary<string, object> items = new Dictionary<string, object>();
             items.Add("corpBizNo", rstCompressStringWithBase64(txtCorpBizNo1.Text + txtCorpBizNo2.Text + txtCorpBizNo3.Text));
-            items.Add("corpNm", rstCompressStringWithBase64(txtCorpNmBd.Text));
             items.Add("rptGbn", rstCompressStringWithBase64(rptGbn));
             items.Add("orgCode", rstCompressStringWithBase64(orgCode));
             items.Add("orgNm", rstCompressStringWithBase64(orgNm));
             items.Add("ceoJuminNo", rstCompressStringWithBase64(juminNo));
-            items.Add("aCpaBizNo", rstCompressStringWithBase64(txtCpaIBizNo1.Text + txtCpaIBizNo2.Text + txtCpaIBizNo3.Text));
 
-            // "succ#S_KIND|S_PERIOD|Y/N|메시지\n..." (등록자료마다 한 줄) 또는 "e#오류메시지"
+            // "succ#S_KIND|S_PERIOD\n..." (제출한 등록자료마다 한 줄) 또는 "e#오류메시지"
             string resultData = rstDecompressStringWithBase64(postAndReadResponse(baseURL + "/conv/FSV10/CcSubmitOrgData.jsp", items));
             string[] result = resultData.Split('#');
             if (result[0] != "succ")
@@ -308,49 +305,41 @@ namespace IxraLia
             string[] lines = result[1].Split('\n');
             if (rptGbn == "VAT")
             {
-                Label[] bungiResults = { lblOrgSendBungi01Result, lblOrgSendBungi02Result, lblOrgSendBungi03Result, lblOrgSendBungi04Result };
-                Label[] bungiErrMsgs = { lblOrgSendBungi01ErrMsg, lblOrgSendBungi02ErrMsg, lblOrgSendBungi03ErrMsg, lblOrgSendBungi04ErrMsg };
-                label93.Visible = setOrgSendResult(lines, null, bungiResults, bungiErrMsgs);
+                // 분기 라벨은 부가세 등록 때 채웠다.
+                setOrgSendResult(lines, null, new[] { lblOrgSendBungi01Result, lblOrgSendBungi02Result, lblOrgSendBungi03Result, lblOrgSendBungi04Result });
                 panShowVatSubmitOrgResult_init();
             }
             else
             {
-                Label[] years = { lblOrgSendYear01, lblOrgSendYear02, lblOrgSendYear03 };
-                Label[] yearResults = { lblOrgYear01SendResult, lblOrgYear02SendResult, lblOrgYear03SendResult };
-                Label[] yearErrMsgs = { lblOrgSendYear01ErrorMsg, lblOrgSendYear02ErrorMsg, lblOrgSendYear03ErrorMsg };
                 label84.Text = "제출자료 정보 : " + dataKindName(lines[0].Split('|')[0]);
-                label74.Visible = setOrgSendResult(lines, years, yearResults, yearErrMsgs);
+                lblOrgSendYear01ErrorMsg.Visible = false;
+                lblOrgSendYear02ErrorMsg.Visible = false;
+                lblOrgSendYear03ErrorMsg.Visible = false;
+                setOrgSendResult(lines, new[] { lblOrgSendYear01, lblOrgSendYear02, lblOrgSendYear03 }, new[] { lblOrgYear01SendResult, lblOrgYear02SendResult, lblOrgYear03SendResult });
                 panShowSubmitOrgResult_init();
             }
         }
 
         /// <summary>
-        /// 기관제출 결과 줄(S_KIND|S_PERIOD|Y/N|메시지)을 결과 라벨에 쓴다. 실패가 하나라도 있으면 true.
-        /// periods 가 null 이면 기간 라벨(부가세 분기)은 등록 결과화면에서 쓴 그대로 둔다.
+        /// 제출한 등록자료(S_KIND|S_PERIOD)마다 기간과 "[제출요청]"을 보인다. periods 가 null 이면 기간 라벨은 그대로 둔다.
         /// </summary>
-        private bool setOrgSendResult(string[] lines, Label[] periods, Label[] results, Label[] errMsgs)
+        private void setOrgSendResult(string[] lines, Label[] periods, Label[] results)
         {
-            bool anyFail = false;
             for (int i = 0; i < results.Length; i++)
             {
-                string[] line = i < lines.Length ? lines[i].Split('|') : null;
-                bool ok = line != null && line[2] == "Y";
+                bool sent = i < lines.Length;
+                if (periods != null && sent)
+                {
+                    string[] line = lines[i].Split('|');
+                    periods[i].Text = line[0] == "A" ? "결산년도 : " + line[1] : "결산년월 : " + viewYYYYMM(line[1]);
+                }
                 if (periods != null)
                 {
-                    periods[i].Visible = line != null;
-                    if (line != null)
-                    {
-                        periods[i].Text = (line[0] == "A" ? "결산년도 : " : "결산년월 : ") + (line[0] == "A" ? line[1] : viewYYYYMM(line[1]));
-                    }
+                    periods[i].Visible = sent;
                 }
-                results[i].Visible = line != null;
-                results[i].Text = ok ? "[제출요청]" : "[제출실패]";
-                results[i].ForeColor = ok ? Color.Black : Color.Red;
-                errMsgs[i].Visible = line != null && !ok;
-                errMsgs[i].Text = line != null ? line[3] : "";
-                anyFail = anyFail || (line != null && !ok);
+                results[i].Text = "[제출요청]";
+                results[i].Visible = sent;
             }
-            return anyFail;
         }
 
         #endregion
@@ -552,7 +541,6 @@ namespace IxraLia
         {
             Dictionary<string, object> items = new Dictionary<string, object>();
             items.Add("cpaBizNo", rstCompressStringWithBase64(txtCpaIBizNo1.Text + txtCpaIBizNo2.Text + txtCpaIBizNo3.Text));
-            items.Add("corpBizNo", rstCompressStringWithBase64(txtCorpBizNo1.Text + txtCorpBizNo2.Text + txtCorpBizNo3.Text));
             items.Add("serialNo", rstCompressStringWithBase64(unpaidCertSerialNos()));
             items.Add("payAmount", rstCompressStringWithBase64(txtPayAmount.Text));
             items.Add("hpNo", rstCompressStringWithBase64(txtCorpManHPNo.Text.Trim()));

@@ -177,7 +177,7 @@ namespace ConvServer
         /// <summary>
         /// CcSubmitOrgData: 그 회사의 rptGbn(FS/VAT/ERS) 정상 등록 건 중 아직 기관에 내지 않은 건을 orgCode/orgNm
         /// ('#' 구분)의 기관마다 제출한다. 신용보증기금·기술보증기금·경기신용보증재단은 대표자 주민등록번호(13자리)가
-        /// 있어야 한다. 회신: Z("succ#" + 등록 건마다 S_KIND|S_PERIOD|Y/N|메시지 를 '\n' 으로), 오류는 Z("e#…").
+        /// 있어야 한다. 회신: Z("succ#" + 제출한 등록 건마다 S_KIND|S_PERIOD 를 '\n' 으로), 오류는 Z("e#…").
         /// </summary>
         string SubmitOrgData(Request request)
         {
@@ -199,14 +199,16 @@ namespace ConvServer
                 return Codec.Z("e#기관으로 제출할 등록자료가 없습니다. 자료등록을 먼저 진행해 주세요.");
             }
 
-            bool juminOk = Regex.IsMatch((request.Text("ceoJuminNo") ?? "").Trim(), @"^\d{13}$")
-                || !orgCodes.Any(c => c.StartsWith("01") || c.StartsWith("05") || c.StartsWith("09"));
-            List<string> lines = new List<string>();
-            List<OrgSubmission> orgSubmissions = new List<OrgSubmission>();
-            foreach (Submission s in pending)
+            if (orgCodes.Any(c => c.StartsWith("01") || c.StartsWith("05") || c.StartsWith("09"))
+                && !Regex.IsMatch((request.Text("ceoJuminNo") ?? "").Trim(), @"^\d{13}$"))
             {
-                lines.Add(Join(s.Kind, s.Period, juminOk ? "Y" : "N", juminOk ? "제출요청" : "대표자 주민등록번호가 필요합니다."));
-                for (int i = 0; juminOk && i < orgCodes.Length; i++)
+                return Codec.Z("e#신용보증기금, 기술보증기금, 경기신용보증재단 제출시 대표자 주민등록번호가 필요합니다.");
+            }
+
+            List<OrgSubmission> orgSubmissions = new List<OrgSubmission>();
+            for (int i = 0; i < orgCodes.Length; i++)
+            {
+                foreach (Submission s in pending)
                 {
                     orgSubmissions.Add(new OrgSubmission
                     {
@@ -218,7 +220,7 @@ namespace ConvServer
                 }
             }
             this.Store.AddOrgSubmissions(orgSubmissions);
-            return Codec.Z("succ#" + string.Join("\n", lines));
+            return Codec.Z("succ#" + string.Join("\n", pending.Select(s => Join(s.Kind, s.Period))));
         }
 
         /// <summary>
