@@ -456,7 +456,7 @@ namespace IxraLia
                 }
                 string[] values = { (i + 1).ToString(), transDate, record["S_CORP_NM"].InnerText, dataKindName(record["S_KIND"].InnerText),
                                     record["S_PERIOD"].InnerText, record["S_ORG_NM"].InnerText,
-                                    record["S_TRANS_SUCC_YN"].InnerText == "Y" ? "제출완료" : (record["S_TRANS_SUCC_YN"].InnerText == "N" ? "제출실패" : "제출요청") };
+                                    record["S_TRANS_SUCC_YN"].InnerText == "Y" ? "제출완료" : "제출실패" };
                 for (int c = 0; c < values.Length; c++)
                 {
                     grdResultSearchResult[i + 1, c] = new SourceGrid.Cells.Cell(values[c]);
@@ -513,7 +513,7 @@ namespace IxraLia
             string serialNos = "";
             for (int row = 1; row < grdCPACertDataShowPaymentPan.Rows.Count; row++)
             {
-                if (grdCPACertDataShowPaymentPan.Columns.Count > 7 && Convert.ToString(grdCPACertDataShowPaymentPan[row, 6].Value) != "확인")
+                if (Convert.ToString(grdCPACertDataShowPaymentPan[row, 6].Value) != "확인")
                 {
                     serialNos = serialNos + (serialNos == "" ? "" : "#") + Convert.ToString(grdCPACertDataShowPaymentPan[row, 7].Value);
                 }
