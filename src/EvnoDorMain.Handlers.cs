@@ -178,22 +178,28 @@ namespace IxraLia
 
         #region 연도별 첨부 블록 접기/펼치기, 첨부방식 전환
         /// <summary>
-        /// Folds or unfolds a year block. A title ending in "+" is folded (a click unfolds it), one
-        /// ending in "-" is unfolded. Folded, the block keeps its title row only; the controls below
-        /// it in the same parent move up or down by the change. The unfolded height is the block's
-        /// designer height, kept in Tag on the first click. The guide text ("클릭하면 …") shows
-        /// while the block is folded.
+        /// A fold label's click: a title ending in "+" is folded and unfolds, one ending in "-" folds.
         /// </summary>
         private void foldUnfold(Label title, Control block, Label guide)
+        {
+            this.settFolded(title, block, guide, !title.Text.TrimEnd().EndsWith("+"));
+        }
+
+        /// <summary>
+        /// Folds or unfolds a year block. Folded, the block keeps its title row only and its title
+        /// ends in "+"; unfolded, it has its designer height (kept in Tag the first time) and "-".
+        /// The controls below it in the same parent move up or down by the change. The guide text
+        /// ("클릭하면 …") shows while the block is folded.
+        /// </summary>
+        private void settFolded(Label title, Control block, Label guide, bool folded)
         {
             if (block.Tag == null)
             {
                 block.Tag = block.Height;
             }
             string text = title.Text.TrimEnd();
-            bool unfold = text.EndsWith("+");
             int oldBottom = block.Bottom;
-            block.Height = unfold ? (int)block.Tag : title.Bottom + title.Top;
+            block.Height = folded ? title.Bottom + 4 : (int)block.Tag;
             int delta = block.Bottom - oldBottom;
             foreach (Control c in block.Parent.Controls)
             {
@@ -202,11 +208,27 @@ namespace IxraLia
                     c.Top += delta;
                 }
             }
-            title.Text = text.Substring(0, text.Length - 1) + (unfold ? "-" : "+");
+            title.Text = text.Substring(0, text.Length - 1) + (folded ? "+" : "-");
             if (guide != null)
             {
-                guide.Visible = !unfold;
+                guide.Visible = folded;
             }
+        }
+
+        /// <summary>
+        /// The year blocks of the statement Excel and PDF sources, with their fold labels and guides.
+        /// </summary>
+        private (Label title, Control block, Label guide)[] fsYearBlocks()
+        {
+            return new (Label title, Control block, Label guide)[]
+            {
+                (this.lblFoldunFoldFsYear01, this.panDzKicomFs1, this.lblFoldunFoldFsYear01GuideComment),
+                (this.lblFoldunFoldFsYear02, this.panDzKicomFs2, this.lblFoldunFoldFsYear02GuideComment),
+                (this.lblFoldunFoldFsYear03, this.panDzKicomFs3, this.lblFoldunFoldFsYear03GuideComment),
+                (this.lblFoldunFoldPdfStdFsYear01, this.panPdfStdFs1, this.lblFoldunFoldPdfStdFsYear01GuideComment),
+                (this.lblFoldunFoldPdfStdFsYear02, this.panPdfStdFs2, this.lblFoldunFoldPdfStdFsYear02GuideComment),
+                (this.lblFoldunFoldPdfStdFsYear03, this.panPdfStdFs3, this.lblFoldunFoldPdfStdFsYear03GuideComment),
+            };
         }
 
         /// <summary>
@@ -231,6 +253,14 @@ namespace IxraLia
         private void showDzFsSource()
         {
             this.panHometaxStdFs.Visible = this.radHometaxStdFs.Checked;
+            // The designer draws the year blocks unfolded; they first show as their titles say ("+").
+            foreach ((Label title, Control block, Label guide) in this.fsYearBlocks())
+            {
+                if (block.Tag == null)
+                {
+                    this.settFolded(title, block, guide, title.Text.TrimEnd().EndsWith("+"));
+                }
+            }
             int x = this.radDzKicomFs.Left;
             int top = this.radDzKicomFs.Top;
             int y = this.radDzKicomFs.Bottom + 8;
