@@ -10,20 +10,12 @@ namespace IxraLia
     /// </summary>
     public partial class EvnoDorMain : Form
     {
-        // wired in EvnoDorMain.3.Designer.cs
-        private void btnDowloadCertWin_Click(object sender, EventArgs e) { throw new NotImplementedException(); }
         // wired in EvnoDorMain.40.cs
-        private void btnRemoteSupport_Click(object sender, EventArgs e) { throw new NotImplementedException(); }
         private void btnShowSubmitOrgData_Click(object sender, EventArgs e) { throw new NotImplementedException(); }
-        // wired in EvnoDorMain.41.cs
-        private void btnETCErpExcelDownload_Click(object sender, EventArgs e) { throw new NotImplementedException(); }
         // wired in EvnoDorMain.43.cs
         private void btnHometaxFSScrapStart_Click(object sender, EventArgs e) { throw new NotImplementedException(); }
         // wired in EvnoDorMain.47.cs
-        private void btnDownLoadEtcERPFS_Click(object sender, EventArgs e) { throw new NotImplementedException(); }
         private void btnHometaxFSScrapStartEtcErp_Click(object sender, EventArgs e) { throw new NotImplementedException(); }
-        private void lnkEtcErpExcelDownload_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { throw new NotImplementedException(); }
-        private void lnkEtcErpExcelSample_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { throw new NotImplementedException(); }
         // wired in EvnoDorMain.50.cs
         private void btnDIRECTPayment_Click(object sender, EventArgs e) { throw new NotImplementedException(); }
         private void btnPaymentRequest_Click(object sender, EventArgs e) { throw new NotImplementedException(); }
@@ -31,10 +23,5 @@ namespace IxraLia
         private void btnSendResultSearchCmd_Click(object sender, EventArgs e) { throw new NotImplementedException(); }
         // wired in EvnoDorMain.Designer18.cs
         private void gridFS01Tab02Daecha_MouseDoubleClick(object sender, MouseEventArgs e) { throw new NotImplementedException(); }
-        // wired in EvnoDorMain.InitializeComponentPart11.cs
-        private void linkLabel2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { throw new NotImplementedException(); }
-        private void lnkUseQUARENEXExcelSample_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { throw new NotImplementedException(); }
-        // wired in EvnoDorMain.Partals.cs
-        private void btnDownLoadEtcERPVAT_Click(object sender, EventArgs e) { throw new NotImplementedException(); }
     }
 }

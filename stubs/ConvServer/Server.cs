@@ -101,6 +101,8 @@ namespace ConvServer
     {
         /// <summary>경로 → 처리기. 처리기는 보낼 본문을 그대로 돌려준다 (대개 Codec.Z(...)).</summary>
         readonly Dictionary<string, Func<Request, string>> routes = new Dictionary<string, Func<Request, string>>();
+        /// <summary>내려받기 경로(/conv/down/…) → 파일 내용.</summary>
+        readonly Dictionary<string, Func<byte[]>> downloads = new Dictionary<string, Func<byte[]>>();
         HttpListener listener;
         Thread acceptThread;
 
@@ -111,6 +113,7 @@ namespace ConvServer
         {
             this.Store = new Store(dataFolder);
             this.AddRoutes();
+            this.AddDownloads();
         }
 
         public void Start(int port)
@@ -169,11 +172,26 @@ namespace ConvServer
         {
             string body;
             string contentType = "text/plain; charset=utf-8";
+            byte[] file = null;
+            int status = 200;
             try
             {
                 Request request = ReadRequest(context.Request);
                 Func<Request, string> handler;
-                if (this.routes.TryGetValue(request.Path, out handler))
+                Func<byte[]> download;
+                if (this.downloads.TryGetValue(request.Path, out download))
+                {
+                    file = download();
+                    body = "";
+                    contentType = "application/vnd.ms-excel";
+                }
+                else if (request.Path.StartsWith("/conv/down/", StringComparison.Ordinal))
+                {
+                    // 이 대역 서버에 없는 파일 (인증확인 프로그램 등)
+                    status = 404;
+                    body = "not found: " + request.Path;
+                }
+                else if (this.routes.TryGetValue(request.Path, out handler))
                 {
                     body = handler(request);
                     if (body.StartsWith("<html", StringComparison.Ordinal))
@@ -194,8 +212,8 @@ namespace ConvServer
 
             try
             {
-                byte[] bytes = Encoding.UTF8.GetBytes(body);
-                context.Response.StatusCode = 200;
+                byte[] bytes = file ?? Encoding.UTF8.GetBytes(body);
+                context.Response.StatusCode = status;
                 context.Response.ContentType = contentType;
                 context.Response.ContentLength64 = bytes.Length;
                 context.Response.OutputStream.Write(bytes, 0, bytes.Length);
