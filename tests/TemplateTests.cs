@@ -26,6 +26,8 @@ namespace IxraLia.Tests
         readonly EvnoDorMain form = new EvnoDorMain();
         readonly Timer timer = new Timer { Interval = 50 };
         readonly List<string> opened = new List<string>();
+        /// <summary>Forms other tests left open, which the dialog answering leaves alone.</summary>
+        readonly List<Form> before = Application.OpenForms.Cast<Form>().ToList();
 
         public TemplateTests()
         {
@@ -57,7 +59,7 @@ namespace IxraLia.Tests
         /// <summary>Saves where the save dialog proposes, in the test's folder; closes any other dialog, keeping its caption.</summary>
         void AnswerDialogs(object sender, EventArgs e)
         {
-            foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f != this.form && f.Visible).ToList())
+            foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f != this.form && f.Visible && !this.before.Contains(f)).ToList())
             {
                 FileDialog dialog = open.GetType().GetField("owner", Any)?.GetValue(open) as FileDialog;
                 if (dialog != null)
