@@ -98,8 +98,13 @@ namespace IxraLia
                     }
                     try
                     {
-                        // 폐업여부 회신은 txtBizCloseIS 에 남는다.
+                        // 폐업여부 회신(txtBizCloseIS)이 "Y" 이면 안내하고 입력화면에 남는다.
                         BizQCheckClosedBiz();
+                        if (txtBizCloseIS.Text == "Y")
+                        {
+                            fsClosedBizMsg.ShowDialog();
+                            return;
+                        }
                         submitRegInfo();
                     }
                     catch (Exception ex)

@@ -186,6 +186,25 @@ namespace IxraLia.Tests
         }
 
         [Fact]
+        public void ClosedBusinessIsWarnedAndNotRegistered()
+        {
+            using (EvnoDorMain form = this.StartForm())
+            {
+                Get<RadioButton>(form, "radCorp").Checked = true;
+                ClickNext(form);
+                Get<CheckBox>(form, "chkLicenseAgreed").Checked = true;
+                ClickNext(form);
+                Get<TextBox>(form, "txtCorpBizNo1").Text = "104";
+                Get<TextBox>(form, "txtCorpBizNo2").Text = "81";
+                Get<TextBox>(form, "txtCorpBizNo3").Text = "12345";
+
+                Assert.Contains(ClickNext(form), text => text.Contains("폐업"));
+                Assert.Equal("BaseInfoInput", Get<string>(form, "currentStage"));
+                Assert.Null(this.server.Store.LastRegistration("1048112345"));
+            }
+        }
+
+        [Fact]
         public void TaxAgentConfirmsTheVerificationPanelBeforeBaseInfo()
         {
             using (EvnoDorMain form = this.StartForm())
