@@ -257,7 +257,6 @@ namespace IxraLia
                 grid[row, 4] = new SourceGrid.Cells.Button("변경");
                 SourceGrid.Cells.Controllers.Button mappButton = new SourceGrid.Cells.Controllers.Button();
                 mappButton.Executed += fsMappButton_Executed;
-                mappButton.Executed += CellButton_Click;
                 grid[row, 4].Controller.AddController(mappButton);
                 row++;
             }
@@ -266,6 +265,20 @@ namespace IxraLia
         private void fsMappButton_Executed(object sender, EventArgs e)
         {
             fsMappGrid = ((SourceGrid.CellContext)sender).Grid;
+            CellButton_Click(sender, e);
+        }
+
+        /// <summary>
+        /// 재무상태표 그리드에서 계정 행을 두 번 누르면 그 행의 [변경] 버튼을 누른 것과 같다 (J8).
+        /// </summary>
+        private void gridFS01Tab02Daecha_MouseDoubleClick(object sender, MouseEventArgs e)
+        {
+            SourceGrid.Grid grid = (SourceGrid.Grid)sender;
+            SourceGrid.Position pos = grid.PositionAtPoint(e.Location);
+            if (pos.Row >= 0 && grid[pos.Row, 4] is SourceGrid.Cells.Button)
+            {
+                fsMappButton_Executed(new SourceGrid.CellContext(grid, grid[pos.Row, 4]), e);
+            }
         }
 
         private SourceGrid.Grid[] fsGridsOfYear(int year)

@@ -5,8 +5,7 @@ namespace IxraLia
 {
     /// <summary>
     /// Wired handlers whose work belongs to later issues (portal FS issue, agency and in-form result
-    /// lookups, payment, template and program downloads, remote support, the balance-sheet grid's
-    /// mapping). Placeholders until then.
+    /// lookups, payment, template and program downloads, remote support). Placeholders until then.
     /// </summary>
     public partial class EvnoDorMain : Form
     {
@@ -14,7 +13,5 @@ namespace IxraLia
         private void btnHometaxFSScrapStart_Click(object sender, EventArgs e) { throw new NotImplementedException(); }
         // wired in EvnoDorMain.47.cs
         private void btnHometaxFSScrapStartEtcErp_Click(object sender, EventArgs e) { throw new NotImplementedException(); }
-        // wired in EvnoDorMain.Designer18.cs
-        private void gridFS01Tab02Daecha_MouseDoubleClick(object sender, MouseEventArgs e) { throw new NotImplementedException(); }
     }
 }

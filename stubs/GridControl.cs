@@ -306,14 +306,22 @@ namespace Stubs.Grids
             return f;
         }
 
-        /// <summary>The cell under a point of the control, following the fixed rows and columns and the spans.</summary>
-        private IGridCell CellAt(Point p)
+        /// <summary>The row and column under a point of the control (below 0 where there is none), following the fixed rows and columns.</summary>
+        protected void RowColumnAt(Point p, out int row, out int col)
         {
             int[] top = this.Edges(true), left = this.Edges(false);
             int fr = Math.Min(this.fixedRows, this.Rows.Count), fc = Math.Min(this.fixedColumns, this.Columns.Count);
             int y = p.Y < top[fr] ? p.Y : p.Y - this.AutoScrollPosition.Y;
             int x = p.X < left[fc] ? p.X : p.X - this.AutoScrollPosition.X;
-            int row = Array.FindIndex(top, t => t > y) - 1, col = Array.FindIndex(left, l => l > x) - 1;
+            row = Array.FindIndex(top, t => t > y) - 1;
+            col = Array.FindIndex(left, l => l > x) - 1;
+        }
+
+        /// <summary>The cell under a point of the control, following the fixed rows and columns and the spans.</summary>
+        private IGridCell CellAt(Point p)
+        {
+            int row, col;
+            this.RowColumnAt(p, out row, out col);
             if (row < 0 || col < 0) return null;
             for (int r = 0; r <= row; r++)
                 for (int c = 0; c <= col; c++)

@@ -37,6 +37,19 @@ namespace SourceGrid
         public Cells.Cell Cell { get; }
     }
 
+    /// <summary>A cell's row and column in a grid; Row and Column are -1 where there is no cell.</summary>
+    public struct Position
+    {
+        public Position(int row, int column)
+        {
+            this.Row = row;
+            this.Column = column;
+        }
+
+        public int Row { get; }
+        public int Column { get; }
+    }
+
     public class Grid : GridControl
     {
         private string toolTipText = "";
@@ -56,6 +69,14 @@ namespace SourceGrid
         public Cells.Cell GetCell(int row, int col)
         {
             return this[row, col];
+        }
+
+        /// <summary>The row and column under a point of the grid (as MouseEventArgs.Location gives it).</summary>
+        public Position PositionAtPoint(Point p)
+        {
+            int row, col;
+            this.RowColumnAt(p, out row, out col);
+            return row < 0 || col < 0 ? new Position(-1, -1) : new Position(row, col);
         }
 
         public bool EnableSort { get; set; }

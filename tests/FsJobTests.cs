@@ -306,6 +306,11 @@ namespace IxraLia.Tests
             Click(bs, row, 4);
 
             Assert.Equal(new object[] { "1116", "미수금", "1110", "Y" }, new[] { bs[row, 2].Value, bs[row, 3].Value, bs[row, 10].Value, bs[row, 15].Value });
+
+            // the other way in: a double click on the row's name (rows are 20 high, the first column 200 wide)
+            this.mappingPick = "1117";
+            Call(bs, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 10, row * 20 + 10, 0));
+            Assert.Equal(new object[] { "1117", "선급금" }, new[] { bs[row, 2].Value, bs[row, 3].Value });
             this.Next();
             this.AssertRegistered("2023");
         }
