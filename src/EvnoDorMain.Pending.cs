@@ -20,11 +20,6 @@ namespace IxraLia
         private string SendFSDataPOST(string listDelimi, string detailDelimi, string encScrapData) { throw new NotImplementedException(); }
         #endregion
 
-        #region 부가세 (J9-J12)
-        private string decryptProcessErsfile(string ersPath, string ersPwd) { throw new NotImplementedException(); }
-        private string vatExecDataDzIplus(string ersText, string ledger) { throw new NotImplementedException(); }
-        #endregion
-
         #region 홈택스 부가세 자료 (J10)
         private void checkSettForHometaxVatErsData(string encResult, string slot) { throw new NotImplementedException(); }
         private string ErrorCheckHometaxErsFileData() { throw new NotImplementedException(); }

@@ -2,7 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Net;
+using System.Text;
 using System.Windows.Forms;
 
 namespace IxraLia
@@ -358,6 +360,174 @@ namespace IxraLia
                 // 호출부는 "|" 뒤를 오류내용으로 보여준다.
                 return "ERROR|서버와 통신중 오류가 발생했습니다. " + ex.Message;
             }
+        }
+        #endregion
+
+        #region 더존 iPlus 부가세 로컬 변환 (parseDzVatData 의 decryptProcessErsfile / vatExecDataDzIplus)
+        /// <summary>
+        /// 전자신고파일을 비밀번호로 풀어(바깥 복호화 라이브러리) Z(푼 글자)를 돌려준다. 풀 수 없으면 parseDzVatData 가
+        /// 비교하는 표식(EvnoDorMain.25.cs:53, 60, 66) 중 하나를 돌려준다.
+        /// </summary>
+        private string decryptProcessErsfile(string ersPath, string ersPwd)
+        {
+            try
+            {
+                string ersText = Extension.Encryption.ErsDecryptor.Decrypt(ersPath, ersPwd);
+                if (ersText == null)
+                {
+                    // 암호가 걸리지 않은 파일 : 호출부가 파일을 그대로 읽는다
+                    return "eJzLL8pMz8xLzMnPBgAXKAQw";
+                }
+                return this.rstCompressStringWithBase64(ersText);
+            }
+            catch (Extension.Encryption.ErsPasswordException)
+            {
+                return "eJwrL8rPSy9ILC4uzy9KAQAnqQWh";
+            }
+            catch (Exception)
+            {
+                return "eJwrzcvOyy/PSy0qyi8CACICBTs=";
+            }
+        }
+
+        /// <summary>
+        /// 더존 iPlus 의 로컬 변환 (키컴의 vatExceDataKicom 과 같은 모양). 전자신고 글자의 머리 레코드와 매입매출장으로
+        /// SettSubmitVatInfoData 가 읽는 한 신고기간의 자료를 만든다:
+        ///   Z( Z(머리) # Z(매입합계 "#" 매출합계) # Z(신고 패키지 정보) # Z(전자신고 내용) )
+        ///   머리 = 사업자번호|기간시작|기간끝|상호|법인번호|제출자번호|신고구분|홈택스ID|기타|대리구분 (vatExceDataKicom 과 같은 자리)
+        ///   합계 = 매입(매출)|거래처수|매수|공급가액|세액|매입매출장의 상호(더존 엑셀변환에는 없어 "")
+        /// ledger 는 parseDzVatData 가 saveAsExcelFile 에서 받은 회신(성공이면 "")이라, 매입매출장은 키컴처럼 화면의 경로로
+        /// saveAsExcelFile 이 만든 사본(_co.xls)을 읽는다. 더존 엑셀변환은 첫 행이 열 제목(구분, 유형, 일자, 거래처명,
+        /// 사업자번호, 공급가액, 부가세)이다. 거래처별 명세는 키컴과 같은 자료구분(1 세금계산서 매입, 2 계산서 매입,
+        /// 3 세금계산서 매출, 4 계산서 매출)으로 나누며, 유형이 면세인 줄이 계산서다.
+        /// </summary>
+        private string vatExecDataDzIplus(string ersText, string ledger)
+        {
+            Encoding encKor = Encoding.GetEncoding("euc-kr");
+            byte[] bStr = encKor.GetBytes(ersText);
+            bool i103 = encKor.GetString(bStr, 0, 6) == "11I103";
+            string bizNo = encKor.GetString(bStr, i103 ? 9 : 6, 10);
+            string periodFrom = encKor.GetString(bStr, i103 ? 429 : 435, 8);
+            string periodTo = encKor.GetString(bStr, i103 ? 437 : 443, 8);
+            string corpNm = encKor.GetString(bStr, i103 ? 114 : 120, 30).Trim();
+            string uploadBizNo = encKor.GetString(bStr, 57, 13);
+            int bizKind = int.Parse(bizNo.Substring(3, 2));
+            string head = string.Join("|", bizNo, periodFrom, periodTo, corpNm, encKor.GetString(bStr, i103 ? 144 : 150, 30).Trim(), uploadBizNo,
+                encKor.GetString(bStr, i103 ? 472 : 486, i103 ? 13 : 10).Trim(), encKor.GetString(bStr, 70, 30),
+                i103 ? "" : encKor.GetString(bStr, 100, 6), bizKind >= 81 && bizKind <= 88 ? "1" : "0");
+
+            SmartXLS.WorkBook wb = new SmartXLS.WorkBook();
+            wb.read(this.txtDzIplusVat01ExcelFileFullPath.Text.Replace(".xls", "_co.xls").Replace(".xlsx", ".xls"));
+            wb.Sheet = 0;
+            List<string> heads = new List<string>();
+            for (int col = 0; col <= wb.LastCol; col++)
+            {
+                heads.Add(this.nulltoString(wb.getRichText(0, col)).Trim());
+            }
+            Func<int, string, string> cell = (row, title) => heads.IndexOf(title) < 0 ? "" : this.nulltoString(wb.getRichText(row, heads.IndexOf(title))).Trim();
+
+            // 자료구분 + "|" + 거래처 사업자번호 -> 매수, 공급가액, 세액
+            SortedDictionary<string, double[]> partners = new SortedDictionary<string, double[]>(StringComparer.Ordinal);
+            Dictionary<string, string> partnerNames = new Dictionary<string, string>();
+            for (int row = 1; row <= wb.LastRow; row++)
+            {
+                string gbn = cell(row, "구분");
+                string trdDt = cell(row, "일자").Replace("-", "");
+                if ((gbn != "매입" && gbn != "매출") || string.CompareOrdinal(trdDt, periodFrom) < 0 || string.CompareOrdinal(trdDt, periodTo) > 0)
+                {
+                    continue;
+                }
+                string partner = cell(row, "사업자번호").Replace("-", "");
+                string key = ((gbn == "매입" ? 1 : 3) + (cell(row, "유형").Contains("면세") ? 1 : 0)) + "|" + (partner == "" ? "9999999999" : partner);
+                if (!partners.ContainsKey(key))
+                {
+                    partners.Add(key, new double[3]);
+                    partnerNames.Add(key, cell(row, "거래처명"));
+                }
+                partners[key][0]++;
+                partners[key][1] += this.vatCellAmount(wb, row, heads.IndexOf("공급가액"));
+                partners[key][2] += this.vatCellAmount(wb, row, heads.IndexOf("부가세"));
+            }
+
+            // 매입/매출 : 거래처(사업자번호) 모음과 매수, 공급가액, 세액
+            List<string>[] sideBizNos = { new List<string>(), new List<string>() };
+            double[,] sideSums = new double[2, 3];
+            List<string[]> details = new List<string[]>();
+            int seq = 0;
+            string lastSection = "";
+            foreach (KeyValuePair<string, double[]> p in partners)
+            {
+                string section = p.Key.Substring(0, 1);
+                string partner = p.Key.Substring(2);
+                int side = section == "1" || section == "2" ? 0 : 1;
+                seq = section == lastSection ? seq + 1 : 0;
+                lastSection = section;
+                if (!sideBizNos[side].Contains(partner))
+                {
+                    sideBizNos[side].Add(partner);
+                }
+                for (int i = 0; i < 3; i++)
+                {
+                    sideSums[side, i] += p.Value[i];
+                }
+                string name = partnerNames[p.Key].Length > 50 ? partnerNames[p.Key].Substring(0, 40) : partnerNames[p.Key];
+                details.Add(new string[] { seq.ToString(), section, partner.Length == 10 ? "1" : "2", partner, name,
+                    p.Value[0].ToString("0"), p.Value[1].ToString("0"), p.Value[2].ToString("0"), "" });
+            }
+            string sums = "";
+            for (int side = 0; side < 2; side++)
+            {
+                sums += (side == 0 ? "매입|" : "#매출|") + sideBizNos[side].Count + "|" + sideSums[side, 0].ToString("0") + "|"
+                    + sideSums[side, 1].ToString("0") + "|" + sideSums[side, 2].ToString("0") + "|";
+            }
+
+            string pkInfo = vatDataset("input", new string[] { "S_BIZ_NO", "S_BUB_NO", "S_CORP_NM", "S_PERIOD", "S_KIND", "S_UPLOAD_BIZ_NO", "S_IS_EDITABLE", "S_DATA_ENC_GBN", "S_ACC_PGM_GBN" },
+                new List<string[]> { new string[] { bizNo, uploadBizNo, corpNm, periodFrom + periodTo, "B", this.txtCpaIBizNo1.Text + this.txtCpaIBizNo2.Text + this.txtCpaIBizNo3.Text, "N", "N", "CD" } });
+            string[] tCols = new string[26];
+            List<string[]> at003 = new List<string[]>();
+            for (int i = 0; i < tCols.Length; i++)
+            {
+                tCols[i] = "T" + (i + 1).ToString("00");
+            }
+            foreach (string section in new string[] { "1", "3", "2", "4" })
+            {
+                string[] record = new string[tCols.Length];
+                for (int i = 0; i < record.Length; i++)
+                {
+                    record[i] = i == 0 ? section : "0";
+                }
+                at003.Add(record);
+            }
+            string contents = vatDataset("input1", new string[] { "S_SEQ", "S_CONTENTS" }, new List<string[]>
+            {
+                new string[] { "1", this.rstCompressStringWithBase64(ersText) },
+                new string[] { "2", this.rstCompressStringWithBase64(vatDataset("input", tCols.Take(9).ToArray(), details)) },
+                new string[] { "3", this.rstCompressStringWithBase64(vatDataset("at003", tCols, at003)) },
+                new string[] { "5", this.rstCompressStringWithBase64("") }
+            });
+
+            return this.rstCompressStringWithBase64(this.rstCompressStringWithBase64(head) + "#" + this.rstCompressStringWithBase64(sums) + "#"
+                + this.rstCompressStringWithBase64(pkInfo) + "#" + this.rstCompressStringWithBase64(contents));
+        }
+
+        // euc-kr XML 의 dataset 하나 : 열 이름과 레코드들 (값은 XML 로 옮겨 적는다)
+        private static string vatDataset(string id, string[] cols, List<string[]> records)
+        {
+            string xml = "<?xml version='1.0' encoding='euc-kr'?>\n<root>\n<params/>\n<dataset id='" + id + "'>\n";
+            foreach (string col in cols)
+            {
+                xml += "<colinfo id='" + col + "' size='255' type='STRING'/>\n";
+            }
+            foreach (string[] record in records)
+            {
+                xml += "<record>\n";
+                for (int i = 0; i < cols.Length; i++)
+                {
+                    xml += "<" + cols[i] + ">" + System.Security.SecurityElement.Escape(record[i]) + "</" + cols[i] + ">\n";
+                }
+                xml += "</record>\n";
+            }
+            return xml + "</dataset>\n</root>\n";
         }
         #endregion
     }
