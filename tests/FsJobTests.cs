@@ -380,6 +380,7 @@ namespace IxraLia.Tests
             frmShowFsSendResult details = Field<frmShowFsSendResult>("fsResultfrm");
             Assert.True(details.Visible);
             Assert.StartsWith("[재무상태표]\n[11-1000]", details.lblSendYear01ErrorMsg.Text);
+            details.Dispose();
             Assert.Equal(new[] { "2023" }, this.server.Store.Submissions(s => s.SuccYN == "N").Select(s => s.Period));
         }
     }
