@@ -26,9 +26,7 @@ public partial class EvnoDorMain:Form {
 				}
 			}
 			if(txtMCGExcelFilePath02.Text!="") {
-				isNext = false;
 				int errchk = saveAsExcelFile(txtMCGExcelFilePath02.Text).IndexOf("EXCELERROR");
-				isNext = true;
 				exFilePath02 = txtMCGExcelFilePath02.Text.Replace(".xls","_co.xls").Replace(".xlsx",".xls");
 				if(errchk>0) {
 					MessageBox.Show("기타 ERP파일2 이상");
@@ -36,17 +34,13 @@ public partial class EvnoDorMain:Form {
 				}
 			}
 			if(txtMCGExcelFilePath03.Text!="") {
-				isNext = false;
 				int errchk = saveAsExcelFile(txtMCGExcelFilePath03.Text).IndexOf("EXCELERROR");
-				isNext = true;
 				exFilePath03 = txtMCGExcelFilePath03.Text.Replace(".xls","_co.xls").Replace(".xlsx",".xls");
 				if(errchk>0) {
 					MessageBox.Show("기타 ERP파일3 이상");
 					isNext = false;
 				}
 			}
-			// Each non-empty path resets isNext, so the value here comes from the last file
-			// processed.
 			if(isNext) {
 				string exceldata = "";
 				exceldata = fsExecDataMCGExcel(exFilePath01, exFilePath02, exFilePath03);

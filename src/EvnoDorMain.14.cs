@@ -584,9 +584,7 @@ namespace IxraLia
                     }
                     if (this.radDuzonICUBE.Checked)
                     {
-                        // This form sends "iicube" for this package, while the 01 form sends
-                        // "icube". The server sees the value exactly as written.
-                        erpPkg = "iicube";
+                        erpPkg = "icube";
                     }
                     if (this.radKicom.Checked)
                     {
@@ -627,19 +625,19 @@ namespace IxraLia
                     // checked for the selected package.
                     if (this.radDuzon.Checked)
                     {
-                        if (this.radDzVatContinue01.Checked)
+                        if (this.radDzVatContinue02.Checked)
                         {
                             requestContent.Add("VatStatus", rstCompressStringWithBase64("Continue"));
                         }
-                        if (this.radDzVatNewStarter01.Checked)
+                        if (this.radDzVatNewStarter02.Checked)
                         {
                             requestContent.Add("VatStatus", rstCompressStringWithBase64("NewStarter"));
                         }
-                        if (this.radDzVatCloser01.Checked)
+                        if (this.radDzVatCloser02.Checked)
                         {
                             requestContent.Add("VatStatus", rstCompressStringWithBase64("Closer"));
                         }
-                        if (this.radDzVatNotTrade01.Checked)
+                        if (this.radDzVatNotTrade02.Checked)
                         {
                             requestContent.Add("VatStatus", rstCompressStringWithBase64("NotTrade"));
                         }
@@ -647,41 +645,39 @@ namespace IxraLia
                     
                     if (this.radDuzonICUBE.Checked)
                     {
-                        if (this.radDzVatContinue01.Checked)
+                        if (this.radDzVatContinue02.Checked)
                         {
                             requestContent.Add("VatStatus", rstCompressStringWithBase64("Continue"));
                         }
-                        if (this.radDzVatNewStarter01.Checked)
+                        if (this.radDzVatNewStarter02.Checked)
                         {
                             requestContent.Add("VatStatus", rstCompressStringWithBase64("NewStarter"));
                         }
-                        if (this.radDzVatCloser01.Checked)
+                        if (this.radDzVatCloser02.Checked)
                         {
                             requestContent.Add("VatStatus", rstCompressStringWithBase64("Closer"));
                         }
-                        if (this.radDzVatNotTrade01.Checked)
+                        if (this.radDzVatNotTrade02.Checked)
                         {
                             requestContent.Add("VatStatus", rstCompressStringWithBase64("NotTrade"));
                         }
 
                     }
-                    // The status radios read here are the 01-named controls, shared with the first
-                    // form.
                     if (this.radEtcErp.Checked)
                     {
-                        if (this.radEtcErpVat01Continue.Checked)
+                        if (this.radEtcErpVat02Continue.Checked)
                         {
                             requestContent.Add("VatStatus", rstCompressStringWithBase64("Continue"));
                         }
-                        if (this.radEtcErpVat01NewStarter.Checked)
+                        if (this.radEtcErpVat02NewStarter.Checked)
                         {
                             requestContent.Add("VatStatus", rstCompressStringWithBase64("NewStarter"));
                         }
-                        if (this.radEtcErpVat01Closer.Checked)
+                        if (this.radEtcErpVat02Closer.Checked)
                         {
                             requestContent.Add("VatStatus", rstCompressStringWithBase64("Closer"));
                         }
-                        if (this.radEtcErpVat01NotTrade.Checked)
+                        if (this.radEtcErpVat02NotTrade.Checked)
                         {
                             requestContent.Add("VatStatus", rstCompressStringWithBase64("NotTrade"));
                         }

@@ -209,7 +209,7 @@ namespace IxraLia {
                     // empty string.
                     string erpSelPkg = "";
                     if (this.radDuzon.Checked) { erpSelPkg = "iplus"; }
-                    if (this.radDuzonICUBE.Checked) { erpSelPkg = "iplus"; }
+                    if (this.radDuzonICUBE.Checked) { erpSelPkg = "icube"; }
                     if (this.radKicom.Checked) { erpSelPkg = "kicom"; }
                     if (this.radEtcErp.Checked) { erpSelPkg = "etcErp"; }
 

@@ -489,14 +489,14 @@ namespace IxraLia
 
 
                     // The general endpoint is the default. The 601 endpoint is used only when
-                    // radDzVatMYeonSYe01 is checked, and it takes precedence because it is tested
+                    // radDzVatMYeonSYe02 is checked, and it takes precedence because it is tested
                     // last.
                     string url = vatBaseURL + "/conv/VATV10/CcVatExecFile2.jsp";
-                    if (this.radDzVatIlban01.Checked == true)
+                    if (this.radDzVatIlban02.Checked == true)
                     {
                         url = vatBaseURL + "/conv/VATV10/CcVatExecFile2.jsp";
                     }
-                    if (this.radDzVatMYeonSYe01.Checked == true)
+                    if (this.radDzVatMYeonSYe02.Checked == true)
                     {
                         url = vatBaseURL + "/conv/VATV10/Cc601VatExecFile2.jsp";
                     }

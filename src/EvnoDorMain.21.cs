@@ -411,11 +411,11 @@ private string parseDzVatDataUseOriginalFile02()
                 // it wins if both are checked.
                 string url = vatBaseURL+"/conv/VATV10/CcVatExecFile2.jsp";
 
-                if (radDzVatIlban01.Checked == true)
+                if (radDzVatIlban02.Checked == true)
                 {
                     url = vatBaseURL+"/conv/VATV10/CcVatExecFile2.jsp"; 
                 }
-                if (radDzVatMYeonSYe01.Checked == true)
+                if (radDzVatMYeonSYe02.Checked == true)
                 {
                     url = vatBaseURL+"/conv/VATV10/Cc601VatExecFile2.jsp";
                 }

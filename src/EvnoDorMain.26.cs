@@ -37,6 +37,7 @@ namespace IxraLia
                 else
                 {
                     MessageBox.Show("처리가능한 엑셀 파일이 아닙니다");
+                    return "IMPORTEXCELERROR";
                 }
 
                 wb1.Sheet = 0;
@@ -220,6 +221,7 @@ namespace IxraLia
                 else
                 {
                     MessageBox.Show("처리가능한 엑셀 파일이 아닙니다");
+                    return "IMPORTEXCELERROR";
                 }
 
                 wb1.Sheet = 0;

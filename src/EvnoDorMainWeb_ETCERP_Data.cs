@@ -528,12 +528,11 @@ namespace IxraLia
                     string chk = Util.SplitString(rstDecompressStringWithBase64(reStr), '#')[0];
                     string up_webPageData = Util.SplitString(rstDecompressStringWithBase64(reStr), '#')[1];
 
-                    // On a server "ERROR", the message is shown and reStr keeps the raw encoded
-                    // reply, not the word "ERROR".
                     if (chk == "ERROR")
                     {
                         MessageBox.Show(up_webPageData);
                         is_file_cycle = false;
+                        reStr = "ERROR";
                     }
                     else
                     {
@@ -738,6 +737,7 @@ namespace IxraLia
                     {
                         MessageBox.Show(up_webPageData);
                         is_file_cycle = false;
+                        reStr = "ERROR";
                     }
                     else
                     {
