@@ -326,14 +326,6 @@ namespace IxraLia
         }
 
         /// <summary>
-        /// 부가세 2개년(8기) 등록 결과 화면.
-        /// </summary>
-        private void panVatSendResultMulti_init()
-        {
-            showResultStage(panVatSendResultMulti, "VatSendResultMulti");
-        }
-
-        /// <summary>
         /// 제출기관 선택 준비 : 기관 체크를 모두 풀고 대표자 주민등록번호 확인창을 닫은 뒤, 이전에 제출(동의)한 기관을 체크한다.
         /// 패널의 배치와 단계는 부르는 곳이 정한다.
         /// </summary>
