@@ -1,6 +1,7 @@
 // State of the conversion-server stand-in: registrations, submissions (with serial numbers, registration and
-// confirmation status and the list/detail tokens it handed out), ERS file checks, the closed-business list and
-// the account-mapping master table. Kept in memory; with a data folder it is also saved to <folder>/state.xml.
+// confirmation status and the list/detail tokens it handed out), their submissions to agencies, ERS file checks,
+// the closed-business list and the account-mapping master table. Kept in memory; with a data folder it is also
+// saved to <folder>/state.xml.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -59,12 +60,22 @@ namespace ConvServer
         public string Extension = "";
     }
 
+    /// <summary>등록 건 하나를 한 기관으로 제출 요청한 것 (CcSubmitOrgData).</summary>
+    public class OrgSubmission
+    {
+        public string SerialNo = "";      // 제출한 등록 건의 일련번호
+        public string OrgCode = "";       // 01SHINBO 등 (기관 체크박스 이름의 뒷부분)
+        public string OrgNm = "";
+        public string ReqDate = "";       // yyyyMMdd
+    }
+
     public class StoreData
     {
         public int LastSerial;
         public List<Registration> Registrations = new List<Registration>();
         public List<Submission> Submissions = new List<Submission>();
         public List<ErsCheck> ErsChecks = new List<ErsCheck>();
+        public List<OrgSubmission> OrgSubmissions = new List<OrgSubmission>();
     }
 
     /// <summary>계정과목 맵핑 마스터 한 줄 (FsMappTable.tsv).</summary>
@@ -171,11 +182,47 @@ namespace ConvServer
             }
         }
 
+        public void AddOrgSubmissions(IEnumerable<OrgSubmission> orgSubmissions)
+        {
+            lock (this.gate)
+            {
+                this.data.OrgSubmissions.AddRange(orgSubmissions);
+                this.Save();
+            }
+        }
+
+        public List<OrgSubmission> OrgSubmissions(Func<OrgSubmission, bool> filter)
+        {
+            lock (this.gate)
+            {
+                return this.data.OrgSubmissions.Where(filter).ToList();
+            }
+        }
+
         public Registration LastRegistration(string bizNo)
         {
             lock (this.gate)
             {
                 return this.data.Registrations.LastOrDefault(r => r.BizNo == bizNo);
+            }
+        }
+
+        /// <summary>보관된 등록 건을 고치고 저장한다.</summary>
+        public void Update(Submission submission, Action<Submission> change)
+        {
+            lock (this.gate)
+            {
+                change(submission);
+                this.Save();
+            }
+        }
+
+        /// <summary>넘겨준 목록/상세 토큰이 돌아왔을 때 그 등록 건을 찾는다.</summary>
+        public Submission FindByToken(string token)
+        {
+            lock (this.gate)
+            {
+                return this.data.Submissions.FirstOrDefault(s => s.ListToken == token || s.DetailToken == token);
             }
         }
 
