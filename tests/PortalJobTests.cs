@@ -267,6 +267,12 @@ namespace IxraLia.Tests
             {
                 Assert.Equal(expected[r], Enumerable.Range(1, 4).Select(c => Convert.ToString(sums[r + 2, c].Value)));
             }
+
+            // 등록: 매입/매출의 (세금)계산서 거래처수|매수|공급가액|세액
+            this.Next();
+            Assert.Equal("[등록완료]", this.Get<Label>("lblVatBungi01Result").Text);
+            ConvServer.Submission vat = this.server.Store.Submissions(s => s.Kind == "B" && s.BizNo == "1234567890").Single();
+            Assert.Equal(new[] { "Y", "2019년 1분기", "2|2|850000|70000|2|2|1200000|100000" }, new[] { vat.SuccYN, vat.Period, vat.Sums });
         }
 
         [Theory]

@@ -8,6 +8,8 @@
 //   Dn = "" or Z(root/dataset/record) with LABEL and the 14 fields the client registers
 //   (D1 재무상태표 11, D2 손익계산서 12, D3 이익잉여금처분계산서 13, D4 원가명세서 15, D7 자본변동표 14).
 // A certificate of another business, or one without its business year, is refused: "discord|" + Z(message).
+// It also registers the quarters of the portal VAT job (J10) that CcVatSubmitData receives: those were not converted
+// here but checked (ScErsFileChk) and filled from the portal's transactions by the client.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -19,6 +21,37 @@ namespace ConvServer
     public partial class Server
     {
         static readonly string[] HometaxFsRptCds = { "11", "12", "13", "15", "15", "15", "14" };
+
+        /// <summary>
+        /// CcVatSubmitData 의 홈택스 거래내역 분기 (J10): vatDetail = Z( Z(전자신고파일 확인 토큰) | AT002 | AT003 | AT006 ),
+        /// vatList = Z(매입/매출 거래처수|매수|공급가액|세액). 그 토큰으로 확인한 전자신고파일의 분기를 새 등록 건으로
+        /// 둔다. 확인한 파일이 없으면 null.
+        /// </summary>
+        Submission HometaxVatQuarter(Request request)
+        {
+            string detail = (request.Text("vatDetail") ?? "").Trim();
+            ErsCheck check;
+            try
+            {
+                check = this.Store.FindErsCheck(Codec.U(Codec.U(detail).Split('|')[0]));
+            }
+            catch (Exception)
+            {
+                return null;
+            }
+            if (check == null)
+            {
+                return null;
+            }
+            Submission s = new Corp(request).NewSubmission(Period.FromErs(Codec.EucKr.GetBytes(check.StartDt + "|" + check.EndDt)));
+            s.BizNo = check.BizNo;
+            s.DataPathGbn = "hometax";
+            s.Sums = Codec.U(request.Text("vatList") ?? "");
+            s.ListToken = (request.Text("vatList") ?? "").Trim();
+            s.DetailToken = detail;
+            this.Store.AddSubmission(s);
+            return s;
+        }
 
         string FsExecHometaxData(Request request)
         {

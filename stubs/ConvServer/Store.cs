@@ -174,6 +174,14 @@ namespace ConvServer
             }
         }
 
+        public ErsCheck FindErsCheck(string token)
+        {
+            lock (this.gate)
+            {
+                return this.data.ErsChecks.FirstOrDefault(c => c.Token == token);
+            }
+        }
+
         public List<Submission> Submissions(Func<Submission, bool> filter)
         {
             lock (this.gate)
