@@ -28,54 +28,7 @@ namespace IxraLia
 		{
             string processResult = "";
 			try {
-                // Late-bound COM lookup; if the engine is not installed this throws, and the catch
-                // offers the library download.
-                object objCryptENC = Activator.CreateInstance(ProgIdType.GetTypeFromProgID("iftCoreEngine.iftGate"));
-                Object signCert = objCryptENC.GetType().InvokeMember("getUserCert", BindingFlags.InvokeMethod, null, objCryptENC, new Object[] { "" });
-                
-                JsonTextParser parser = new JsonTextParser();    //## 인스턴스에는 몇가지 조회할 수 있는 프로퍼티가 존재.
-                JsonObject obj = parser.Parse(signCert.ToString());
-
-                // Only file1, file2 and cert_pw are kept on Program.pgm; cert_nm is read but not
-                // stored.
-                foreach (JsonObject itm in obj as JsonObjectCollection)
-                {
-
-                    switch (itm.Name)
-                    {
-                        case "cert_nm":
-                            string s = (string)itm.GetValue();
-                            break;
-                        case "file1":
-                            Program.pgm.signCert = (string)itm.GetValue();
-                            break;
-
-                        case "file2":
-                            Program.pgm.signPri = (string)itm.GetValue();
-                            break;
-
-                        case "cert_pw":
-                            Program.pgm.signPw = (string)itm.GetValue();
-                            break;
-
-                    }
-
-                }
-
-                // All three values must be non-empty; any missing field counts as a connection
-                // failure.
-                if (Program.pgm.signCert != "" &&
-                        Program.pgm.signPri != "" &&
-                        Program.pgm.signPw != "")
-                {
-
-                    processResult = "ISOK";
-                }
-                else
-                {
-                    MessageBox.Show("국세청 접속에 실패하였습니다.");
-                    processResult = "ISERROR";
-                }
+                processResult = loadUserCert() ? "ISOK" : "ISERROR";
 					if(processResult == "ISOK") 
 					{
 						getBizDataFromHomeTax();
