@@ -82,6 +82,29 @@ namespace IxraLia.Tests
             return shown;
         }
 
+        /// <summary>Runs action while the tax agent's client list (subPopup41) picks the client bizNo; the pick's
+        /// message boxes are closed.</summary>
+        static void PickingClient(Action action, string bizNo)
+        {
+            bool picked = false;
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                subPopup41 popup = Application.OpenForms.OfType<subPopup41>().FirstOrDefault(f => f.Visible);
+                if (popup != null && !picked)
+                {
+                    picked = true;
+                    DataGridView grid = (DataGridView)popup.Controls.Find("dataGridView1", true)[0];
+                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[0].Value == bizNo).Cells[0];
+                    Button ok = (Button)popup.Controls.Find("btn_Ok", true)[0];
+                    popup.BeginInvoke((Action)(() => ok.PerformClick()));
+                }
+            };
+            timer.Start();
+            Messages(action);
+            timer.Dispose();
+        }
+
         /// <summary>Clicks the grid's cell at (row, col) as the mouse would.</summary>
         static void ClickCell(SourceGrid.Grid grid, int row, int col)
         {
@@ -118,14 +141,18 @@ namespace IxraLia.Tests
             Field<RadioButton>(form, "radCrPr").Checked = true;
             Click(form, "btnRegNext_Click");
             Field<CheckBox>(form, "chkLicenseAgreed").Checked = true;
-            Click(form, "btnRegNext_Click");
             if (taxAgent)
             {
+                PickingClient(() => Click(form, "btnRegNext_Click"), "214-86-00001");
                 Click(form, "btnCPACERTOK_Click");
                 Field<TextBox>(form, "txtCpaIBizNo1").Text = "211";
                 Field<TextBox>(form, "txtCpaIBizNo2").Text = "86";
                 Field<TextBox>(form, "txtCpaIBizNo3").Text = "00001";
                 Field<TextBox>(form, "txtCpaNm").Text = "세무법인 한빛";
+            }
+            else
+            {
+                Click(form, "btnRegNext_Click");
             }
             Field<TextBox>(form, "txtCorpNmBd").Text = "(주)가나다";
             Field<TextBox>(form, "txtCorpBizNo1").Text = "123";
