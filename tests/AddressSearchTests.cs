@@ -1,39 +1,13 @@
-using System;
-using System.Net;
-using System.Net.Sockets;
-using System.Reflection;
 using System.Windows.Forms;
 using IxraLia;
 using Xunit;
+using static IxraLia.Tests.TestSupport;
 
 namespace IxraLia.Tests
 {
     /// <summary>The address search dialog (J3, btnSearchAddr) against the conversion-server stand-in.</summary>
-    public class AddressSearchTests : IDisposable
+    public class AddressSearchTests : ServerTest
     {
-        readonly ConvServer.Server server = new ConvServer.Server();
-        readonly string baseURL;
-
-        public AddressSearchTests()
-        {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            this.server.Start(port);
-            this.baseURL = "http://127.0.0.1:" + port;
-        }
-
-        public void Dispose()
-        {
-            this.server.Stop();
-        }
-
-        static T Field<T>(object target, string name)
-        {
-            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
-        }
-
         [Fact]
         public void PickedAddressAndTypedDetailAreReturned()
         {

@@ -1,12 +1,11 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
 using IxraLia;
 using Xunit;
+using static IxraLia.Tests.TestSupport;
 
 namespace IxraLia.Tests
 {
@@ -19,11 +18,6 @@ namespace IxraLia.Tests
         static ProgramGlobals Pgm
         {
             get { return (ProgramGlobals)typeof(subPopup41).Assembly.GetType("IxraLia.Program").GetField("pgm").GetValue(null); }
-        }
-
-        static T Field<T>(object target, string name)
-        {
-            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
         }
 
         /// <summary>
@@ -46,33 +40,6 @@ namespace IxraLia.Tests
             Environment.SetEnvironmentVariable("BIZQ_PORTAL_DATA", folder);
         }
 
-        /// <summary>
-        /// Answers every message box as it opens (they are modal) and keeps its caption and text.
-        /// </summary>
-        sealed class MessageBoxes : IDisposable
-        {
-            readonly Timer timer = new Timer { Interval = 50 };
-            public readonly List<string> Texts = new List<string>();
-
-            public MessageBoxes()
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-                    {
-                        Texts.Add(box.Text + "|" + box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
-                        box.Controls.OfType<Button>().First().PerformClick();
-                    }
-                };
-                timer.Start();
-            }
-
-            public void Dispose()
-            {
-                timer.Dispose();
-            }
-        }
-
         static subPopup41 OpenClientList()
         {
             UsePortalData();
@@ -85,7 +52,7 @@ namespace IxraLia.Tests
         [Fact]
         public void AgentPicksAnIndividualClientFromThePortalList()
         {
-            using (MessageBoxes boxes = new MessageBoxes())
+            using (Dialogs boxes = new Dialogs(true, open => null))
             {
                 subPopup41 popup = OpenClientList();
                 DataGridView grid = Field<DataGridView>(popup, "dataGridView1");
@@ -103,13 +70,14 @@ namespace IxraLia.Tests
                 Assert.Equal("바다식당", Pgm.corpInfo.corpNm);
                 Assert.Equal("박바다", Pgm.corpInfo.rpstvNm);
                 Assert.Equal(2, Pgm.corpInfo.jobGubn);
+                popup.Dispose();
             }
         }
 
         [Fact]
         public void ClosedClientIsRefusedByTheStatusCheck()
         {
-            using (MessageBoxes boxes = new MessageBoxes())
+            using (Dialogs boxes = new Dialogs(true, open => null))
             {
                 subPopup41 popup = OpenClientList();
                 DataGridView grid = Field<DataGridView>(popup, "dataGridView1");
@@ -137,7 +105,7 @@ namespace IxraLia.Tests
         [Fact]
         public void AgencyChoicesAreSavedWhenTheUserLeavesThePage()
         {
-            using (MessageBoxes boxes = new MessageBoxes())
+            using (Dialogs boxes = new Dialogs(true, open => null))
             using (WizardHost host = new WizardHost())
             {
                 bool[] saved = Enumerable.Repeat(true, 28).ToArray();
@@ -155,8 +123,7 @@ namespace IxraLia.Tests
 
                 Field<CheckBox>(page, "check1").Checked = false;
                 Field<CheckBox>(page, "check4").Checked = true;
-                MethodInfo leave = typeof(subForm5).GetMethod("subForm5_Leave", BindingFlags.Instance | BindingFlags.NonPublic);
-                leave.Invoke(page, new object[] { page, EventArgs.Empty });
+                Call(page, "subForm5_Leave", page, EventArgs.Empty);
 
                 Assert.False(Pgm.chkTrgtArray[0]);
                 Assert.Equal(27, Pgm.chkTrgtArray.Count(c => c));
@@ -166,7 +133,7 @@ namespace IxraLia.Tests
                 {
                     Field<CheckBox>(page, "check" + i).Checked = false;
                 }
-                leave.Invoke(page, new object[] { page, EventArgs.Empty });
+                Call(page, "subForm5_Leave", page, EventArgs.Empty);
 
                 Assert.False(page.check_validation());
                 Assert.Contains(boxes.Texts, t => t.Contains("제출대상 기관이 선택되지 않았습니다."));

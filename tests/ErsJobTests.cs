@@ -3,12 +3,11 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
-using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using IxraLia;
 using Xunit;
+using static IxraLia.Tests.TestSupport;
 
 namespace IxraLia.Tests
 {
@@ -16,80 +15,13 @@ namespace IxraLia.Tests
     /// J13-J15 from the program's start against the conversion-server stand-in: tax e-filing files registered and
     /// submitted to agencies, the registration and agency results, the tax agent's statements and fee payment.
     /// </summary>
-    public class ErsJobTests : IDisposable
+    public class ErsJobTests : ServerTest
     {
-        const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-
         static readonly Encoding EucKr = Encoding.GetEncoding(51949);
-
-        readonly ConvServer.Server server = new ConvServer.Server();
-        readonly string baseURL;
-        readonly string folder = Path.Combine(Path.GetTempPath(), "ers-" + Guid.NewGuid().ToString("N"));
-        readonly List<Form> forms = new List<Form>();
-
-        public ErsJobTests()
-        {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            this.server.Start(port);
-            this.baseURL = "http://127.0.0.1:" + port;
-            Directory.CreateDirectory(this.folder);
-        }
-
-        public void Dispose()
-        {
-            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
-            {
-                form.Dispose();
-            }
-            this.server.Stop();
-            Directory.Delete(this.folder, true);
-        }
-
-        static object Call(object target, string method, params object[] args)
-        {
-            return target.GetType().GetMethod(method, Any).Invoke(target, args);
-        }
-
-        static T Field<T>(object target, string name)
-        {
-            return (T)target.GetType().GetField(name, Any).GetValue(target);
-        }
 
         static void Click(object form, string handler)
         {
             Call(form, handler, null, EventArgs.Empty);
-        }
-
-        /// <summary>Runs action and returns the texts of the message boxes it shows, closing each.</summary>
-        static List<string> Messages(Action action)
-        {
-            List<string> shown = new List<string>();
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-                {
-                    shown.Add((string)box.GetType().GetField("msgbox_text", Any).GetValue(box));
-                    box.Close();
-                }
-            };
-            timer.Start();
-            action();
-            timer.Dispose();
-            return shown;
-        }
-
-        /// <summary>Clicks the grid's cell at (row, col) as the mouse would.</summary>
-        static void ClickCell(SourceGrid.Grid grid, int row, int col)
-        {
-            int y = Enumerable.Range(0, row).Sum(r => grid.Rows[r].Height) + grid.Rows[row].Height / 2;
-            int x = Enumerable.Range(0, col).Sum(c => grid.Columns[c].Width) + grid.Columns[col].Width / 2;
-            MouseEventArgs e = new MouseEventArgs(MouseButtons.Left, 1, x, y, 0);
-            Call(grid, "OnMouseDown", e);
-            Call(grid, "OnMouseUp", e);
         }
 
         static string[] Row(SourceGrid.Grid grid, int row)
@@ -108,12 +40,7 @@ namespace IxraLia.Tests
         /// <summary>The program started, the company (or its tax agent) through consent and base info to the attach step.</summary>
         EvnoDorMain StartToAttach(bool taxAgent)
         {
-            EvnoDorMain form = new EvnoDorMain();
-            form.baseURL = this.baseURL;
-            form.vatBaseURL = this.baseURL;
-            form.Show();
-            Application.DoEvents();
-
+            EvnoDorMain form = this.StartMainForm();
             Field<RadioButton>(form, taxAgent ? "radCpa" : "radCorp").Checked = true;
             Field<RadioButton>(form, "radCrPr").Checked = true;
             Click(form, "btnRegNext_Click");

@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
-using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using IxraLia;
@@ -13,6 +10,7 @@ using UglyToad.PdfPig.Core;
 using UglyToad.PdfPig.Fonts.Standard14Fonts;
 using UglyToad.PdfPig.Writer;
 using Xunit;
+using static IxraLia.Tests.TestSupport;
 
 namespace IxraLia.Tests
 {
@@ -20,75 +18,30 @@ namespace IxraLia.Tests
     /// The financial-statement jobs (J4, J5, J7, J8) from the program's start through the wizard against the
     /// conversion-server stand-in, with statements the tests write (through the SmartXLS stand-in, or a PDF).
     /// </summary>
-    public class FsJobTests : IDisposable
+    public class FsJobTests : ServerTest
     {
-        const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
         const string BizNo = "1234567890";
 
-        readonly ConvServer.Server server = new ConvServer.Server();
-        readonly string baseURL;
-        readonly string folder = Path.Combine(Path.GetTempPath(), "fsjob-" + Guid.NewGuid().ToString("N"));
-        readonly EvnoDorMain form = new EvnoDorMain();
-        readonly Timer timer = new Timer { Interval = 50 };
-        readonly List<string> messages = new List<string>();
+        /// <summary>"caption: text" of each message box shown.</summary>
+        readonly List<string> messages;
         /// <summary>The account code the mapping dialog (J8) picks when it opens.</summary>
         string mappingPick;
 
         public FsJobTests()
         {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            this.server.Start(port);
-            this.baseURL = "http://127.0.0.1:" + port;
-            Directory.CreateDirectory(this.folder);
-
-            // As App.config's ConvServerURL does for the program, before the form loads.
-            foreach (string name in new[] { "baseURL", "vatBaseURL", "rsBaseUrl" })
+            this.StartMainForm();
+            // Answers each message box, picks mappingPick in the mapping dialog and leaves other forms open.
+            this.dialogs = new Dialogs(true, open =>
             {
-                typeof(EvnoDorMain).GetField(name, Any).SetValue(this.form, this.baseURL);
-            }
-            this.timer.Tick += this.AnswerDialogs;
-            this.timer.Start();
-            this.form.Show();
-        }
-
-        public void Dispose()
-        {
-            this.timer.Dispose();
-            this.form.Dispose();
-            this.server.Stop();
-            Directory.Delete(this.folder, true);
-        }
-
-        T Field<T>(string name)
-        {
-            return (T)typeof(EvnoDorMain).GetField(name, Any).GetValue(this.form);
-        }
-
-        static object Call(object target, string method, params object[] args)
-        {
-            return target.GetType().GetMethod(method, Any).Invoke(target, args);
-        }
-
-        /// <summary>Closes each message box (keeping "caption: text"), and picks mappingPick in the mapping dialog.</summary>
-        void AnswerDialogs(object sender, EventArgs e)
-        {
-            foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
-            {
-                if (open.GetType().Name == "MessageBoxForm")
+                if (open is frmShowMappCh)
                 {
-                    this.messages.Add(open.Text + ": " + open.GetType().GetField("msgbox_text", Any).GetValue(open));
-                    open.Close();
-                }
-                else if (open is frmShowMappCh && open.Visible)
-                {
-                    SourceGrid.Grid grid = (SourceGrid.Grid)open.GetType().GetField("grdFsMappCh", Any).GetValue(open);
+                    SourceGrid.Grid grid = Field<SourceGrid.Grid>(open, "grdFsMappCh");
                     int row = Enumerable.Range(1, grid.Rows.Count - 1).First(r => grid[r, 1].Value.ToString() == this.mappingPick);
                     Click(grid, row, 3);
                 }
-            }
+                return null;
+            });
+            this.messages = this.dialogs.Texts;
         }
 
         /// <summary>A mouse click on the grid's cell (what the grid does once it has found the cell under the mouse).</summary>
@@ -99,29 +52,29 @@ namespace IxraLia.Tests
 
         void Next()
         {
-            Field<Button>("btnRegNext").PerformClick();
+            this.Get<Button>("btnRegNext").PerformClick();
         }
 
         /// <summary>Step 1 (a corporation's financial statements from the given program), consent, base info.</summary>
         void ToAttachFile(string program)
         {
-            Field<RadioButton>("radCorp").Checked = true;
-            Field<RadioButton>("radFs").Checked = true;
-            Field<RadioButton>(program).Checked = true;
+            this.Get<RadioButton>("radCorp").Checked = true;
+            this.Get<RadioButton>("radFs").Checked = true;
+            this.Get<RadioButton>(program).Checked = true;
             if (program == "radEtcErp")
             {
-                Field<ComboBox>("cmbEtcErpName").SelectedIndex = 1;
-                Field<TextBox>("txtEtcErpName").Text = "기타ERP";
+                this.Get<ComboBox>("cmbEtcErpName").SelectedIndex = 1;
+                this.Get<TextBox>("txtEtcErpName").Text = "기타ERP";
             }
             this.Next();
-            Field<CheckBox>("chkLicenseAgreed").Checked = true;
+            this.Get<CheckBox>("chkLicenseAgreed").Checked = true;
             this.Next();
-            Field<TextBox>("txtCorpBizNo1").Text = BizNo.Substring(0, 3);
-            Field<TextBox>("txtCorpBizNo2").Text = BizNo.Substring(3, 2);
-            Field<TextBox>("txtCorpBizNo3").Text = BizNo.Substring(5);
-            Field<TextBox>("txtCorpNmBd").Text = "(주)가나다";
+            this.Get<TextBox>("txtCorpBizNo1").Text = BizNo.Substring(0, 3);
+            this.Get<TextBox>("txtCorpBizNo2").Text = BizNo.Substring(3, 2);
+            this.Get<TextBox>("txtCorpBizNo3").Text = BizNo.Substring(5);
+            this.Get<TextBox>("txtCorpNmBd").Text = "(주)가나다";
             this.Next();
-            Assert.Equal("AttachFile", Field<string>("currentStage"));
+            Assert.Equal("AttachFile", this.Get<string>("currentStage"));
         }
 
         /// <summary>A statement as the accounting program exports it: "과목" first, the year in the heading.</summary>
@@ -154,8 +107,8 @@ namespace IxraLia.Tests
 
         void AttachFs(int year, int statement, string path)
         {
-            Field<TextBox>("txtDzKicomFs" + year + "Excel" + statement + "FilePath").Text = path;
-            Field<TextBox>("txtDzKicomFs" + year + "Excel" + statement + "FileName").Text = Path.GetFileName(path);
+            this.Get<TextBox>("txtDzKicomFs" + year + "Excel" + statement + "FilePath").Text = path;
+            this.Get<TextBox>("txtDzKicomFs" + year + "Excel" + statement + "FileName").Text = Path.GetFileName(path);
         }
 
         string[] Column(SourceGrid.Grid grid, int col)
@@ -171,7 +124,7 @@ namespace IxraLia.Tests
                 Call(search, "frmShowREGResult_Load", search, EventArgs.Empty);
                 search.txtBizNo.Text = BizNo;
                 Call(search, "btnSubmitRequest_Click", null, EventArgs.Empty);
-                SourceGrid.Grid grid = (SourceGrid.Grid)search.GetType().GetField("grdResultSearchResult", Any).GetValue(search);
+                SourceGrid.Grid grid = Field<SourceGrid.Grid>(search, "grdResultSearchResult");
                 return Enumerable.Range(1, grid.Rows.Count - 1).Where(r => grid[r, 3].Value.ToString() == "재무제표")
                     .Select(r => grid[r, 4].Value.ToString()).OrderBy(y => y).ToArray();
             }
@@ -179,10 +132,10 @@ namespace IxraLia.Tests
 
         void AssertRegistered(params string[] years)
         {
-            Assert.Equal("RptSendResult", Field<string>("currentStage"));
-            Label[] results = { Field<Label>("lblYear01SendResult"), Field<Label>("lblYear02SendResult") };
-            Label[] titles = { Field<Label>("lblSendYear01"), Field<Label>("lblSendYear02") };
-            Label[] headings = { Field<Label>("lblYear01SendResultLabel"), Field<Label>("lblYear02SendResultLabel") };
+            Assert.Equal("RptSendResult", this.Get<string>("currentStage"));
+            Label[] results = { this.Get<Label>("lblYear01SendResult"), this.Get<Label>("lblYear02SendResult") };
+            Label[] titles = { this.Get<Label>("lblSendYear01"), this.Get<Label>("lblSendYear02") };
+            Label[] headings = { this.Get<Label>("lblYear01SendResultLabel"), this.Get<Label>("lblYear02SendResultLabel") };
             for (int i = 0; i < years.Length; i++)
             {
                 Assert.True(headings[i].Visible);
@@ -205,11 +158,11 @@ namespace IxraLia.Tests
 
             this.Next();
 
-            Assert.Equal("자료등록 완료하기", Field<Button>("btnRegNext").Text);
-            SourceGrid.Grid bs = Field<SourceGrid.Grid>("gridFS01Tab02Daecha");
+            Assert.Equal("자료등록 완료하기", this.Get<Button>("btnRegNext").Text);
+            SourceGrid.Grid bs = this.Get<SourceGrid.Grid>("gridFS01Tab02Daecha");
             Assert.Equal(new[] { "1100", "1111", "1114", "1900", "2102", "3101", "3910" }, this.Column(bs, 2));
-            Assert.Equal(new[] { "4000", "4001", "4200", "4201", "9400" }, this.Column(Field<SourceGrid.Grid>("gridFS01Tab03Sonik"), 2));
-            Assert.Equal(new[] { "2023년", "2022년" }, new[] { Field<RadioButton>("radFsYear01").Text, Field<RadioButton>("radFsYear02").Text });
+            Assert.Equal(new[] { "4000", "4001", "4200", "4201", "9400" }, this.Column(this.Get<SourceGrid.Grid>("gridFS01Tab03Sonik"), 2));
+            Assert.Equal(new[] { "2023년", "2022년" }, new[] { this.Get<RadioButton>("radFsYear01").Text, this.Get<RadioButton>("radFsYear02").Text });
 
             this.Next();
 
@@ -234,11 +187,11 @@ namespace IxraLia.Tests
             File.WriteAllBytes(pdf, builder.Build());
 
             this.ToAttachFile("radDuzon");
-            Field<RadioButton>("radPdfStdFs").Checked = true;
-            Field<TextBox>("txtDzKicomPDFSFs1Excel1FilePath").Text = pdf;
+            this.Get<RadioButton>("radPdfStdFs").Checked = true;
+            this.Get<TextBox>("txtDzKicomPDFSFs1Excel1FilePath").Text = pdf;
             this.Next();
 
-            Assert.Equal(new[] { "1111", "1114", "2102", "3101" }, this.Column(Field<SourceGrid.Grid>("gridFS01Tab02Daecha"), 2));
+            Assert.Equal(new[] { "1111", "1114", "2102", "3101" }, this.Column(this.Get<SourceGrid.Grid>("gridFS01Tab02Daecha"), 2));
             this.Next();
 
             this.AssertRegistered("2023");
@@ -268,12 +221,12 @@ namespace IxraLia.Tests
         public void OtherErpTemplateIsPreviewedThenRegistered()
         {
             this.ToAttachFile("radEtcErp");
-            Field<RadioButton>("radEtcErpFs").Checked = true;
-            Field<TextBox>("txtEtcErpExcelFilePath01").Text = this.Template("etc2023.xls");
+            this.Get<RadioButton>("radEtcErpFs").Checked = true;
+            this.Get<TextBox>("txtEtcErpExcelFilePath01").Text = this.Template("etc2023.xls");
             this.Next();
 
-            Assert.Equal(new[] { "1111", "2102", "3101" }, this.Column(Field<SourceGrid.Grid>("gridFS01Tab02Daecha"), 2));
-            Assert.Equal(new[] { "4201", "9400" }, this.Column(Field<SourceGrid.Grid>("gridFS01Tab03Sonik"), 2));
+            Assert.Equal(new[] { "1111", "2102", "3101" }, this.Column(this.Get<SourceGrid.Grid>("gridFS01Tab02Daecha"), 2));
+            Assert.Equal(new[] { "4201", "9400" }, this.Column(this.Get<SourceGrid.Grid>("gridFS01Tab03Sonik"), 2));
             this.Next();
 
             this.AssertRegistered("2023");
@@ -283,7 +236,7 @@ namespace IxraLia.Tests
         public void NoProgramExcelIsRegisteredAtOnce()
         {
             this.ToAttachFile("useMCGExcel");
-            Field<TextBox>("txtMCGExcelFilePath01").Text = this.Template("mcg2023.xls");
+            this.Get<TextBox>("txtMCGExcelFilePath01").Text = this.Template("mcg2023.xls");
             this.Next();
 
             this.AssertRegistered("2023");
@@ -298,7 +251,7 @@ namespace IxraLia.Tests
             this.ToAttachFile("radDuzon");
             this.AttachFs(1, 1, this.BalanceSheet("bs.xls", 2023, "990,000", "가지급금|510,000"));
             this.Next();
-            SourceGrid.Grid bs = Field<SourceGrid.Grid>("gridFS01Tab02Daecha");
+            SourceGrid.Grid bs = this.Get<SourceGrid.Grid>("gridFS01Tab02Daecha");
             int row = 2 + Array.IndexOf(this.Column(bs, 0), "가지급금");
             Assert.Equal("", bs[row, 2].Value);
 
@@ -322,12 +275,12 @@ namespace IxraLia.Tests
         {
             this.ToAttachFile("radDuzon");
             this.AttachFs(1, 1, this.EncryptedWorkbook("locked.xlsx"));
-            Field<TextBox>("txtDzKicomFs1Excel1Pwd").Text = "wrong";
+            this.Get<TextBox>("txtDzKicomFs1Excel1Pwd").Text = "wrong";
 
             this.Next();
 
             Assert.Contains("1개년도 재무상태표의 첨부파일의 엑셀 암호가 올바르지 않습니다.", this.messages.Select(m => m.Substring(m.IndexOf(": ") + 2)));
-            Assert.Equal(0, Field<SourceGrid.Grid>("gridFS01Tab02Daecha").Rows.Count);
+            Assert.Equal(0, this.Get<SourceGrid.Grid>("gridFS01Tab02Daecha").Rows.Count);
         }
 
         /// <summary>An encrypted workbook container (OOXML agile encryption) whose key the password does not open.</summary>
@@ -361,7 +314,7 @@ namespace IxraLia.Tests
             this.Next();
 
             Assert.Equal(new[] { "맵핑되지 않은 항목이 있습니다.: 2023년 재무상태표 : 가지급금\n\n계정과목의 [변경] 버튼으로 맵핑한 뒤 다시 등록해주세요." }, this.messages);
-            Assert.Equal("ShowSubmitData", Field<string>("currentStage"));
+            Assert.Equal("ShowSubmitData", this.Get<string>("currentStage"));
             Assert.Empty(this.server.Store.Submissions(s => true));
         }
 
@@ -373,11 +326,11 @@ namespace IxraLia.Tests
             this.Next();
             this.Next();
 
-            Assert.Equal("[등록실패]", Field<Label>("lblYear01SendResult").Text);
-            Assert.StartsWith("[11-1000] 자산 합계(1,600,000)", Field<Label>("lblSendYear01ErrorMsg").Text);
-            Assert.True(Field<Button>("btnShowDaechaERROR").Visible);
+            Assert.Equal("[등록실패]", this.Get<Label>("lblYear01SendResult").Text);
+            Assert.StartsWith("[11-1000] 자산 합계(1,600,000)", this.Get<Label>("lblSendYear01ErrorMsg").Text);
+            Assert.True(this.Get<Button>("btnShowDaechaERROR").Visible);
             Call(this.form, "btnShowDaechaERROR_Click", null, EventArgs.Empty);
-            frmShowFsSendResult details = Field<frmShowFsSendResult>("fsResultfrm");
+            frmShowFsSendResult details = this.Get<frmShowFsSendResult>("fsResultfrm");
             Assert.True(details.Visible);
             Assert.StartsWith("[재무상태표]\n[11-1000]", details.lblSendYear01ErrorMsg.Text);
             details.Dispose();

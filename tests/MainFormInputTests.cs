@@ -1,8 +1,8 @@
 using System;
-using System.Reflection;
 using System.Windows.Forms;
 using IxraLia;
 using Xunit;
+using static IxraLia.Tests.TestSupport;
 
 namespace IxraLia.Tests
 {
@@ -12,16 +12,6 @@ namespace IxraLia.Tests
     /// </summary>
     public class MainFormInputTests
     {
-        static T Field<T>(object target, string name)
-        {
-            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
-        }
-
-        static void Invoke(object target, string method, params object[] args)
-        {
-            target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, args);
-        }
-
         [Fact]
         public void VatSlotTakesThePickedFileAndItsClearButtonEmptiesOnlyThatSlot()
         {
@@ -36,15 +26,15 @@ namespace IxraLia.Tests
                 string file2 = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "2분기.101");
 
                 // What the Browse buttons do once the dialog returns a file.
-                Invoke(form, "settAttachedFile", name1, path1, file1);
-                Invoke(form, "settAttachedFile", name2, path2, file2);
+                Call(form, "settAttachedFile", name1, path1, file1);
+                Call(form, "settAttachedFile", name2, path2, file2);
                 pwd2.Text = "1234";
 
                 Assert.Equal("2분기.101", name2.Text);
                 Assert.Equal(file2, path2.Text);
 
                 // The group-01 controls are wired to handler names without "01".
-                Invoke(form, "btnDELDzIplusVatErs2File_Click", null, EventArgs.Empty);
+                Call(form, "btnDELDzIplusVatErs2File_Click", null, EventArgs.Empty);
 
                 Assert.Equal("", name2.Text);
                 Assert.Equal("", path2.Text);
@@ -70,9 +60,9 @@ namespace IxraLia.Tests
                 var letter = new KeyPressEventArgs('a');
                 var digit = new KeyPressEventArgs('7');
                 var backspace = new KeyPressEventArgs('\b');
-                Invoke(form, "txtCorpBizNo1_KeyPress", part1, letter);
-                Invoke(form, "txtCorpBizNo1_KeyPress", part1, digit);
-                Invoke(form, "txtCorpBizNo1_KeyPress", part1, backspace);
+                Call(form, "txtCorpBizNo1_KeyPress", part1, letter);
+                Call(form, "txtCorpBizNo1_KeyPress", part1, digit);
+                Call(form, "txtCorpBizNo1_KeyPress", part1, backspace);
                 Assert.True(letter.Handled);
                 Assert.False(digit.Handled);
                 Assert.False(backspace.Handled);

@@ -1,28 +1,16 @@
 using System;
 using System.IO;
 using System.IO.Compression;
-using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using IxraLia;
 using Xunit;
+using static IxraLia.Tests.TestSupport;
 
 namespace IxraLia.Tests
 {
     public class MappingDialogTests
     {
-        const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public;
-
-        static object Call(object target, string method, params object[] args)
-        {
-            return target.GetType().GetMethod(method, Any).Invoke(target, args);
-        }
-
-        static T Field<T>(object target, string name)
-        {
-            return (T)target.GetType().GetField(name, Any).GetValue(target);
-        }
-
         static FsMappCh Account(string code, string name)
         {
             return new FsMappCh { RPT_CD = "A", MG_ACC_CD = code, MG_ACC_NM = name, NOM_MG_ACC_NM = name + "(표준)", MG_PACC_CD = "P" + code, M_YN = "Y" };

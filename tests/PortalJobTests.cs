@@ -2,14 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
-using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml;
 using IxraLia;
 using Xunit;
+using static IxraLia.Tests.TestSupport;
 
 namespace IxraLia.Tests
 {
@@ -18,13 +16,10 @@ namespace IxraLia.Tests
     /// 수임기업 선택), J18 (증명원 보기): 프로그램의 시작부터, 변환서버 대역(ConvServer)과 스크래핑 라이브러리 대역에
     /// 대고. 홈택스 자료는 테스트가 대역의 자료 폴더(BIZQ_PORTAL_DATA)에 쓴다.
     /// </summary>
-    public class PortalJobTests : IDisposable
+    public class PortalJobTests : ServerTest
     {
         const string GanaCert = "{\"cert_nm\": \"가나상사\", \"file1\": \"CERT-GANA\", \"file2\": \"KEY-GANA\", \"cert_pw\": \"pw\"}";
 
-        readonly ConvServer.Server server = new ConvServer.Server();
-        readonly string dir = Path.Combine(Path.GetTempPath(), "portaljob-" + Guid.NewGuid().ToString("N"));
-        readonly EvnoDorMain form;
         /// <summary>지금까지 뜬 메시지 창의 글과, 그 밖에 뜬 창의 형식 이름.</summary>
         readonly List<string> messages = new List<string>();
         readonly List<string> openedForms = new List<string>();
@@ -33,13 +28,6 @@ namespace IxraLia.Tests
 
         public PortalJobTests()
         {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            this.server.Start(port);
-
-            Directory.CreateDirectory(this.dir);
             this.Portal("cert.json", GanaCert);
             this.Portal("companies.tsv",
                 "bizNo\tsignCert\ttxprNm\trprsTxprNm\tcrpno\trprsResno\titmNm\tbcNm\tldAdr\troadAdr\ttxprStatNm",
@@ -67,54 +55,15 @@ namespace IxraLia.Tests
                 "123-45-67890\t02\t02\t20190305\t20190305\t4098111111\t바사상사\t150000\t",
                 "123-45-67890\t01\t03\t20190214\t20190214\t\t현금영수증 매출\t80000\t8000",
                 "123-45-67890\t02\t03\t20190227\t20190227\t2148600001\t라마상사\t55000\t5000");
-            Environment.SetEnvironmentVariable("BIZQ_PORTAL_DATA", this.dir);
+            Environment.SetEnvironmentVariable("BIZQ_PORTAL_DATA", this.folder);
             ProgramGlobals pgm = (ProgramGlobals)typeof(EvnoDorMain).Assembly.GetType("IxraLia.Program").GetField("pgm").GetValue(null);
             pgm.xmlZ1001 = new XmlDocument();
-
-            this.form = new EvnoDorMain();
-            this.form.baseURL = "http://127.0.0.1:" + port;
-            this.form.vatBaseURL = this.form.baseURL;
-            this.form.Show();
-            Application.DoEvents();
-        }
-
-        public void Dispose()
-        {
-            foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f != this.form).ToList())
-            {
-                open.Dispose();
-            }
-            this.form.Dispose();
-            this.server.Stop();
-            Directory.Delete(this.dir, true);
+            this.StartMainForm();
         }
 
         void Portal(string file, params string[] lines)
         {
-            File.WriteAllLines(Path.Combine(this.dir, file), lines, new UTF8Encoding(false));
-        }
-
-        T Get<T>(string name)
-        {
-            return (T)typeof(EvnoDorMain).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(this.form);
-        }
-
-        void Check(string name)
-        {
-            Control control = this.Get<Control>(name);
-            if (control is RadioButton)
-            {
-                ((RadioButton)control).Checked = true;
-            }
-            else
-            {
-                ((CheckBox)control).Checked = true;
-            }
-        }
-
-        void SetText(string name, string text)
-        {
-            this.Get<Control>(name).Text = text;
+            File.WriteAllLines(Path.Combine(this.folder, file), lines, new UTF8Encoding(false));
         }
 
         /// <summary>
@@ -124,47 +73,24 @@ namespace IxraLia.Tests
         void Answering(Action action)
         {
             bool picking = false;
-            Timer answerer = new Timer();
-            answerer.Interval = 50;
-            answerer.Tick += (s, e) =>
+            this.messages.AddRange(Messages(action, open =>
             {
-                foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f != this.form && f.Visible).ToList())
+                if (!(open is subPopup41) || this.clientToPick == null)
                 {
-                    if (open.GetType().Name == "MessageBoxForm")
-                    {
-                        this.messages.Add((string)open.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(open));
-                        open.DialogResult = DialogResult.OK;
-                    }
-                    else if (open is subPopup41 && this.clientToPick != null)
-                    {
-                        if (!picking)
-                        {
-                            picking = true;
-                            DataGridView grid = (DataGridView)open.Controls.Find("dataGridView1", true)[0];
-                            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[0].Value == this.clientToPick).Cells[0];
-                            // 이 Tick 이 끝난 뒤 누른다: "선택" 이 띄우는 메시지 창에도 이 타이머가 답해야 한다.
-                            Button ok = (Button)open.Controls.Find("btn_Ok", true)[0];
-                            open.BeginInvoke((Action)(() => ok.PerformClick()));
-                        }
-                    }
-                    else
-                    {
-                        this.openedForms.Add(open.GetType().Name);
-                        open.Close();
-                    }
+                    this.openedForms.Add(open.GetType().Name);
+                    open.Close();
                 }
-            };
-            answerer.Start();
-            try
-            {
-                action();
-                Application.DoEvents();
-            }
-            finally
-            {
-                answerer.Stop();
-                answerer.Dispose();
-            }
+                else if (!picking)
+                {
+                    picking = true;
+                    DataGridView grid = (DataGridView)open.Controls.Find("dataGridView1", true)[0];
+                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[0].Value == this.clientToPick).Cells[0];
+                    // 이 Tick 이 끝난 뒤 누른다: "선택" 이 띄우는 메시지 창에도 이 타이머가 답해야 한다.
+                    Button ok = (Button)open.Controls.Find("btn_Ok", true)[0];
+                    open.BeginInvoke((Action)(() => ok.PerformClick()));
+                }
+                return null;
+            }));
         }
 
         void Next()
@@ -220,7 +146,7 @@ namespace IxraLia.Tests
         public void J18_TheCertificateViewerShowsTheIssuedCertificate()
         {
             this.IssueStandardFs();
-            typeof(EvnoDorMain).GetMethod("btnShowMWData_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this.form, new object[] { null, EventArgs.Empty });
+            Call(this.form, "btnShowMWData_Click", null, EventArgs.Empty);
 
             Assert.True(this.Get<Panel>("panel2").Visible);
             Assert.Equal("가나상사", this.Get<TextBox>("txtHometaxCorpNm").Text);
@@ -235,7 +161,7 @@ namespace IxraLia.Tests
         {
             this.ToAttachFile("radVat");
             this.Check("radDzUseHometaxScraping");
-            string ers = Path.Combine(this.dir, "q1.101");
+            string ers = Path.Combine(this.folder, "q1.101");
             File.WriteAllBytes(ers, Encoding.GetEncoding(51949).GetBytes("V101|1234567890|20190101|20190331|가나상사|홍길동"));
             this.SetText("txtDzIplusVat01Ers1FileFullPath", ers);
             this.SetText("txtDzIplusVat01Ers1FileName", "q1.101");
@@ -282,7 +208,7 @@ namespace IxraLia.Tests
         {
             if (certJson == null)
             {
-                File.Delete(Path.Combine(this.dir, "cert.json"));
+                File.Delete(Path.Combine(this.folder, "cert.json"));
             }
             else
             {

@@ -1,19 +1,13 @@
 using System;
-using System.Drawing;
-using System.Reflection;
 using System.Windows.Forms;
 using IxraLia;
 using Xunit;
+using static IxraLia.Tests.TestSupport;
 
 namespace IxraLia.Tests
 {
     public class ResultFormTests
     {
-        static void Invoke(object target, string method, params object[] args)
-        {
-            target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, args);
-        }
-
         [Fact]
         public void VatResultRowsMoveBelowTheAutoSizedErrorMessageAbove()
         {
@@ -21,7 +15,7 @@ namespace IxraLia.Tests
             {
                 form.lblVatBungi01ErrorMsg.Text = "첫째 줄\r\n둘째 줄\r\n셋째 줄\r\n넷째 줄";
                 form.lblVatBungi02ErrorMsg.Text = "";
-                Invoke(form, "init_lvlControls");
+                Call(form, "init_lvlControls");
 
                 Assert.Equal(form.lblVatBungi01ErrorMsg.Bottom + 10, form.lvlVatImg02.Top);
                 Assert.Equal(form.lvlVatImg02.Top, form.lblVatBungi02Result.Top);
@@ -43,7 +37,7 @@ namespace IxraLia.Tests
                 Label result3 = (Label)form.Controls.Find("lblYear03SendResult", true)[0];
                 msg1.Text = "1\r\n2\r\n3\r\n4\r\n5";
 
-                Invoke(form, "panRptSendResult_Paint", null, null);
+                Call(form, "panRptSendResult_Paint", null, null);
 
                 Assert.Equal(msg1.Bottom + 30, icn2.Top);
                 Assert.Equal(icn2.Bottom + 30, msg2.Top);

@@ -1,76 +1,21 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
-using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using IxraLia;
 using Xunit;
+using static IxraLia.Tests.TestSupport;
 
 namespace IxraLia.Tests
 {
     /// <summary>The jobs that talk to the company's server, run against the conversion-server stand-in on a free port.</summary>
-    public class ServerJobTests : IDisposable
+    public class ServerJobTests : ServerTest
     {
-        readonly ConvServer.Server server = new ConvServer.Server();
-        readonly string baseURL;
-
-        public ServerJobTests()
-        {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            this.server.Start(port);
-            this.baseURL = "http://127.0.0.1:" + port;
-        }
-
-        public void Dispose()
-        {
-            this.server.Stop();
-        }
-
-        static object Call(object target, string method, params object[] args)
-        {
-            return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic).Invoke(target, args);
-        }
-
-        static T Field<T>(object target, string name)
-        {
-            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
-        }
-
         /// <summary>Runs action and returns the text of the message box it shows (closing it).</summary>
         static string ShownMessage(Action action)
         {
-            string shown = null;
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
-                if (box != null)
-                {
-                    timer.Stop();
-                    shown = (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
-                    box.Close();
-                }
-            };
-            timer.Start();
-            action();
-            timer.Dispose();
-            return shown;
-        }
-
-        /// <summary>Clicks the grid's cell at (row, col) as the mouse would.</summary>
-        static void Click(SourceGrid.Grid grid, int row, int col)
-        {
-            int y = Enumerable.Range(0, row).Where(r => grid.Rows[r].Visible).Sum(r => grid.Rows[r].Height) + grid.Rows[row].Height / 2;
-            int x = Enumerable.Range(0, col).Sum(c => grid.Columns[c].Width) + grid.Columns[col].Width / 2;
-            MouseEventArgs e = new MouseEventArgs(MouseButtons.Left, 1, x, y, 0);
-            Call(grid, "OnMouseDown", e);
-            Call(grid, "OnMouseUp", e);
+            return Messages(action).FirstOrDefault();
         }
 
         // J8: the mapping dialog loads the report's accounts from the server, the name search narrows them, and the
@@ -102,7 +47,7 @@ namespace IxraLia.Tests
                 Assert.Equal(new[] { 1 }, shown);
                 Assert.Equal("통신비", grid[1, 2].Value);
 
-                Click(grid, 1, 3);
+                ClickCell(grid, 1, 3);
 
                 Assert.Equal(DialogResult.OK, form.DialogResult);
                 Assert.Equal("12#4206#통신비#통신비#4200#Y", (string)Call(form, "rstDecompressStringWithBase64", form.ReturnValue2));

@@ -2,13 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
-using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using IxraLia;
 using Xunit;
+using static IxraLia.Tests.TestSupport;
 
 namespace IxraLia.Tests
 {
@@ -17,12 +15,8 @@ namespace IxraLia.Tests
     /// 마법사를 따라 미리보기와 등록결과까지, 변환서버 대역(ConvServer)에 대고. 파일은 테스트가 만든다
     /// (전자신고파일은 과세기간이 적힌 글, 매입매출장은 SmartXLS 대역으로 쓴 .xls).
     /// </summary>
-    public class VatJobTests : IDisposable
+    public class VatJobTests : ServerTest
     {
-        readonly ConvServer.Server server = new ConvServer.Server();
-        readonly string serverUrl;
-        readonly string dir = Path.Combine(Path.GetTempPath(), "vatjob-" + Guid.NewGuid().ToString("N"));
-        readonly EvnoDorMain form;
         /// <summary>지금까지 뜬 메시지 창의 글.</summary>
         readonly List<string> messages = new List<string>();
 
@@ -30,80 +24,13 @@ namespace IxraLia.Tests
 
         public VatJobTests()
         {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            this.server.Start(port);
-            this.serverUrl = "http://127.0.0.1:" + port;
-            Directory.CreateDirectory(this.dir);
-
-            this.form = new EvnoDorMain();
-            this.form.baseURL = this.serverUrl;
-            this.form.vatBaseURL = this.serverUrl;
-            this.form.Show();
-            Application.DoEvents();
-        }
-
-        public void Dispose()
-        {
-            this.form.Dispose();
-            this.server.Stop();
-            Directory.Delete(this.dir, true);
-        }
-
-        T Get<T>(string name)
-        {
-            return (T)typeof(EvnoDorMain).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(this.form);
-        }
-
-        void Check(string name)
-        {
-            Control control = this.Get<Control>(name);
-            if (control is RadioButton)
-            {
-                ((RadioButton)control).Checked = true;
-            }
-            else
-            {
-                ((CheckBox)control).Checked = true;
-            }
-        }
-
-        void SetText(string name, string text)
-        {
-            this.Get<Control>(name).Text = text;
+            this.StartMainForm();
         }
 
         /// <summary>btnRegNext 를 누른다. 그동안 뜬 메시지 창은 글을 모으고 닫는다 (예/아니오는 "예").</summary>
         void Next()
         {
-            Timer answerer = new Timer();
-            answerer.Interval = 50;
-            answerer.Tick += (s, e) =>
-            {
-                foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    if (open.GetType().Name == "MessageBoxForm")
-                    {
-                        FieldInfo text = open.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                        FieldInfo buttons = open.GetType().GetField("msgbox_buttons", BindingFlags.Instance | BindingFlags.NonPublic);
-                        this.messages.Add((string)text.GetValue(open));
-                        open.DialogResult = (MessageBoxButtons)buttons.GetValue(open) == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK;
-                    }
-                }
-            };
-            answerer.Start();
-            try
-            {
-                this.Get<Button>("btnRegNext").PerformClick();
-                Application.DoEvents();
-            }
-            finally
-            {
-                answerer.Stop();
-                answerer.Dispose();
-            }
+            this.messages.AddRange(Messages(() => this.Get<Button>("btnRegNext").PerformClick()));
         }
 
         /// <summary>J1-J3: 사업자가 부가세를 고르고, 동의하고, 회사 정보를 넣어 첨부파일 화면까지 간다.</summary>
@@ -131,7 +58,7 @@ namespace IxraLia.Tests
         /// <summary>과세기간(시작~종료)이 적힌 전자신고파일 (EUC-KR 글).</summary>
         string Ers(string name, string period)
         {
-            string path = Path.Combine(this.dir, name);
+            string path = Path.Combine(this.folder, name);
             File.WriteAllBytes(path, Encoding.GetEncoding(51949).GetBytes("V101|1234567890|" + period + "|가나상사|홍길동"));
             return path;
         }
@@ -164,7 +91,7 @@ namespace IxraLia.Tests
                 }
                 r++;
             }
-            string path = Path.Combine(this.dir, name);
+            string path = Path.Combine(this.folder, name);
             wb.write(path);
             return path;
         }

@@ -1,12 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.Net;
-using System.Net.Sockets;
-using System.Reflection;
 using System.Windows.Forms;
 using IxraLia;
 using Xunit;
+using static IxraLia.Tests.TestSupport;
 
 namespace IxraLia.Tests
 {
@@ -14,83 +12,14 @@ namespace IxraLia.Tests
     /// J0-J3 : 프로그램의 시작부터 첫 화면, 동의, 기본정보를 지나 첨부파일 화면까지. 변환서버 대역(ConvServer)을
     /// 빈 포트에 띄우고 폼의 주소를 그리로 돌린다.
     /// </summary>
-    public class WizardTests : IDisposable
+    public class WizardTests : ServerTest
     {
-        readonly ConvServer.Server server = new ConvServer.Server();
-        readonly string serverUrl;
-
-        public WizardTests()
-        {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-
-            this.server.Start(port);
-            this.serverUrl = "http://127.0.0.1:" + port;
-        }
-
-        public void Dispose()
-        {
-            this.server.Stop();
-        }
-
-        static T Get<T>(EvnoDorMain form, string name)
-        {
-            return (T)typeof(EvnoDorMain).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
-        }
-
-        EvnoDorMain StartForm()
-        {
-            EvnoDorMain form = new EvnoDorMain();
-            form.baseURL = this.serverUrl;
-            form.vatBaseURL = this.serverUrl;
-            form.Show();
-            Application.DoEvents();
-            return form;
-        }
-
         /// <summary>
-        /// btnRegNext 를 누르고, 그동안 뜬 메시지 창의 글자를 모아 닫는다.
+        /// btnRegNext 를 누르고, 그동안 뜬 창의 글자를 모아 닫는다.
         /// </summary>
         static List<string> ClickNext(EvnoDorMain form)
         {
-            List<string> messages = new List<string>();
-            Timer closer = new Timer();
-            closer.Interval = 100;
-            closer.Tick += (s, e) =>
-            {
-                foreach (Form open in ToArray(Application.OpenForms))
-                {
-                    if (open != form && open.Visible)
-                    {
-                        messages.Add(TextOf(open));
-                        open.Close();
-                    }
-                }
-            };
-            closer.Start();
-            try
-            {
-                Get<Button>(form, "btnRegNext").PerformClick();
-                Application.DoEvents();
-            }
-            finally
-            {
-                closer.Stop();
-                closer.Dispose();
-            }
-            return messages;
-        }
-
-        static Form[] ToArray(FormCollection forms)
-        {
-            Form[] array = new Form[forms.Count];
-            for (int i = 0; i < forms.Count; i++)
-            {
-                array[i] = forms[i];
-            }
-            return array;
+            return Messages(() => Field<Button>(form, "btnRegNext").PerformClick(), TextOf);
         }
 
         static string TextOf(Control control)
@@ -106,9 +35,9 @@ namespace IxraLia.Tests
         [Fact]
         public void StartLandsOnStepOneWithEveryOtherScreenHidden()
         {
-            using (EvnoDorMain form = this.StartForm())
+            using (EvnoDorMain form = this.StartMainForm())
             {
-                Panel panMainBody = Get<Panel>(form, "panMainBody");
+                Panel panMainBody = Field<Panel>(form, "panMainBody");
                 List<string> alsoShown = new List<string>();
                 foreach (Control control in form.Controls)
                 {
@@ -123,9 +52,9 @@ namespace IxraLia.Tests
                 Assert.Equal(new Point(2, 52), panMainBody.Location);
                 Assert.Empty(alsoShown);
                 Assert.Equal(new Size(826, 661), form.ClientSize);
-                Assert.Equal("MainBody", Get<string>(form, "currentStage"));
-                Assert.Equal("자료등록 진행하기", Get<Button>(form, "btnRegNext").Text);
-                Assert.False(Get<Button>(form, "btnBefore").Visible);
+                Assert.Equal("MainBody", Field<string>(form, "currentStage"));
+                Assert.Equal("자료등록 진행하기", Field<Button>(form, "btnRegNext").Text);
+                Assert.False(Field<Button>(form, "btnBefore").Visible);
             }
         }
 
@@ -134,47 +63,47 @@ namespace IxraLia.Tests
         [InlineData("radEtcErp", "radVat", "panAttachFileEtcErpSerise", "panAttachFileEtcErpVat", "이카운트/ECOUNT", "B")]
         public void StepOneThroughConsentAndBaseInfoOpensTheChosenAttachPanel(string erpRadio, string kindRadio, string attachPanel, string innerPanel, string packageName, string reportType)
         {
-            using (EvnoDorMain form = this.StartForm())
+            using (EvnoDorMain form = this.StartMainForm())
             {
                 // J1 : 사업자 직접제출, 회계프로그램, 등록자료
-                Get<RadioButton>(form, "radCorp").Checked = true;
-                Get<RadioButton>(form, erpRadio).Checked = true;
+                Field<RadioButton>(form, "radCorp").Checked = true;
+                Field<RadioButton>(form, erpRadio).Checked = true;
                 if (erpRadio == "radEtcErp")
                 {
-                    Get<ComboBox>(form, "cmbEtcErpName").SelectedItem = packageName;
+                    Field<ComboBox>(form, "cmbEtcErpName").SelectedItem = packageName;
                 }
-                Get<RadioButton>(form, kindRadio).Checked = true;
+                Field<RadioButton>(form, kindRadio).Checked = true;
                 Assert.Empty(ClickNext(form));
-                Assert.Equal("ShowAgree", Get<string>(form, "currentStage"));
-                Assert.True(Get<Panel>(form, "panShowAgree").Visible);
+                Assert.Equal("ShowAgree", Field<string>(form, "currentStage"));
+                Assert.True(Field<Panel>(form, "panShowAgree").Visible);
 
                 // J2 : 동의하지 않으면 넘어가지 않는다.
                 Assert.NotEmpty(ClickNext(form));
-                Assert.Equal("ShowAgree", Get<string>(form, "currentStage"));
-                Get<CheckBox>(form, "chkLicenseAgreed").Checked = true;
+                Assert.Equal("ShowAgree", Field<string>(form, "currentStage"));
+                Field<CheckBox>(form, "chkLicenseAgreed").Checked = true;
                 Assert.Empty(ClickNext(form));
-                Assert.Equal("BaseInfoInput", Get<string>(form, "currentStage"));
+                Assert.Equal("BaseInfoInput", Field<string>(form, "currentStage"));
 
                 // J3 : 사업자등록번호가 비면 등록하지 않는다.
                 Assert.NotEmpty(ClickNext(form));
-                Assert.Equal("BaseInfoInput", Get<string>(form, "currentStage"));
+                Assert.Equal("BaseInfoInput", Field<string>(form, "currentStage"));
                 Assert.Null(this.server.Store.LastRegistration(""));
 
-                Get<TextBox>(form, "txtCorpNmBd").Text = "가나상사";
-                Get<TextBox>(form, "txtCorpBizNo1").Text = "123";
-                Get<TextBox>(form, "txtCorpBizNo2").Text = "45";
-                Get<TextBox>(form, "txtCorpBizNo3").Text = "67890";
+                Field<TextBox>(form, "txtCorpNmBd").Text = "가나상사";
+                Field<TextBox>(form, "txtCorpBizNo1").Text = "123";
+                Field<TextBox>(form, "txtCorpBizNo2").Text = "45";
+                Field<TextBox>(form, "txtCorpBizNo3").Text = "67890";
                 Assert.Empty(ClickNext(form));
 
-                Assert.Equal("AttachFile", Get<string>(form, "currentStage"));
-                Assert.True(Get<Panel>(form, "panAttachFile").Visible);
+                Assert.Equal("AttachFile", Field<string>(form, "currentStage"));
+                Assert.True(Field<Panel>(form, "panAttachFile").Visible);
                 foreach (string name in new[] { "panAttachDzKicomFs", "panAttachDzVat", "panAttachKicomVat", "panAttachErsFile", "panAttachFileEtcErpSerise" })
                 {
-                    Assert.Equal(name == attachPanel, Get<Panel>(form, name).Visible);
+                    Assert.Equal(name == attachPanel, Field<Panel>(form, name).Visible);
                 }
                 if (innerPanel != "")
                 {
-                    Assert.True(Get<Panel>(form, innerPanel).Visible);
+                    Assert.True(Field<Panel>(form, innerPanel).Visible);
                 }
 
                 ConvServer.Registration registration = this.server.Store.LastRegistration("1234567890");
@@ -188,18 +117,18 @@ namespace IxraLia.Tests
         [Fact]
         public void ClosedBusinessIsWarnedAndNotRegistered()
         {
-            using (EvnoDorMain form = this.StartForm())
+            using (EvnoDorMain form = this.StartMainForm())
             {
-                Get<RadioButton>(form, "radCorp").Checked = true;
+                Field<RadioButton>(form, "radCorp").Checked = true;
                 ClickNext(form);
-                Get<CheckBox>(form, "chkLicenseAgreed").Checked = true;
+                Field<CheckBox>(form, "chkLicenseAgreed").Checked = true;
                 ClickNext(form);
-                Get<TextBox>(form, "txtCorpBizNo1").Text = "104";
-                Get<TextBox>(form, "txtCorpBizNo2").Text = "81";
-                Get<TextBox>(form, "txtCorpBizNo3").Text = "12345";
+                Field<TextBox>(form, "txtCorpBizNo1").Text = "104";
+                Field<TextBox>(form, "txtCorpBizNo2").Text = "81";
+                Field<TextBox>(form, "txtCorpBizNo3").Text = "12345";
 
                 Assert.Contains(ClickNext(form), text => text.Contains("폐업"));
-                Assert.Equal("BaseInfoInput", Get<string>(form, "currentStage"));
+                Assert.Equal("BaseInfoInput", Field<string>(form, "currentStage"));
                 Assert.Null(this.server.Store.LastRegistration("1048112345"));
             }
         }
