@@ -45,7 +45,8 @@ namespace IxraLia.Tests
             Field<RadioButton>(form, "radCrPr").Checked = true;
             Click(form, "btnRegNext_Click");
             Field<CheckBox>(form, "chkLicenseAgreed").Checked = true;
-            Click(form, "btnRegNext_Click");
+            // The tax agent's client list (J16), modal, is closed (or, with no portal certificate, its download window).
+            Messages(() => Click(form, "btnRegNext_Click"));
             if (taxAgent)
             {
                 Click(form, "btnCPACERTOK_Click");
