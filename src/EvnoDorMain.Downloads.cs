@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Windows.Forms;
@@ -56,7 +55,7 @@ namespace IxraLia
         // 원격지원 서비스의 페이지를 사용자의 브라우저로 연다
         private void btnRemoteSupport_Click(object sender, EventArgs e)
         {
-            Process.Start(this.baseURL + "/conv/common/BizQRemoteSupport.jsp");
+            frmDownloadInfotechLib.OpenWebPage(this.baseURL + "/conv/common/BizQRemoteSupport.jsp");
         }
 
         /// <summary>

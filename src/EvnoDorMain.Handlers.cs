@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -415,7 +414,7 @@ namespace IxraLia
         // wired in EvnoDorMain.40.cs
         private void btnShowMWData_Click(object sender, EventArgs e) { this.panel2_init(); }
         private void btnShowRegData_Click(object sender, EventArgs e) { new frmShowREGResult(this.baseURL).Show(); }
-        private void lnllblPelmeLorWeb_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { Process.Start(this.lnllblPelmeLorWeb.Text); }
+        private void lnllblPelmeLorWeb_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { frmDownloadInfotechLib.OpenWebPage(this.lnllblPelmeLorWeb.Text); }
         // wired in EvnoDorMain.50.cs
         private void button1_Click_2(object sender, EventArgs e) { this.vatMultiResultfrm.Show(); }
         private void cancel_Click(object sender, EventArgs e) { this.panPaymentPROC.Visible = false; }

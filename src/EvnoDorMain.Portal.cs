@@ -4,6 +4,7 @@ using System.IO;
 using System.Net;
 using System.Net.Json;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
 
@@ -511,7 +512,17 @@ namespace IxraLia
             }
             using (subPopup41 popup = new subPopup41())
             {
-                if (popup.ShowDialog(this) != DialogResult.OK)
+                // 목록은 Application.OpenForms["subPopup41"] 로 스스로를 닫는다. Mono 에서는 모달 창이 DialogResult 를
+                // 정하는 순간 OpenForms 에서 빠지므로, 모달이 아닌 창으로 띄우고 닫힐 때까지 주 화면을 막아 둔다.
+                this.Enabled = false;
+                popup.Show(this);
+                while (popup.Visible)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(10);
+                }
+                this.Enabled = true;
+                if (popup.DialogResult != DialogResult.OK)
                 {
                     return false;
                 }

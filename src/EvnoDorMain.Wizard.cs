@@ -83,6 +83,8 @@ namespace IxraLia
                         {
                             return;
                         }
+                        // 디자인 때 동의 화면 오른쪽 밖에 놓인 검증 화면을 동의 화면 가운데에 띄운다.
+                        panCPACertInfo.Location = new Point(150, 33);
                         panCPACertInfo.Visible = true;
                         panCPACertInfo.BringToFront();
                         return;

@@ -68,19 +68,30 @@ namespace IxraLia
         }
 
         /// <summary>
-        /// 설치 파일의 주소를 기본 웹 브라우저로 연다.
+        /// 설치 파일의 주소를 기본 웹 브라우저로 연다. 열었으면 창을 닫는다.
         /// </summary>
         private void btnDownload_Click(object sender, EventArgs e)
         {
-            string downloadURL = baseURL + "/conv/common/BizQDownloadScrapLib.jsp";
+            if (OpenWebPage(baseURL + "/conv/common/BizQDownloadScrapLib.jsp"))
+            {
+                this.Close();
+            }
+        }
+
+        /// <summary>
+        /// 주소를 기본 웹 브라우저로 연다. 열 수 없으면(브라우저가 없는 등) 주소를 알리고 false.
+        /// </summary>
+        internal static bool OpenWebPage(string url)
+        {
             try
             {
-                Process.Start(downloadURL);
-                this.Close();
+                Process.Start(url);
+                return true;
             }
             catch (Exception ex)
             {
-                MessageBox.Show("다운로드 페이지를 열 수 없습니다.\r\n" + downloadURL + "\r\n" + ex.Message);
+                MessageBox.Show("페이지를 열 수 없습니다.\r\n" + url + "\r\n" + ex.Message);
+                return false;
             }
         }
     }

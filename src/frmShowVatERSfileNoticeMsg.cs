@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace IxraLia
 {
     /// <summary>
-    /// 부가세 전자신고 파일 첨부 시 유의사항 안내 (닫기는 숨기기, LayoutNotice).
+    /// 부가세 전자신고 파일 첨부 시 유의사항 안내 (LayoutNotice).
     /// </summary>
     public class frmShowVatERSfileNoticeMsg : Form
     {
@@ -18,8 +18,8 @@ namespace IxraLia
         }
 
         /// <summary>
-        /// 안내 창의 화면 : 안내문(label)과 창을 숨기는 [확인] 단추. 주 화면이 한 번 만들어 두고 여러 번 띄우므로
-        /// 닫기도 숨기기로 처리한다. frmShowFSClosedBizMessage 도 이것으로 짓는다.
+        /// 안내 창의 화면 : 안내문(label)과 창을 닫는 [확인] 단추. 주 화면이 한 번 만들어 두고 ShowDialog 로 여러 번
+        /// 띄운다 (모달 창은 닫혀도 버려지지 않는다). frmShowFSClosedBizMessage 도 이것으로 짓는다.
         /// </summary>
         internal static void LayoutNotice(Form form, string title, string notice)
         {
@@ -42,7 +42,7 @@ namespace IxraLia
             btnClose.Size = new Size(90, 30);
             btnClose.Text = "확인";
             btnClose.UseVisualStyleBackColor = true;
-            btnClose.Click += (sender, e) => form.Hide();
+            btnClose.DialogResult = DialogResult.OK;
             // 
             // form
             // 
@@ -57,14 +57,6 @@ namespace IxraLia
             form.ShowInTaskbar = false;
             form.StartPosition = FormStartPosition.CenterParent;
             form.Text = title;
-            form.FormClosing += (sender, e) =>
-            {
-                if (e.CloseReason == CloseReason.UserClosing)
-                {
-                    e.Cancel = true;
-                    form.Hide();
-                }
-            };
             form.ResumeLayout(false);
         }
     }

@@ -86,8 +86,7 @@ namespace IxraLia.Tests
                     DataGridView grid = (DataGridView)open.Controls.Find("dataGridView1", true)[0];
                     grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[0].Value == this.clientToPick).Cells[0];
                     // 이 Tick 이 끝난 뒤 누른다: "선택" 이 띄우는 메시지 창에도 이 타이머가 답해야 한다.
-                    Button ok = (Button)open.Controls.Find("btn_Ok", true)[0];
-                    open.BeginInvoke((Action)(() => ok.PerformClick()));
+                    PressLater(open, "btn_Ok");
                 }
                 return null;
             }));
@@ -235,8 +234,10 @@ namespace IxraLia.Tests
 
             this.clientToPick = "305-12-34567";
             this.Next();
+            Assert.True(TakesInput(this.form));
             Assert.Equal("ShowAgree", this.Get<string>("currentStage"));
             Assert.True(this.Get<Panel>("panCPACertInfo").Visible);
+            Assert.True(this.Get<Panel>("panShowAgree").ClientRectangle.Contains(this.Get<Panel>("panCPACertInfo").Bounds));
             Assert.Equal("바다식당", this.Get<TextBox>("txtCorpNM").Text);
             Assert.Equal("305-12-34567", this.Get<TextBox>("txtBizNo").Text);
 

@@ -27,6 +27,13 @@ namespace IxraLia.Tests
             this.dialogs = new Dialogs(false, open =>
             {
                 FileDialog dialog = open.GetType().GetField("owner", Any)?.GetValue(open) as FileDialog;
+                if (dialog == null && open is frmShowVatERSfileNoticeMsg)
+                {
+                    // The notice is answered with its own 확인.
+                    this.opened.Add(open.GetType().Name);
+                    PressLater(open, "btnClose");
+                    return null;
+                }
                 if (dialog == null)
                 {
                     return open.GetType().Name;
@@ -127,15 +134,31 @@ namespace IxraLia.Tests
             Assert.False(File.Exists(Path.Combine(this.folder, "BizQCertWin.exe")));
         }
 
-        // J17: the VAT caution button of the Duzon VAT attach screen opens the e-filing notice.
+        // J17: with no web browser here, the remote-support page can't be opened: a message names its address and the
+        // program goes on.
         [Fact]
-        public void VatNoticeOpens()
+        public void RemoteSupportPageThatCannotBeOpenedIsNamed()
+        {
+            this.Get<Button>("btnRemoteSupport").PerformClick();
+
+            Assert.Contains(this.opened, text => text.Contains(this.baseURL + "/conv/common/BizQRemoteSupport.jsp"));
+            Assert.True(TakesInput(this.form));
+        }
+
+        // J17: the VAT caution button of the Duzon VAT attach screen opens the e-filing notice; its 확인 gives the main
+        // form back, and the notice opens again.
+        [Fact]
+        public void VatNoticeOpensAgainAfterItsOkButton()
         {
             this.ToAttachFile("radVat", "radDuzon");
 
-            this.Get<Button>("btnDzVatNotice").PerformClick();
+            foreach (int time in new[] { 1, 2 })
+            {
+                this.Get<Button>("btnDzVatNotice").PerformClick();
+                Assert.True(TakesInput(this.form));
+            }
 
-            Assert.Equal(new[] { "frmShowVatERSfileNoticeMsg" }, this.opened);
+            Assert.Equal(new[] { "frmShowVatERSfileNoticeMsg", "frmShowVatERSfileNoticeMsg" }, this.opened);
         }
     }
 }

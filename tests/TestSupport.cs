@@ -36,6 +36,33 @@ namespace IxraLia.Tests
             }
         }
 
+        /// <summary>
+        /// Whether the form's window takes the mouse and keys: under Mono a modal dialog disables the windows beside it
+        /// natively, which Enabled does not show.
+        /// </summary>
+        public static bool TakesInput(Form form)
+        {
+            Type hwnd = typeof(Form).Assembly.GetType("System.Windows.Forms.Hwnd");
+            object window = hwnd.GetMethod("ObjectFromHandle", Any).Invoke(null, new object[] { form.Handle });
+            return (bool)hwnd.GetProperty("Enabled").GetValue(window);
+        }
+
+        /// <summary>
+        /// Presses the form's named button once the timer tick that found the form is over, from a timer of its own, so
+        /// that what the click throws is not kept back as BeginInvoke would keep it.
+        /// </summary>
+        public static void PressLater(Form open, string button)
+        {
+            Button pressed = (Button)open.Controls.Find(button, true)[0];
+            Timer later = new Timer { Interval = 1 };
+            later.Tick += (s, e) =>
+            {
+                later.Dispose();
+                pressed.PerformClick();
+            };
+            later.Start();
+        }
+
         /// <summary>Clicks the grid's cell at (row, col) as the mouse would.</summary>
         public static void ClickCell(SourceGrid.Grid grid, int row, int col)
         {

@@ -127,9 +127,23 @@ namespace IxraLia.Tests
                 Field<TextBox>(form, "txtCorpBizNo2").Text = "81";
                 Field<TextBox>(form, "txtCorpBizNo3").Text = "12345";
 
-                Assert.Contains(ClickNext(form), text => text.Contains("폐업"));
-                Assert.Equal("BaseInfoInput", Field<string>(form, "currentStage"));
-                Assert.Null(this.server.Store.LastRegistration("1048112345"));
+                // The notice is answered with its own 확인; then the main form takes input again, twice over.
+                foreach (int time in new[] { 1, 2 })
+                {
+                    List<string> notices = new List<string>();
+                    Messages(() => Field<Button>(form, "btnRegNext").PerformClick(), open =>
+                    {
+                        notices.Add(TextOf(open));
+                        PressLater(open, "btnClose");
+                        return null;
+                    });
+                    Assert.Contains(notices, text => text.Contains("폐업"));
+                    Assert.True(TakesInput(form));
+                    Assert.Equal("BaseInfoInput", Field<string>(form, "currentStage"));
+                    Assert.Null(this.server.Store.LastRegistration("1048112345"));
+                }
+                Field<Button>(form, "btnBefore").PerformClick();
+                Assert.Equal("ShowAgree", Field<string>(form, "currentStage"));
             }
         }
     }
