@@ -731,6 +731,7 @@ namespace IxraLia
             prevStage = "ShowAgree";
 
             btnRegNext.Text = "결제요청 진행하기";
+            btnRegNext.Visible = true;
 
 
 

@@ -19,6 +19,7 @@ public partial class EvnoDorMain : Form
 		panShowVatData.Visible = false;
 		panShowFsData.Visible = false;
 		btnShowFsErrorStatus.Visible = false;
+		btnShowVatErrorStatus.Visible = false;
 		panShowERSData.Visible = false;
 		if (radDuzon.Checked)
 		{
@@ -67,10 +68,13 @@ public partial class EvnoDorMain : Form
 								{
 									parseDzFsDataByDataSetReNewZ();
 								}
-								// This is reached on the password-error path too, so fsOk becomes
-								// "true" even when the password message was shown.
-								radFsYear01.Checked = true;
-								fsOk = "true";
+								// Only a parsed file enables the submit step: after the password
+								// message fsOk stays "false".
+								if (excelCheck.IndexOf("InvalidPassword") <= 0)
+								{
+									radFsYear01.Checked = true;
+									fsOk = "true";
+								}
 							}
 						}
 					}
@@ -540,13 +544,13 @@ public partial class EvnoDorMain : Form
 					try
 					{
 						settInitSubmitFSInfoData();
+						string excelCheck = "";
 						if (checkDzFsFilesIsProtected() == "allFileClear")
 						{
 							parseDzFsDataByDataSetReNewZ();
 						}
 						else
 						{
-							string excelCheck = "";
 							excelCheck = checkExcelExportExcelFS(txtDzKicomFs1Excel1FilePath.Text, txtDzKicomFs1Excel1Pwd.Text);
 							if (excelCheck.IndexOf("InvalidPassword") > 0)
 							{
@@ -562,10 +566,13 @@ public partial class EvnoDorMain : Form
 								parseDzFsDataByDataSetReNewZ();
 							}
 						}
-						// fsOk is set "true" on every path that throws no exception, including the
+						// fsOk is set "true" on every path that throws no exception, except the
 						// invalid-password path.
-						radFsYear01.Checked = true;
-						fsOk = "true";
+						if (excelCheck.IndexOf("InvalidPassword") <= 0)
+						{
+							radFsYear01.Checked = true;
+							fsOk = "true";
+						}
 					}
 					catch (Exception ex)
 					{

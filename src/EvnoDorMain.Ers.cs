@@ -380,7 +380,7 @@ namespace IxraLia
         }
 
         /// <summary>
-        /// 화면 안의 기관제출 결과조회: 조회조건(사업자등록번호, 회사명)은 입력된 회사이다.
+        /// 화면 안의 기관제출 결과조회: 조회조건(사업자등록번호, 회사명)은 입력된 회사로 시작하고, 고쳐 쓸 수 있다.
         /// </summary>
         private void showSubmitOrgResultSearch()
         {
@@ -398,10 +398,10 @@ namespace IxraLia
             grdResultSearchCmd.Columns[1].Width = 370;
             grdResultSearchCmd[0, 0] = new SourceGrid.Cells.Cell("사업자등록번호");
             grdResultSearchCmd[0, 0].View = headerView;
-            grdResultSearchCmd[0, 1] = new SourceGrid.Cells.Cell(txtCorpBizNo1.Text + txtCorpBizNo2.Text + txtCorpBizNo3.Text);
+            grdResultSearchCmd[0, 1] = new SourceGrid.Cells.Cell(txtCorpBizNo1.Text + txtCorpBizNo2.Text + txtCorpBizNo3.Text, typeof(string));
             grdResultSearchCmd[1, 0] = new SourceGrid.Cells.Cell("회사명");
             grdResultSearchCmd[1, 0].View = headerView;
-            grdResultSearchCmd[1, 1] = new SourceGrid.Cells.Cell(txtCorpNmBd.Text);
+            grdResultSearchCmd[1, 1] = new SourceGrid.Cells.Cell(txtCorpNmBd.Text, typeof(string));
 
             setSubmitResultGrid(null);
         }

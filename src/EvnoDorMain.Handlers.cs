@@ -357,6 +357,8 @@ namespace IxraLia
             if ((rad == null || rad.Checked) && seq >= 0)
             {
                 this.settERSSubmitDataInfoToGrid(this.globalERSsuccData, seq);
+                // settERSSubmitDataInfoToGrid ends by hiding panShowERSData (panShowSubmitData_init).
+                this.panShowERSData.Visible = true;
             }
         }
         #endregion

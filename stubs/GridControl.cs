@@ -317,6 +317,16 @@ namespace Stubs.Grids
             col = Array.FindIndex(left, l => l > x) - 1;
         }
 
+        /// <summary>The box of the row and column under a point of the control, as drawn (scrolled unless fixed).</summary>
+        protected Rectangle CellBoundsAt(Point p)
+        {
+            int row, col;
+            this.RowColumnAt(p, out row, out col);
+            int[] top = this.Edges(true), left = this.Edges(false);
+            int dx = col < this.fixedColumns ? 0 : this.AutoScrollPosition.X, dy = row < this.fixedRows ? 0 : this.AutoScrollPosition.Y;
+            return Rectangle.FromLTRB(left[col] + dx, top[row] + dy, left[col + 1] + dx, top[row + 1] + dy);
+        }
+
         /// <summary>The cell under a point of the control, following the fixed rows and columns and the spans.</summary>
         private IGridCell CellAt(Point p)
         {

@@ -106,12 +106,30 @@ namespace SourceGrid
         protected override void OnCellClick(IGridCell cell, MouseEventArgs e, bool doubleClick)
         {
             Cells.Cell c = (Cells.Cell)cell;
+            if (c.ValueType != null && !doubleClick)
+            {
+                this.Edit(c, this.CellBoundsAt(e.Location));
+            }
             CellContext context = new CellContext(this, c);
             foreach (Cells.Controllers.ControllerBase controller in c.Controller.List)
             {
                 if (doubleClick) controller.OnDoubleClick(context, e);
                 else controller.OnClick(context, e);
             }
+        }
+
+        /// <summary>
+        /// A text box over the cell, holding its text: what is typed becomes the cell's value, of the cell's value type.
+        /// Enter or leaving the box ends the editing.
+        /// </summary>
+        private void Edit(Cells.Cell cell, Rectangle box)
+        {
+            TextBox editor = new TextBox { Bounds = box, Text = cell.ToString(), Font = this.Font };
+            editor.TextChanged += (s, e) => cell.Value = Convert.ChangeType(editor.Text, cell.ValueType);
+            editor.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) this.Focus(); };
+            editor.Leave += (s, e) => this.BeginInvoke((Action)editor.Dispose);
+            this.Controls.Add(editor);
+            editor.Focus();
         }
     }
 }
@@ -131,10 +149,18 @@ namespace SourceGrid.Cells
             this.Controller = new Controllers.ControllerContainer();
         }
 
+        /// <summary>A cell whose value the user edits as text in place, kept as valueType.</summary>
+        public Cell(object value, Type valueType) : this(value)
+        {
+            this.ValueType = valueType;
+        }
+
         public object Value { get { return this.value; } set { this.value = value; this.Refresh(); } }
         public Views.Cell View { get { return this.view; } set { this.view = value; this.Refresh(); } }
         public Image Image { get { return this.image; } set { this.image = value; this.Refresh(); } }
         public Controllers.ControllerContainer Controller { get; }
+        /// <summary>The type of an editable cell's value; null for a cell that is not edited.</summary>
+        public Type ValueType { get; }
 
         /// <summary>The grid and row the cell was put in; null until then.</summary>
         public Grid Grid { get { return this.grid; } }

@@ -100,6 +100,14 @@ namespace IxraLia.Tests
             Attach(form, 2, ErsFile("2022.01", 2022), "");
             Assert.Empty(Messages(() => Click(form, "btnRegNext_Click")));
             Assert.Equal(new[] { "2023/12", "2022/12" }, Field<ComboBox>(form, "cmbErsList").Items.Cast<object>().Select(o => o.ToString()).ToArray());
+            // The second year's radio shows that year's data, and the first year's again.
+            SourceGrid2.Grid shown = Field<SourceGrid2.Grid>(form, "gridShowErsFileInfo");
+            Field<RadioButton>(form, "radErsFile02").Checked = true;
+            Assert.True(Field<Panel>(form, "panShowERSData").Visible);
+            Assert.Equal(" 2022/01/01~2022/12/31", shown[2, 1].Value);
+            Field<RadioButton>(form, "radErsFile01").Checked = true;
+            Assert.True(Field<Panel>(form, "panShowERSData").Visible);
+            Assert.Equal(" 2023/01/01~2023/12/31", shown[2, 1].Value);
             Assert.Empty(Messages(() => Click(form, "btnRegNext_Click")));
             Assert.True(Field<Panel>(form, "panSelectOrg").Visible);
             Assert.Equal(2, this.server.Store.Submissions(s => s.Kind == "C" && s.BizNo == "1234567890").Count);
@@ -127,6 +135,16 @@ namespace IxraLia.Tests
             Call(form, "chkSelectOrg_Init");
             Assert.True(Field<CheckBox>(form, "chk14SSHINBO").Checked);
             Assert.False(Field<CheckBox>(form, "chk01SHINBO").Checked);
+
+            // From a fresh start (no base info) the search asks for a number or name; a typed number lists them.
+            EvnoDorMain fresh = this.StartMainForm();
+            Click(fresh, "btnShowSubmitOrgData_Click");
+            Assert.Contains("사업자등록번호와 기업명중 한가지는 반드시 입력이 되어야 합니다.", Messages(() => Click(fresh, "btnSendResultSearchCmd_Click")).Single());
+            SourceGrid.Grid search = Field<SourceGrid.Grid>(fresh, "grdResultSearchCmd");
+            ClickCell(search, 0, 1);
+            search.Controls.OfType<TextBox>().Single().Text = "1234567890";
+            Assert.Empty(Messages(() => Click(fresh, "btnSendResultSearchCmd_Click")));
+            Assert.Equal(5, Field<SourceGrid.Grid>(fresh, "grdResultSearchResult").Rows.Count);
         }
 
         // J14: the main form's "자료등록 결과조회" finds the registration made before, and nothing for another number.
@@ -179,6 +197,8 @@ namespace IxraLia.Tests
 
             Assert.Empty(Messages(() => Click(form, "btnShowCertDataResult_Click")));
             Assert.Equal("미확인", Convert.ToString(grid[1, 6].Value));
+            Assert.True(Field<Button>(form, "btnRegNext").Visible);
+            Assert.Equal("결제요청 진행하기", Field<Button>(form, "btnRegNext").Text);
         }
 
         // A password-protected file is refused with a wrong password (nothing to register) and read with the right one.

@@ -270,10 +270,13 @@ namespace IxraLia.Tests
 
         // The rules the jobs rest on.
 
-        [Fact]
-        public void PasswordProtectedStatementIsRefusedWithThePasswordMessage()
+        // Duzon and iCUBE read the statements in blocks of their own; neither goes on to the submit step after a wrong password.
+        [Theory]
+        [InlineData("radDuzon")]
+        [InlineData("radDuzonICUBE")]
+        public void PasswordProtectedStatementIsRefusedWithThePasswordMessage(string program)
         {
-            this.ToAttachFile("radDuzon");
+            this.ToAttachFile(program);
             this.AttachFs(1, 1, this.EncryptedWorkbook("locked.xlsx"));
             this.Get<TextBox>("txtDzKicomFs1Excel1Pwd").Text = "wrong";
 
@@ -281,6 +284,7 @@ namespace IxraLia.Tests
 
             Assert.Contains("1개년도 재무상태표의 첨부파일의 엑셀 암호가 올바르지 않습니다.", this.messages.Select(m => m.Substring(m.IndexOf(": ") + 2)));
             Assert.Equal(0, this.Get<SourceGrid.Grid>("gridFS01Tab02Daecha").Rows.Count);
+            Assert.Equal("자료등록 진행하기", this.Get<Button>("btnRegNext").Text);
         }
 
         /// <summary>An encrypted workbook container (OOXML agile encryption) whose key the password does not open.</summary>

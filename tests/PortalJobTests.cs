@@ -155,16 +155,31 @@ namespace IxraLia.Tests
             Assert.Equal(new[] { "30000000", "20000000", "10000000", "40000000", "100000000", "100000000" }, grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[3].Value));
         }
 
-        /// <summary>J10: 1분기 전자신고파일(EUC-KR 글)을 붙이고 홈택스 거래내역을 쓰기로 한 뒤 "다음".</summary>
-        void AttachQuarterForPortalVat()
+        /// <summary>J10: 2019년의 분기마다 전자신고파일(EUC-KR 글)을 그 분기 칸에 붙이고 홈택스 거래내역을 쓰기로 한 뒤 "다음".</summary>
+        void AttachQuarterForPortalVat(params int[] quarters)
         {
             this.ToAttachFile("radVat");
             this.Check("radDzUseHometaxScraping");
-            string ers = Path.Combine(this.folder, "q1.101");
-            File.WriteAllBytes(ers, Encoding.GetEncoding(51949).GetBytes("V101|1234567890|20190101|20190331|가나상사|홍길동"));
-            this.SetText("txtDzIplusVat01Ers1FileFullPath", ers);
-            this.SetText("txtDzIplusVat01Ers1FileName", "q1.101");
+            foreach (int q in quarters.Length == 0 ? new[] { 1 } : quarters)
+            {
+                DateTime start = new DateTime(2019, q * 3 - 2, 1);
+                string ers = Path.Combine(this.folder, "q" + q + ".101");
+                File.WriteAllBytes(ers, Encoding.GetEncoding(51949).GetBytes("V101|1234567890|" + start.ToString("yyyyMMdd") + "|" + start.AddMonths(3).AddDays(-1).ToString("yyyyMMdd") + "|가나상사|홍길동"));
+                this.SetText("txtDzIplusVat01Ers" + q + "FileFullPath", ers);
+                this.SetText("txtDzIplusVat01Ers" + q + "FileName", "q" + q + ".101");
+            }
             this.Next();
+        }
+
+        // J10: two quarters without transactions have equal sums; each is registered as its own quarter.
+        [Fact]
+        public void J10_TwoQuartersWithEqualSumsAreBothRegistered()
+        {
+            this.AttachQuarterForPortalVat(2, 3);
+
+            this.Next();
+            Assert.Equal(new[] { "[등록완료]", "[등록완료]" }, new[] { "lblVatBungi02Result", "lblVatBungi03Result" }.Select(n => this.Get<Label>(n).Text));
+            Assert.Equal(new[] { "2019년 2분기", "2019년 3분기" }, this.server.Store.Submissions(s => s.Kind == "B").Select(s => s.Period).OrderBy(p => p));
         }
 
         [Fact]

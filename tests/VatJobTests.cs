@@ -288,6 +288,27 @@ namespace IxraLia.Tests
             this.AssertStopped();
         }
 
+        // A registration the stand-in refuses (it no longer holds the converted quarter) leaves its error button on the
+        // result, not on the next job's preview.
+        [Fact]
+        public void AFailedRegistrationsErrorButtonIsNotLeftOnTheNextPreview()
+        {
+            foreach (int run in new[] { 1, 2 })
+            {
+                this.ToAttachFile("radDuzon");
+                this.SetText("txtDzIplusVat01Ers1FileFullPath", this.Ers("q1.101", "20230101~20230331"));
+                this.SetText("txtDzIplusVat01ExcelFileFullPath", this.DzLedger("ledger.xls", Sale("2023-01-15", "1000000")));
+                this.Next();
+                Assert.True(this.Get<Panel>("panShowVatData").Visible);
+                Assert.False(this.Get<Button>("btnShowVatErrorStatus").Visible);
+
+                this.VatSubmissions().ForEach(s => s.ListToken = "");
+                this.Next();
+                Assert.Equal("[등록실패]", this.Get<Label>("lblVatBungi01Result").Text);
+                this.Get<Button>("btnHome").PerformClick();
+            }
+        }
+
         [Fact]
         public void AMissingLedgerWithNoTradeConfirmedGoesOnWithoutIt()
         {

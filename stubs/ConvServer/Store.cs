@@ -225,12 +225,12 @@ namespace ConvServer
             }
         }
 
-        /// <summary>넘겨준 목록/상세 토큰이 돌아왔을 때 그 등록 건을 찾는다.</summary>
-        public Submission FindByToken(string token)
+        /// <summary>넘겨준 목록/상세 토큰이 함께 돌아왔을 때 그 등록 건을 찾는다 (합계가 같은 분기는 목록 토큰이 같다).</summary>
+        public Submission FindByToken(string listToken, string detailToken)
         {
             lock (this.gate)
             {
-                return this.data.Submissions.FirstOrDefault(s => s.ListToken == token || s.DetailToken == token);
+                return this.data.Submissions.FirstOrDefault(s => s.ListToken == listToken && s.DetailToken == detailToken);
             }
         }
 

@@ -128,12 +128,12 @@ namespace ConvServer
         {
             Corp corp = new Corp(request);
             string list = (request.Text("vatList") ?? "").Trim();
-            Submission s = list == "" ? null : this.Store.FindByToken(list);
+            Submission s = list == "" ? null : this.Store.FindByToken(list, (request.Text("vatDetail") ?? "").Trim());
             if (s == null && (request.Text("hometaxScrapData") ?? "") != "")
             {
                 s = this.HometaxVatQuarter(request);
             }
-            if (s == null || s.DetailToken != (request.Text("vatDetail") ?? "").Trim())
+            if (s == null)
             {
                 return Codec.Z("fail|등록할 부가세 자료를 찾을 수 없습니다. 자료를 다시 변환하여 주시기 바랍니다.");
             }
