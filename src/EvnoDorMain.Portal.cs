@@ -514,8 +514,8 @@ namespace IxraLia
             {
                 // 목록은 Application.OpenForms["subPopup41"] 로 스스로를 닫는다. Mono 에서는 모달 창이 DialogResult 를
                 // 정하는 순간 OpenForms 에서 빠지므로, 모달이 아닌 창으로 띄우고 닫힐 때까지 주 화면을 막아 둔다.
-                this.Enabled = false;
                 popup.Show(this);
+                this.Enabled = false;
                 while (popup.Visible)
                 {
                     Application.DoEvents();
