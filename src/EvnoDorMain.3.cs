@@ -68,9 +68,9 @@ public partial class EvnoDorMain : Form
 								{
 									parseDzFsDataByDataSetReNewZ();
 								}
-								// Only a parsed file enables the submit step: after the password
-								// message fsOk stays "false".
-								if (excelCheck.IndexOf("InvalidPassword") <= 0)
+								// Only a converted file (its preview shown) enables the submit step:
+								// after the password message or a refused conversion fsOk stays "false".
+								if (excelCheck.IndexOf("InvalidPassword") <= 0 && panShowSubmitData.Visible)
 								{
 									radFsYear01.Checked = true;
 									fsOk = "true";
@@ -566,9 +566,9 @@ public partial class EvnoDorMain : Form
 								parseDzFsDataByDataSetReNewZ();
 							}
 						}
-						// fsOk is set "true" on every path that throws no exception, except the
-						// invalid-password path.
-						if (excelCheck.IndexOf("InvalidPassword") <= 0)
+						// fsOk is set "true" only when a file was converted (its preview shown),
+						// never on the invalid-password path.
+						if (excelCheck.IndexOf("InvalidPassword") <= 0 && panShowSubmitData.Visible)
 						{
 							radFsYear01.Checked = true;
 							fsOk = "true";

@@ -2,10 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Security.Cryptography;
 using System.Text;
 using System.Windows.Forms;
 using IxraLia;
 using NPOI.POIFS.FileSystem;
+using NPOI.SS.UserModel;
+using NPOI.XSSF.UserModel;
 using UglyToad.PdfPig.Core;
 using UglyToad.PdfPig.Fonts.Standard14Fonts;
 using UglyToad.PdfPig.Writer;
@@ -277,7 +280,7 @@ namespace IxraLia.Tests
         public void PasswordProtectedStatementIsRefusedWithThePasswordMessage(string program)
         {
             this.ToAttachFile(program);
-            this.AttachFs(1, 1, this.EncryptedWorkbook("locked.xlsx"));
+            this.AttachFs(1, 1, this.Encrypted(this.BalanceSheet("locked.xls", 2023, "1,000,000"), "1234"));
             this.Get<TextBox>("txtDzKicomFs1Excel1Pwd").Text = "wrong";
 
             this.Next();
@@ -287,25 +290,101 @@ namespace IxraLia.Tests
             Assert.Equal("자료등록 진행하기", this.Get<Button>("btnRegNext").Text);
         }
 
-        /// <summary>An encrypted workbook container (OOXML agile encryption) whose key the password does not open.</summary>
-        string EncryptedWorkbook(string name)
+        // Nor after a conversion refused for another reason: iCUBE with no first-year balance sheet, and Duzon's password
+        // path (the right password) for a corporation with no appropriation statement.
+        [Theory]
+        [InlineData("radDuzonICUBE", "", "1개년도 재무상태표파일은 반드시 첨부되어야 합니다.")]
+        [InlineData("radDuzon", "1234", "1개년도 이익잉여금처분계산서 파일이 첨부되지 않았습니다.\n법인기업의 경우 이익잉여금처분계산서는 필수 입니다.")]
+        public void RefusedConversionIsNotTakenToTheSubmitStep(string program, string password, string refusal)
         {
-            string salt = Convert.ToBase64String(new byte[16]), hash = Convert.ToBase64String(new byte[64]);
-            string algorithm = "saltSize=\"16\" blockSize=\"16\" keyBits=\"256\" hashSize=\"64\" cipherAlgorithm=\"AES\" cipherChaining=\"ChainingModeCBC\" hashAlgorithm=\"SHA512\" saltValue=\"" + salt + "\"";
-            string xml = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><encryption xmlns=\"http://schemas.microsoft.com/office/2006/encryption\" xmlns:p=\"http://schemas.microsoft.com/office/2006/keyEncryptor/password\">"
-                + "<keyData " + algorithm + "/><dataIntegrity encryptedHmacKey=\"" + hash + "\" encryptedHmacValue=\"" + hash + "\"/>"
-                + "<keyEncryptors><keyEncryptor uri=\"http://schemas.microsoft.com/office/2006/keyEncryptor/password\"><p:encryptedKey spinCount=\"1000\" " + algorithm
-                + " encryptedVerifierHashInput=\"" + salt + "\" encryptedVerifierHashValue=\"" + hash + "\" encryptedKeyValue=\"" + Convert.ToBase64String(new byte[32]) + "\"/></keyEncryptor></keyEncryptors></encryption>";
-            byte[] info = new byte[] { 4, 0, 4, 0, 0x40, 0, 0, 0 }.Concat(Encoding.UTF8.GetBytes(xml)).ToArray();
+            this.ToAttachFile(program);
+            this.Get<RadioButton>("radCorpGbnBub").Checked = true;
+            if (password == "")
+            {
+                this.AttachFs(1, 2, this.Statement("is.xls", "제 5(당)기 2023년 1월 1일부터 2023년 12월 31일까지", "Ⅰ. 매출액||1,000,000", "당기순이익||1,000,000"));
+            }
+            else
+            {
+                this.AttachFs(1, 1, this.Encrypted(this.BalanceSheet("bs.xls", 2023, "1,000,000"), password));
+                this.Get<TextBox>("txtDzKicomFs1Excel1Pwd").Text = password;
+            }
+
+            this.Next();
+
+            Assert.Contains(refusal, this.messages.Select(m => m.Substring(m.IndexOf(": ") + 2)));
+            Assert.Equal("자료등록 진행하기", this.Get<Button>("btnRegNext").Text);
+        }
+
+        /// <summary>
+        /// The statement written at path, as an .xlsx encrypted with the password the way Excel does it (OOXML agile
+        /// encryption, AES-256 and SHA-512), which NPOI reads but can't write.
+        /// </summary>
+        string Encrypted(string path, string password)
+        {
+            XSSFWorkbook xlsx = new XSSFWorkbook();
+            ISheet sheet = xlsx.CreateSheet();
+            foreach (IRow row in WorkbookFactory.Create(path).GetSheetAt(0))
+            {
+                IRow copy = sheet.CreateRow(row.RowNum);
+                foreach (ICell cell in row)
+                {
+                    copy.CreateCell(cell.ColumnIndex).SetCellValue(cell.ToString());
+                }
+            }
+            MemoryStream package = new MemoryStream();
+            xlsx.Write(package, true);
+            byte[] plain = package.ToArray(), keySalt = new byte[16], passwordSalt = new byte[16], verifier = new byte[16], key = new byte[32];
+            Random random = new Random();
+            foreach (byte[] bytes in new[] { keySalt, passwordSalt, verifier, key })
+            {
+                random.NextBytes(bytes);
+            }
             POIFSFileSystem container = new POIFSFileSystem();
-            container.CreateDocument(new MemoryStream(info), "EncryptionInfo");
-            container.CreateDocument(new MemoryStream(new byte[4104]), "EncryptedPackage");
-            string path = Path.Combine(this.folder, name);
-            using (FileStream file = File.Create(path))
+            using (SHA512 sha = SHA512.Create())
+            {
+                byte[] hash = sha.ComputeHash(passwordSalt.Concat(Encoding.Unicode.GetBytes(password)).ToArray());
+                for (int i = 0; i < 1000; i++)
+                {
+                    hash = sha.ComputeHash(BitConverter.GetBytes(i).Concat(hash).ToArray());
+                }
+                // each value the password opens is encrypted with a key of its own: the password hash with the value's block key
+                Func<byte[], byte[], string> encryptWithPassword = (blockKey, value) =>
+                    Convert.ToBase64String(Encrypt(sha.ComputeHash(hash.Concat(blockKey).ToArray()).Take(32).ToArray(), passwordSalt, value));
+                string algorithm = "saltSize=\"16\" blockSize=\"16\" keyBits=\"256\" hashSize=\"64\" cipherAlgorithm=\"AES\" cipherChaining=\"ChainingModeCBC\" hashAlgorithm=\"SHA512\" saltValue=\"";
+                string unchecked64 = Convert.ToBase64String(new byte[64]);
+                string xml = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><encryption xmlns=\"http://schemas.microsoft.com/office/2006/encryption\" xmlns:p=\"http://schemas.microsoft.com/office/2006/keyEncryptor/password\">"
+                    + "<keyData " + algorithm + Convert.ToBase64String(keySalt) + "\"/><dataIntegrity encryptedHmacKey=\"" + unchecked64 + "\" encryptedHmacValue=\"" + unchecked64 + "\"/>"
+                    + "<keyEncryptors><keyEncryptor uri=\"http://schemas.microsoft.com/office/2006/keyEncryptor/password\"><p:encryptedKey spinCount=\"1000\" " + algorithm + Convert.ToBase64String(passwordSalt)
+                    + "\" encryptedVerifierHashInput=\"" + encryptWithPassword(new byte[] { 0xfe, 0xa7, 0xd2, 0x76, 0x3b, 0x4b, 0x9e, 0x79 }, verifier)
+                    + "\" encryptedVerifierHashValue=\"" + encryptWithPassword(new byte[] { 0xd7, 0xaa, 0x0f, 0x6d, 0x30, 0x61, 0x34, 0x4e }, sha.ComputeHash(verifier))
+                    + "\" encryptedKeyValue=\"" + encryptWithPassword(new byte[] { 0x14, 0x6e, 0x0b, 0xe7, 0xab, 0xac, 0xd0, 0xd6 }, key) + "\"/></keyEncryptor></keyEncryptors></encryption>";
+                container.CreateDocument(new MemoryStream(new byte[] { 4, 0, 4, 0, 0x40, 0, 0, 0 }.Concat(Encoding.UTF8.GetBytes(xml)).ToArray()), "EncryptionInfo");
+                // the package's length, then the package in 4096-byte segments, each with the IV of its index
+                MemoryStream data = new MemoryStream();
+                data.Write(BitConverter.GetBytes((long)plain.Length), 0, 8);
+                for (int i = 0; i * 4096 < plain.Length; i++)
+                {
+                    byte[] segment = Encrypt(key, sha.ComputeHash(keySalt.Concat(BitConverter.GetBytes(i)).ToArray()).Take(16).ToArray(), plain.Skip(i * 4096).Take(4096).ToArray());
+                    data.Write(segment, 0, segment.Length);
+                }
+                data.Position = 0;
+                container.CreateDocument(data, "EncryptedPackage");
+            }
+            string encryptedPath = Path.ChangeExtension(path, ".xlsx");
+            using (FileStream file = File.Create(encryptedPath))
             {
                 container.WriteFileSystem(file);
             }
-            return path;
+            return encryptedPath;
+        }
+
+        static byte[] Encrypt(byte[] key, byte[] iv, byte[] data)
+        {
+            using (Aes aes = Aes.Create())
+            {
+                aes.Padding = PaddingMode.Zeros;
+                return aes.CreateEncryptor(key, iv).TransformFinalBlock(data, 0, data.Length);
+            }
         }
 
         [Fact]
