@@ -15,11 +15,6 @@ namespace IxraLia.Tests
     /// </summary>
     public class ClientPickTests
     {
-        static ProgramGlobals Pgm
-        {
-            get { return (ProgramGlobals)typeof(subPopup41).Assembly.GetType("IxraLia.Program").GetField("pgm").GetValue(null); }
-        }
-
         /// <summary>
         /// A portal data folder of the test's own, for the stand-in to answer from.
         /// </summary>

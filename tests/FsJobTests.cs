@@ -40,17 +40,11 @@ namespace IxraLia.Tests
                 {
                     SourceGrid.Grid grid = Field<SourceGrid.Grid>(open, "grdFsMappCh");
                     int row = Enumerable.Range(1, grid.Rows.Count - 1).First(r => grid[r, 1].Value.ToString() == this.mappingPick);
-                    Click(grid, row, 3);
+                    ClickCell(grid, row, 3);
                 }
                 return null;
             });
             this.messages = this.dialogs.Texts;
-        }
-
-        /// <summary>A mouse click on the grid's cell (what the grid does once it has found the cell under the mouse).</summary>
-        static void Click(SourceGrid.Grid grid, int row, int col)
-        {
-            Call(grid, "OnCellClick", grid[row, col], new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0), false);
         }
 
         void Next()
@@ -259,7 +253,7 @@ namespace IxraLia.Tests
             Assert.Equal("", bs[row, 2].Value);
 
             this.mappingPick = "1116";
-            Click(bs, row, 4);
+            ClickCell(bs, row, 4);
 
             Assert.Equal(new object[] { "1116", "미수금", "1110", "Y" }, new[] { bs[row, 2].Value, bs[row, 3].Value, bs[row, 10].Value, bs[row, 15].Value });
 

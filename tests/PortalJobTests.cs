@@ -56,8 +56,7 @@ namespace IxraLia.Tests
                 "123-45-67890\t01\t03\t20190214\t20190214\t\t현금영수증 매출\t80000\t8000",
                 "123-45-67890\t02\t03\t20190227\t20190227\t2148600001\t라마상사\t55000\t5000");
             Environment.SetEnvironmentVariable("BIZQ_PORTAL_DATA", this.folder);
-            ProgramGlobals pgm = (ProgramGlobals)typeof(EvnoDorMain).Assembly.GetType("IxraLia.Program").GetField("pgm").GetValue(null);
-            pgm.xmlZ1001 = new XmlDocument();
+            Pgm.xmlZ1001 = new XmlDocument();
             this.StartMainForm();
         }
 

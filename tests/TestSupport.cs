@@ -20,6 +20,12 @@ namespace IxraLia.Tests
             return (T)target.GetType().GetField(name, Any).GetValue(target);
         }
 
+        /// <summary>The program's globals (Program.pgm), which the portal jobs fill.</summary>
+        public static ProgramGlobals Pgm
+        {
+            get { return (ProgramGlobals)typeof(EvnoDorMain).Assembly.GetType("IxraLia.Program").GetField("pgm").GetValue(null); }
+        }
+
         public static object Call(object target, string method, params object[] args)
         {
             return target.GetType().GetMethod(method, Any).Invoke(target, args);
