@@ -23,15 +23,15 @@ namespace IxraLia
                 string extension = System.IO.Path.GetExtension(excelPath);
                 SmartXLS.WorkBook wb = new SmartXLS.WorkBook();
 
-                // The extension is compared exactly, so ".XLS" in upper case does not match either
-                // branch.
-                if (extension.Trim() == ".xls") // 97-2003
+                // The extension is compared without regard to case, so ".XLS" in upper case also
+                // matches.
+                if (string.Equals(extension.Trim(), ".xls", StringComparison.OrdinalIgnoreCase)) // 97-2003
                 {
                     // The password is passed on every read, and a wrong one makes the library
                     // throw into the catch block below.
                     wb.read(excelPath, excelPwd);
                 }
-                else if (extension.Trim() == ".xlsx") // 2007~2016
+                else if (string.Equals(extension.Trim(), ".xlsx", StringComparison.OrdinalIgnoreCase)) // 2007~2016
                 {
                     wb.readXLSX(excelPath, excelPwd);
                 }
@@ -298,7 +298,10 @@ namespace IxraLia
                 /*재무제표(F5) 미리보기*/
 
 
-                resultMsg = rstCompressStringWithBase64(sHead + exampleRecord + sRecord + sReturn);
+                if (excelType != "otherExcel")
+                {
+                    resultMsg = rstCompressStringWithBase64(sHead + exampleRecord + sRecord + sReturn);
+                }
             }
             catch (System.Exception ex)
             {
