@@ -29,13 +29,13 @@ namespace IxraLia
 
                 WorkBook wk = new WorkBook();
 
-                // The reader is chosen by file extension, compared exactly as ".xls" or ".xlsx".
+                // The reader is chosen by file extension, ".xls" or ".xlsx" in any case.
                 // The password is passed to both readers.
-                if (tq.Trim() == ".xls")
+                if (string.Equals(tq.Trim(), ".xls", StringComparison.OrdinalIgnoreCase))
                 {
                     wk.read(excelPath, excelPwd);
                 }
-                else if (tq.Trim() == ".xlsx")
+                else if (string.Equals(tq.Trim(), ".xlsx", StringComparison.OrdinalIgnoreCase))
                 {
                     wk.readXLSX(excelPath, excelPwd);
                 }
@@ -82,6 +82,7 @@ namespace IxraLia
                 if (strGubun == "otherExcel")
                 {
                     rstStr = "올바른 형식의 엑셀파일이 아닙니다.";
+                    return rstStr;
                 }
 
                 //월별고용통계(기존의 월별엑셀양식)
@@ -180,7 +181,7 @@ namespace IxraLia
 
                     strTimeFromTerm = strTimeFrom.Substring(iStart, iEnd);
 
-                    iStart = i2 + 1;
+                    iStart = (i2 < 0) ? 0 : i2 + "(당)기".Length;
                     iEnd = i3 - iStart;
 
                     if (iStart < 0) { iStart = 0; }
@@ -213,7 +214,7 @@ namespace IxraLia
 
                     strNextTimeFromTerm = strNextTimeFrom.Substring(iStart, iEnd);
 
-                    iStart = i7 + 1;
+                    iStart = (i7 < 0) ? 0 : i7 + "(전)기".Length;
                     iEnd = i8 - iStart;
 
                     if (iStart < 0) { iStart = 0; }
