@@ -584,9 +584,10 @@ namespace IxraLia
 				}
 				else
 				{
-					// With an unsupported extension, the workbook stays unread, and the steps
-					// below still run on the empty workbook.
+					// With an unsupported extension, the workbook stays unread, and an error
+					// string is returned without writing any file.
 					MessageBox.Show("처리가능한 엑셀 파일이 아닙니다");
+					return "IMPORTEXCELERROR" + tmpStr;
 				}
 
 				// The first sheet is always the one modified and renamed to Sheet1.
