@@ -203,8 +203,8 @@ namespace IxraLia
                                         excelfilePwd1 = this.txtDzIplusVatExcelPwd02.Text;
 
                                         // Only ".xls" and ".xlsx" are opened. Any other extension
-                                        // leaves the workbook empty, and that empty book is still
-                                        // written.
+                                        // leaves the workbook empty, and that empty book is never
+                                        // written over the original file.
                                         string selfFileExt1 = System.IO.Path.GetExtension(fullPath1);
 
                                         if (selfFileExt1.Trim() == ".xls")
@@ -249,10 +249,18 @@ namespace IxraLia
                                         // "ledger_co.xlsx" and the second gives "ledger_co.xls",
                                         // so the output is always written as .xls.
                                         newExcelFileName1st = this.txtDzIplusVat02ExcelFileFullPath.Text.Replace(".xls", "_co.xls").Replace(".xlsx", ".xls");
+                                        if (newExcelFileName1st == fullPath1)
+                                        {
+                                            throw new IOException("매입매출장 파일은 .xls 또는 .xlsx 형식이어야 합니다.");
+                                        }
                                         wb.write(newExcelFileName1st);
                                     }
                                     catch (Exception e2)
                                     {
+                                        MessageBox.Show(e2.Message);
+
+                                        strReturn = "ERROR";
+                                        isAttExist = false;
                                     }
 
                                 }
@@ -328,6 +336,10 @@ namespace IxraLia
                                     }
                                     catch (Exception e2)
                                     {
+                                        MessageBox.Show(e2.Message);
+
+                                        strReturn = "ERROR";
+                                        isAttExist = false;
                                     }
 
                                 }
@@ -744,6 +756,10 @@ namespace IxraLia
                                     }
                                     catch (Exception e2)
                                     {
+                                        MessageBox.Show(e2.Message);
+
+                                        strReturn = "ERROR";
+                                        isAttExist = false;
                                     }
 
                                 }
@@ -813,6 +829,10 @@ namespace IxraLia
                                     }
                                     catch (Exception e2)
                                     {
+                                        MessageBox.Show(e2.Message);
+
+                                        strReturn = "ERROR";
+                                        isAttExist = false;
                                     }
 
                                 }
