@@ -230,14 +230,14 @@ private string parseDzVatDataWithQUARENEXWebWithNotTrade02()
                                         string fileExtension = Path.GetExtension(fileName);
 
                                         // Only ".xls" and ".xlsx" extensions are read, and the
-                                        // comparison is case-sensitive. With any other extension
+                                        // comparison ignores case. With any other extension
                                         // nothing is loaded, and the later write saves an empty
                                         // workbook.
-                                        if (fileExtension.Trim() == ".xls")
+                                        if (fileExtension.Trim().ToLowerInvariant() == ".xls")
                                         {
                                             workbook2.read(fileName, passWord);
                                         }
-                                        else if (fileExtension.Trim() == ".xlsx")
+                                        else if (fileExtension.Trim().ToLowerInvariant() == ".xlsx")
                                         {
                                             workbook2.readXLSX(fileName, passWord);
                                         }
@@ -279,12 +279,15 @@ private string parseDzVatDataWithQUARENEXWebWithNotTrade02()
                                         savedExcelName = txtDzIplusVat02ExcelFileFullPath.Text.Replace(".xls", "_co.xls").Replace(".xlsx", ".xls");
 
                                         // Any exception while reading, cleaning or writing is
-                                        // swallowed. The later open of the "_co" file then fails
-                                        // or picks up an older copy.
+                                        // shown, and the upload stops.
                                         workbook2.write(savedExcelName);
                                     }
                                     catch (Exception ex)
                                     {
+                                        MessageBox.Show(ex.Message);
+
+                                        resJsonData = "ERROR";
+                                        sendOk = false;
                                     }
 
                                 }
@@ -372,6 +375,10 @@ private string parseDzVatDataWithQUARENEXWebWithNotTrade02()
                                     }
                                     catch (Exception ex)
                                     {
+                                        MessageBox.Show(ex.Message);
+
+                                        resJsonData = "ERROR";
+                                        sendOk = false;
                                     }
                                 }
                             }
@@ -763,11 +770,11 @@ private string parseDzVatDataUseOriginalFile01()
 
                                 string fileExtension = Path.GetExtension(fileName);
 
-                                if (fileExtension.Trim() == ".xls")
+                                if (fileExtension.Trim().ToLowerInvariant() == ".xls")
                                 {
                                     workbook2.read(fileName, passWord);
                                 }
-                                else if (fileExtension.Trim() == ".xlsx")
+                                else if (fileExtension.Trim().ToLowerInvariant() == ".xlsx")
                                 {
                                     workbook2.readXLSX(fileName, passWord);
                                 }
@@ -797,16 +804,19 @@ private string parseDzVatDataUseOriginalFile01()
                                     workbook2.deleteRange(0, 0, 4, 26, ExcelShiftRows);
                                 }
 
-                                savedExcelName = txtDzIplusVat01ExcelFileFullPath.Text.Replace(".xls", "_co.xls").Replace(".xlsx", ".xls");
+                                savedExcelName = Path.ChangeExtension(txtDzIplusVat01ExcelFileFullPath.Text, null) + "_co.xls";
 
                                 workbook2.write(savedExcelName);
                             }
                             catch (Exception ex)
                             {
+                                MessageBox.Show(ex.Message);
+                                this.panPrograssProc.Visible = false;
+                                return "ERROR";
                             }
 
-                            // If the try block failed before savedExcelName was set, it is still
-                            // "". Opening it then throws, and the exception is not caught.
+                            // If the try block failed, the method has already returned, so
+                            // savedExcelName is set here.
                             FileStream vatExcelFile = new FileStream(savedExcelName, FileMode.Open, FileAccess.Read);
                             byte[] vatExcelFileBin = new byte[vatExcelFile.Length];
 
@@ -833,11 +843,11 @@ private string parseDzVatDataUseOriginalFile01()
 
                                 string fileExtension = Path.GetExtension(fileName);
 
-                                if (fileExtension.Trim() == ".xls")
+                                if (fileExtension.Trim().ToLowerInvariant() == ".xls")
                                 {
                                     workbook2.read(fileName, passWord);
                                 }
-                                else if (fileExtension.Trim() == ".xlsx")
+                                else if (fileExtension.Trim().ToLowerInvariant() == ".xlsx")
                                 {
                                     workbook2.readXLSX(fileName, passWord);
                                 }
@@ -870,12 +880,15 @@ private string parseDzVatDataUseOriginalFile01()
                                 }
 
 
-                                savedExcelName = txtDzIplusVat01ExcelFileFullPath.Text.Replace(".xls", "_co.xls").Replace(".xlsx", ".xls");
+                                savedExcelName = Path.ChangeExtension(txtDzIplusVat01ExcelFileFullPath.Text, null) + "_co.xls";
 
                                 workbook2.write(savedExcelName);
                             }
                             catch (Exception ex)
                             {
+                                MessageBox.Show(ex.Message);
+                                this.panPrograssProc.Visible = false;
+                                return "ERROR";
                             }
 
 
