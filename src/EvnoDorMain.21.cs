@@ -183,13 +183,13 @@ private string parseDzVatDataUseOriginalFile02()
 
                             string ext = Path.GetExtension(fileName);
 
-                            // The extension match is exact and case-sensitive. Any other extension
+                            // The extension match is exact but ignores case. Any other extension
                             // leaves the workbook unread.
-                            if( ext.Trim() == ".xls" )
+                            if( string.Equals(ext.Trim(), ".xls", StringComparison.OrdinalIgnoreCase) )
                             {
                                 workbook1.read(fileName, password);
                             }
-                            else if( ext.Trim() == ".xlsx" )
+                            else if( string.Equals(ext.Trim(), ".xlsx", StringComparison.OrdinalIgnoreCase) )
                             {
                                 workbook1.readXLSX(fileName, password);
                             }	
@@ -219,13 +219,13 @@ private string parseDzVatDataUseOriginalFile02()
                                 workbook1.deleteRange(0, 0, 4, 26,  3);
                             }
 
-                        // The output name always ends in "_co.xls". For example, "a.xls" becomes
-                        // "a_co.xls", and "a.xlsx" becomes "a_co.xlsx" and then "a_co.xls".
-                        // Replace acts on every match in the full path, not only the extension.
-                        writePath = txtDzIplusVat02ExcelFileFullPath.Text.Replace(".xls",   "_co.xls" ).Replace(".xlsx" , ".xls");
+                        // The output name always ends in "_co.xls". For example, "a.xls" and
+                        // "a.xlsx" both become "a_co.xls".
+                        // Only the extension is replaced, whatever its case.
+                        writePath = Path.ChangeExtension(txtDzIplusVat02ExcelFileFullPath.Text, null) + "_co.xls";
                         workbook1.write(writePath);
                        }
-                        catch( Exception e) {}
+                        catch( Exception e) { MessageBox.Show(e.Message); panPrograssProc.Visible  = false; return "ERROR"; }
  
                     // The tidied copy is uploaded, not the file the user picked.
                     FileStream fileStream1 = new FileStream(writePath, FileMode.Open, FileAccess.Read);
@@ -255,11 +255,11 @@ private string parseDzVatDataUseOriginalFile02()
 
                             // The extension match is exact and case-sensitive. Any other extension
                             // leaves the workbook unread.
-                            if( ext.Trim() == ".xls" )
+                            if( string.Equals(ext.Trim(), ".xls", StringComparison.OrdinalIgnoreCase) )
                             {
                                 workbook1.read(fileName, password);
                             }
-                            else if( ext.Trim() == ".xlsx" )
+                            else if( string.Equals(ext.Trim(), ".xlsx", StringComparison.OrdinalIgnoreCase) )
                             {
                                 workbook1.readXLSX(fileName, password);
                             }	
@@ -290,13 +290,11 @@ private string parseDzVatDataUseOriginalFile02()
                                 workbook1.deleteRange(0,  0,  lastRow1, 0, 1);
                             }
 
-                        // The output name always ends in "_co.xls". For example, "a.xls" becomes
-                        // "a_co.xls", and "a.xlsx" becomes "a_co.xlsx" and then "a_co.xls".
-                        // Replace acts on every match in the full path, not only the extension.
-                        writePath = txtDzIplusVat02ExcelFileFullPath.Text.Replace(".xls",   "_co.xls" ).Replace(".xlsx" , ".xls");
+                        // The output name always ends in "_co.xls", as on the preview branch.
+                        writePath = Path.ChangeExtension(txtDzIplusVat02ExcelFileFullPath.Text, null) + "_co.xls";
                         workbook1.write(writePath);
                        }
-                        catch( Exception e) {}
+                        catch( Exception e) { MessageBox.Show(e.Message); panPrograssProc.Visible  = false; return "ERROR"; }
  
                     FileStream fileStream1 = new FileStream(writePath, FileMode.Open, FileAccess.Read);
                         byte[] bytes = new byte[fileStream1.Length];
@@ -602,13 +600,13 @@ private string parseDzVatDataUseOriginalFileWithNotTrade01()
 
                                 string ext = Path.GetExtension(fileName);
 
-                                // The extension match is exact and case-sensitive. Any other
+                                // The extension match is exact but ignores case. Any other
                                 // extension leaves the workbook unread.
-                                if( ext.Trim() == ".xls" )
+                                if( string.Equals(ext.Trim(), ".xls", StringComparison.OrdinalIgnoreCase) )
                                 {
                                     workbook1.read(fileName, password);
                                 }
-                                else if( ext.Trim() == ".xlsx" )
+                                else if( string.Equals(ext.Trim(), ".xlsx", StringComparison.OrdinalIgnoreCase) )
                                 {
                                     workbook1.readXLSX(fileName, password);
                                 }	
@@ -641,13 +639,12 @@ private string parseDzVatDataUseOriginalFileWithNotTrade01()
                                 }
 
                             // The output name always ends in "_co.xls". For example, "a.xls"
-                            // becomes "a_co.xls", and "a.xlsx" becomes "a_co.xlsx" and then
-                            // "a_co.xls". Replace acts on every match in the full path, not only
-                            // the extension.
-                            writePath = txtDzIplusVat01ExcelFileFullPath.Text.Replace(".xls",   "_co.xls" ).Replace(".xlsx" , ".xls");
+                            // and "a.xlsx" both become "a_co.xls". Only the extension is
+                            // replaced, whatever its case.
+                            writePath = Path.ChangeExtension(txtDzIplusVat01ExcelFileFullPath.Text, null) + "_co.xls";
                             workbook1.write(writePath);
                        }
-                            catch( Exception e) {}
+                            catch( Exception e) { MessageBox.Show(e.Message); panPrograssProc.Visible  = false; return "ERROR"; }
  
                     // The tidied copy is uploaded, not the file the user picked.
                     FileStream fileStream1 = new FileStream(writePath, FileMode.Open, FileAccess.Read);
@@ -674,11 +671,11 @@ private string parseDzVatDataUseOriginalFileWithNotTrade01()
 
                                 // The extension match is exact and case-sensitive. Any other
                                 // extension leaves the workbook unread.
-                                if( ext.Trim() == ".xls" )
+                                if( string.Equals(ext.Trim(), ".xls", StringComparison.OrdinalIgnoreCase) )
                                 {
                                     workbook1.read(fileName, password);
                                 }
-                                else if( ext.Trim() == ".xlsx" )
+                                else if( string.Equals(ext.Trim(), ".xlsx", StringComparison.OrdinalIgnoreCase) )
                                 {
                                     workbook1.readXLSX(fileName, password);
                                 }	
@@ -710,14 +707,12 @@ private string parseDzVatDataUseOriginalFileWithNotTrade01()
                                     workbook1.deleteRange(0,   0,  lastRow1, 0, 1);
                                 }
 
-                            // The output name always ends in "_co.xls". For example, "a.xls"
-                            // becomes "a_co.xls", and "a.xlsx" becomes "a_co.xlsx" and then
-                            // "a_co.xls". Replace acts on every match in the full path, not only
-                            // the extension.
-                            writePath = txtDzIplusVat01ExcelFileFullPath.Text.Replace(".xls",   "_co.xls" ).Replace(".xlsx" , ".xls");
+                            // The output name always ends in "_co.xls", as on the preview
+                            // branch.
+                            writePath = Path.ChangeExtension(txtDzIplusVat01ExcelFileFullPath.Text, null) + "_co.xls";
                                 workbook1.write(writePath);
                         }
-                            catch( Exception e) {}
+                            catch( Exception e) { MessageBox.Show(e.Message); panPrograssProc.Visible  = false; return "ERROR"; }
  
                         // The tidied copy is uploaded, not the file the user picked.
                         FileStream fileStream1 = new FileStream(writePath, FileMode.Open, FileAccess.Read);
