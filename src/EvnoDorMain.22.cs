@@ -171,13 +171,12 @@ namespace IxraLia
 									
 									string ext=System.IO.Path.GetExtension(fileFullPath);
                                 
-                                    // Only .xls and .xlsx are loaded. For any other extension the
-                                    // workbook stays empty, and that empty workbook is still
-                                    // written out as the cleaned copy.
-                                    if(ext.Trim()==".xls")
+                                    // Only .xls and .xlsx, in any case, are loaded. For any other
+                                    // extension the workbook stays empty.
+                                    if(string.Equals(ext.Trim(), ".xls", StringComparison.OrdinalIgnoreCase))
                                     {
 									    wb.read(fileFullPath, iCubeExcelPwd);
-                                    }else if(ext.Trim()==".xlsx")
+                                    }else if(string.Equals(ext.Trim(), ".xlsx", StringComparison.OrdinalIgnoreCase))
                                     {
 									    wb.readXLSX(fileFullPath, iCubeExcelPwd);
                                     }
@@ -206,25 +205,25 @@ namespace IxraLia
 										wb.deleteRange(0, 0, 4, 19+7, 3);
 									}
 									
-									// Both Replace calls run on the whole path, not only the
-									// extension. "a.xls" becomes "a_co.xls". "a.xlsx" becomes
-									// "a_co.xlsx" after the first call, then "a_co.xls" after the
-									// second. So the cleaned copy is always written as .xls beside
-									// the source, and any earlier copy with that name is
-									// overwritten.
-									filePath = this.txtDzIplusVat02ExcelFileFullPath.Text.Replace(".xls", "_co.xls").Replace(".xlsx", ".xls");
+									// Only the extension is replaced, whatever its case: "a.xls" and
+									// "a.XLSX" both become "a_co.xls". So the cleaned copy is always
+									// written as .xls beside the source, and any earlier copy with
+									// that name is overwritten.
+									filePath = System.IO.Path.ChangeExtension(this.txtDzIplusVat02ExcelFileFullPath.Text, null) + "_co.xls";
 									wb.write(filePath);
 							
 							
 								}
-								catch (Exception)
+								catch (Exception ex)
 								{
+									MessageBox.Show(ex.Message);
+									panPrograssProc.Visible = false;
+									return "ERROR";
 								}
 								
 								
-								// If reading or writing the workbook threw, the empty catch leaves
-								// filePath as "". Opening a FileStream on "" then throws
-								// ArgumentException, and that exception leaves this method.
+								// If reading or writing the workbook threw, the error is shown, the
+								// panel is hidden and "ERROR" is returned before the copy is opened.
 								FileStream fsReadMaipMaechulData = new System.IO.FileStream(filePath, System.IO.FileMode.Open, System.IO.FileAccess.Read);//스트림 읽어온다.파일의 설정된 모드,엑세스로 열어옴
 								byte[] vatexcelbytes = new byte[fsReadMaipMaechulData.Length];
 								fsReadMaipMaechulData.Read(vatexcelbytes, 0, vatexcelbytes.Length);//읽어옴
@@ -254,10 +253,10 @@ namespace IxraLia
 									
 									string ext=System.IO.Path.GetExtension(fileFullPath);
                                 
-                                    if(ext.Trim()==".xls")
+                                    if(string.Equals(ext.Trim(), ".xls", StringComparison.OrdinalIgnoreCase))
                                     {
 									    wb.read(fileFullPath, iCubeExcelPwd);
-                                    }else if(ext.Trim()==".xlsx")
+                                    }else if(string.Equals(ext.Trim(), ".xlsx", StringComparison.OrdinalIgnoreCase))
                                     {
 									    wb.readXLSX(fileFullPath, iCubeExcelPwd);
                                     }
@@ -285,13 +284,16 @@ namespace IxraLia
 										wb.deleteRange(0, 0, lastRow, 0, 1);
 									}
 									
-									filePath = this.txtDzIplusVat02ExcelFileFullPath.Text.Replace(".xls", "_co.xls").Replace(".xlsx", ".xls");
+									filePath = System.IO.Path.ChangeExtension(this.txtDzIplusVat02ExcelFileFullPath.Text, null) + "_co.xls";
 									wb.write(filePath);
 							
 							
 								}
-								catch (Exception)
+								catch (Exception ex)
 								{
+									MessageBox.Show(ex.Message);
+									panPrograssProc.Visible = false;
+									return "ERROR";
 								}
 								
 								
