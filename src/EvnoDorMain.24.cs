@@ -159,7 +159,7 @@ namespace IxraLia
                 companyInfo1 = rstDecompressStringWithBase64(encCompanyInfo1);
 
                 // The decoded company info must have at least 11 '|'-separated fields. Fields 0 to
-                // 7, 9 and 10 are read; field 8 is not read.
+                // 10 are read.
                 companyNameInfo1 = Util.SplitString(companyInfo1, '|')[0];
                 bizNoInfo1 = Util.SplitString(companyInfo1, '|')[1];
                 corNoInfo1 = Util.SplitString(companyInfo1, '|')[2];
@@ -170,6 +170,7 @@ namespace IxraLia
 
                 dateStInfo1 = Util.SplitString(companyInfo1, '|')[6];
                 dateEdInfo1 = Util.SplitString(companyInfo1, '|')[7];
+                taxrepCoNOInfo1 = Util.SplitString(companyInfo1, '|')[8];
 
 
                 bizContadInfo1 = Util.SplitString(companyInfo1, '|')[9];
@@ -482,6 +483,7 @@ namespace IxraLia
 
                 dateStInfo2 = Util.SplitString(companyInfo2, '|')[6];
                 dateEdInfo2 = Util.SplitString(companyInfo2, '|')[7];
+                taxrepCoNOInfo2 = Util.SplitString(companyInfo2, '|')[8];
 
 
                 bizContadInfo2 = Util.SplitString(companyInfo2, '|')[9];
@@ -745,6 +747,7 @@ namespace IxraLia
 
                 dateStInfo3 = Util.SplitString(companyInfo3, '|')[6];
                 dateEdInfo3 = Util.SplitString(companyInfo3, '|')[7];
+                taxrepCoNOInfo3 = Util.SplitString(companyInfo3, '|')[8];
 
 
                 bizContadInfo3 = Util.SplitString(companyInfo3, '|')[9];
@@ -1006,6 +1009,7 @@ namespace IxraLia
 
                 dateStInfo4 = Util.SplitString(companyInfo4, '|')[6];
                 dateEdInfo4 = Util.SplitString(companyInfo4, '|')[7];
+                taxrepCoNOInfo4 = Util.SplitString(companyInfo4, '|')[8];
 
 
                 bizContadInfo4 = Util.SplitString(companyInfo4, '|')[9];
