@@ -34,6 +34,7 @@ namespace IxraLia
             string decData4 = "";
             bool bErsErrIs = false;
             bool bIsNormalData = false;
+            bool bErsFailed = false;
             // Code page 51949 is used only when a file's bytes are taken as text directly, without
             // decompression.
             Encoding enc = Encoding.GetEncoding(51949);//한국어
@@ -44,8 +45,8 @@ namespace IxraLia
                 // #0) ERS1 파일이 정상적이라면 특정문자열을 반환해준다.
                 vErsStr1 = this.decryptProcessErsfile(this.txtDzIplusVat01Ers1FileFullPath.Text, this.txtDzIplusVat01Ers1Pwd01.Text).Trim();
                 // Reset for every file that has a path, so after the four blocks this flag
-                // reflects only the last file with a path. An earlier file's failure does not stop
-                // the ledger step if a later file succeeds.
+                // reflects only the last file with a path. Any file's failure is also kept in
+                // bErsFailed, which stops the ledger step.
                 bErsErrIs = true;
                 bIsNormalData = false;
                 // This marker means the file needs no decryption; its raw bytes are read below
@@ -68,6 +69,7 @@ namespace IxraLia
                     MessageBox.Show(this.txtDzIplusVat01Ers1FileName.Text + " 에서 알수 없는 오류가 발생하였습니다.");
                     bErsErrIs = false;
                 }
+                bErsFailed |= !bErsErrIs;
                 // Any returned string other than the three markers counts as success with
                 // bIsNormalData false, so it is treated as compressed Base64 text.
                 if (bErsErrIs == true)
@@ -116,6 +118,7 @@ namespace IxraLia
                     MessageBox.Show(this.txtDzIplusVat01Ers2FileName.Text + " 에서 알수 없는 오류가 발생하였습니다.");
                     bErsErrIs = false;
                 }
+                bErsFailed |= !bErsErrIs;
                 if (bErsErrIs == true)
                 {
                     // #1データブロック(데이타블록)파일 처리
@@ -156,6 +159,7 @@ namespace IxraLia
                     MessageBox.Show(this.txtDzIplusVat01Ers3FileName.Text + " 에서 알수 없는 오류가 발생하였습니다.");
                     bErsErrIs = false;
                 }
+                bErsFailed |= !bErsErrIs;
                 if (bErsErrIs == true)
                 {
                     // #1データブロック(데이타블록)파일 처리
@@ -196,6 +200,7 @@ namespace IxraLia
                     MessageBox.Show(this.txtDzIplusVat01Ers4FileName.Text + " 에서 알수 없는 오류가 발생하였습니다.");
                     bErsErrIs = false;
                 }
+                bErsFailed |= !bErsErrIs;
                 if (bErsErrIs == true)
                 {
                     // #1データブロック(데이타블록)파일 처리
@@ -214,6 +219,7 @@ namespace IxraLia
                     }
                 }
             }
+            if (bErsFailed) bErsErrIs = false;
             // Stays empty unless the spreadsheet step runs; it is passed to every
             // vatExecDataDzIplus call.
             string ExcelStr = "";
