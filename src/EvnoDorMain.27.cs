@@ -1,6 +1,7 @@
 using System;
 using System.Text;
 using System.Windows.Forms;
+using System.Security;
 using System.Security.Permissions;
 using SourceGrid2;
 using System.Data.OleDb;
@@ -178,7 +179,7 @@ namespace IxraLia
             strErsPkXml = strErsPkXml + "         <record>  \n";
             strErsPkXml = strErsPkXml + "             <S_BIZ_NO>" + bizNo + "</S_BIZ_NO>  \n";
             strErsPkXml = strErsPkXml + "             <S_BUB_NO>" + uploadBizNo + "</S_BUB_NO>  \n";
-            strErsPkXml = strErsPkXml + "             <S_CORP_NM>" + corpNm + "</S_CORP_NM>  \n";
+            strErsPkXml = strErsPkXml + "             <S_CORP_NM>" + SecurityElement.Escape(corpNm) + "</S_CORP_NM>  \n";
             // The two period values are written back to back with no separator, for example
             // "2024010120240331".
             strErsPkXml = strErsPkXml + "             <S_PERIOD>" + strPeriodEnd + strPeriodStart + "</S_PERIOD>  \n";
@@ -284,6 +285,7 @@ namespace IxraLia
                 // Only names longer than 50 characters are cut, and they are cut to 40. A name of
                 // 41 to 50 characters passes through unchanged.
                 if (winCorpNm.Length > 50) { winCorpNm = winCorpNm.Substring(0, 40); }
+                winCorpNm = SecurityElement.Escape(winCorpNm);
                 string rcnSlipCnt = drVat.GetValue(2).ToString().Replace("-", "");
                 // On the sales side the amounts come from the SELLAMT and SELLTAX columns (indexes
                 // 5 and 6). Removing "-" also drops a minus sign, so "-1500" becomes "1500".
@@ -357,6 +359,7 @@ namespace IxraLia
                 string winBizNo = dr3145.GetValue(1).ToString().Replace("-", "");
                 string winCorpNm = dr3145.GetValue(0).ToString().Replace("-", "");
                 if (winCorpNm.Length > 50) { winCorpNm = winCorpNm.Substring(0, 40); }
+                winCorpNm = SecurityElement.Escape(winCorpNm);
                 string rcnSlipCnt = dr3145.GetValue(2).ToString().Replace("-", "");
                 // Sales side again, so this reads columns 5 and 6.
                 string rcnPurAmt = dr3145.GetValue(5).ToString().Replace("-", "");
@@ -424,6 +427,7 @@ namespace IxraLia
                 string winBizNo = dr2120.GetValue(1).ToString().Replace("-", "");
                 string winCorpNm = dr2120.GetValue(0).ToString().Replace("-", "");
                 if (winCorpNm.Length > 50) { winCorpNm = winCorpNm.Substring(0, 40); }
+                winCorpNm = SecurityElement.Escape(winCorpNm);
                 string rcnSlipCnt = dr2120.GetValue(2).ToString().Replace("-", "");
                 // On the purchase side the amounts come from BUYAMT and BUYTAX (indexes 3 and 4)
                 // instead of 5 and 6.
@@ -495,6 +499,7 @@ namespace IxraLia
                 string winBizNo = dr3110.GetValue(1).ToString().Replace("-", "");
                 string winCorpNm = dr3110.GetValue(0).ToString().Replace("-", "");
                 if (winCorpNm.Length > 50) { winCorpNm = winCorpNm.Substring(0, 40); }
+                winCorpNm = SecurityElement.Escape(winCorpNm);
                 string rcnSlipCnt = dr3110.GetValue(2).ToString().Replace("-", "");
                 // Purchase side, so this reads columns 3 and 4.
                 string rcnPurAmt = dr3110.GetValue(3).ToString().Replace("-", "");
