@@ -19,10 +19,18 @@ namespace IxraLia
 
             String str = xmldata;
             XmlDocument doc1 = new XmlDocument();
-            doc1.LoadXml(str);
-            // The response must contain root/outB1003/out, or this line throws before either try
-            // block is reached.
-            String datavalue = doc1.SelectSingleNode("root/outB1003/out").InnerText;
+            String datavalue = "";
+            try
+            {
+                doc1.LoadXml(str);
+                // The response must contain root/outB1003/out. Otherwise nothing is shown for
+                // this slot.
+                datavalue = doc1.SelectSingleNode("root/outB1003/out").InnerText;
+            }
+            catch (Exception)
+            {
+                return;
+            }
             // The out element's text is itself XML markup. Wrapping it in a single root element
             // lets it parse even when it holds several top-level elements, and makes the XPath
             // paths below start at "root/data".
@@ -33,8 +41,8 @@ namespace IxraLia
             try
             {
                 doc = new XmlDocument();
-                // Only this header-field pass parses the text after ReplaceHexadecimalSymbols. The
-                // grid pass below loads datavalue unchanged.
+                // Both this header-field pass and the grid pass below parse the text after
+                // ReplaceHexadecimalSymbols.
                 String cleanXml = ReplaceHexadecimalSymbols(datavalue);
                 doc.LoadXml(cleanXml);
                 doc.PreserveWhitespace = true;
@@ -83,7 +91,7 @@ namespace IxraLia
                 // This pass has its own try block, so a failure filling the header boxes above
                 // does not stop the grid from being filled.
                 doc = new XmlDocument();
-                String cleanXml = tempJson;
+                String cleanXml = ReplaceHexadecimalSymbols(tempJson);
                 doc.LoadXml(cleanXml);
                 doc.PreserveWhitespace = true;
 
