@@ -39,6 +39,8 @@ namespace IxraLia
 				// 매출전자신고_ERS1파일 체크
 				// -----------------------------------------------------
 				// 매출전자신고01_ERS파일1
+				try
+				{
 				string ersFileName = txtEtcErpVat01Ers1FileFullPath.Text ;                  // 매출전자신고_ERS파일1경로 
 
 				// 서버데이터 POST
@@ -55,8 +57,8 @@ namespace IxraLia
 					System.IO.FileStream vatFileStream1 = new System.IO.FileStream(ersFileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);//IO(Stream,Write,Read,Both)개체                                 
 					// The buffer is sized from the file length, and a single Read call fills it. A
 					// file longer than int.MaxValue bytes cannot be allocated this way. An open or
-					// read failure here is outside the try below, so it ends the whole method and
-					// the later slots are not sent.
+					// read failure here is caught around this slot, so only this slot is skipped
+					// and the later slots are still sent.
 					byte[] vatFileByteUp1 = new byte[vatFileStream1.Length];
 					vatFileStream1.Read(vatFileByteUp1, 0, vatFileByteUp1.Length);//버퍼크기지정                                 
 					// The stream is closed before the request is built, so the file is not held
@@ -149,6 +151,11 @@ namespace IxraLia
 						MessageBox.Show(exception.ToString());
 					}
 				}
+				}
+				catch (Exception exception)
+				{
+					MessageBox.Show(exception.ToString());
+				}
 
 			}
 
@@ -159,6 +166,8 @@ namespace IxraLia
 				// 매출전자신고_ERS2파일 체크
 				// -----------------------------------------------------
 				// 매출전자신고01_ERS파일2
+				try
+				{
 				string ersFileName = txtEtcErpVat01Ers2FileFullPath.Text ;                   // 매출전자신고_ERS파일2경로 
 
 				// 서버데이터 POST
@@ -241,6 +250,11 @@ namespace IxraLia
 						MessageBox.Show(exception.ToString());
 					}
 				}
+				}
+				catch (Exception exception)
+				{
+					MessageBox.Show(exception.ToString());
+				}
 
 			}
 
@@ -251,6 +265,8 @@ namespace IxraLia
 				// 매출전자신고_ERS3파일 체크
 				// -----------------------------------------------------
 				// 매출전자신고01_ERS파일3
+				try
+				{
 				string ersFileName = txtEtcErpVat01Ers3FileFullPath.Text ;                   // 매출전자신고_ERS파일3경로 
 
 				// 서버데이터 POST
@@ -329,6 +345,11 @@ namespace IxraLia
 						MessageBox.Show(exception.ToString());
 					}
 				}
+				}
+				catch (Exception exception)
+				{
+					MessageBox.Show(exception.ToString());
+				}
 
 			}
 
@@ -339,6 +360,8 @@ namespace IxraLia
 				// 매출전자신고_ERS4파일 체크
 				// -----------------------------------------------------
 				// 매출전자신고01_ERS파일4
+				try
+				{
 				string ersFileName = txtEtcErpVat01Ers4FileFullPath.Text ;                   // 매출전자신고_ERS파일4경로 
 
 				// 서버데이터 POST
@@ -417,6 +440,11 @@ namespace IxraLia
 						MessageBox.Show(exception.ToString());
 					}
 				}
+				}
+				catch (Exception exception)
+				{
+					MessageBox.Show(exception.ToString());
+				}
 
 			}
 			
@@ -428,6 +456,8 @@ namespace IxraLia
 				// 매출전자신고_ERS1파일 체크
 				// -----------------------------------------------------
 				// 매출전자신고02_ERS파일1
+				try
+				{
 				string ersFileName = txtEtcErpVat02Ers1FileFullPath.Text ;                  // 매출전자신고_ERS파일1경로 
 
 				// 서버데이터 POST
@@ -511,6 +541,11 @@ namespace IxraLia
 						MessageBox.Show(exception.ToString());
 					}
 				}
+				}
+				catch (Exception exception)
+				{
+					MessageBox.Show(exception.ToString());
+				}
 
 			}
 
@@ -521,6 +556,8 @@ namespace IxraLia
 				// 매출전자신고_ERS2파일 체크
 				// -----------------------------------------------------
 				// 매출전자신고02_ERS파일2
+				try
+				{
 				string ersFileName = txtEtcErpVat02Ers2FileFullPath.Text ;                   // 매출전자신고_ERS파일2경로 
 
 				// 서버데이터 POST
@@ -599,6 +636,11 @@ namespace IxraLia
 						MessageBox.Show(exception.ToString());
 					}
 				}
+				}
+				catch (Exception exception)
+				{
+					MessageBox.Show(exception.ToString());
+				}
 
 			}
 
@@ -609,6 +651,8 @@ namespace IxraLia
 				// 매출전자신고_ERS3파일 체크
 				// -----------------------------------------------------
 				// 매출전자신고02_ERS파일3
+				try
+				{
 				string ersFileName = txtEtcErpVat02Ers3FileFullPath.Text ;                   // 매출전자신고_ERS파일3경로 
 
 				// 서버데이터 POST
@@ -687,6 +731,11 @@ namespace IxraLia
 						MessageBox.Show(exception.ToString());
 					}
 				}
+				}
+				catch (Exception exception)
+				{
+					MessageBox.Show(exception.ToString());
+				}
 
 			}
 
@@ -697,6 +746,8 @@ namespace IxraLia
 				// 매출전자신고_ERS4파일 체크
 				// -----------------------------------------------------
 				// 매출전자신고02_ERS파일4
+				try
+				{
 				string ersFileName = txtEtcErpVat02Ers4FileFullPath.Text ;                   // 매출전자신고_ERS파일4경로 
 
 				// 서버데이터 POST
@@ -774,6 +825,11 @@ namespace IxraLia
 					{
 						MessageBox.Show(exception.ToString());
 					}
+				}
+				}
+				catch (Exception exception)
+				{
+					MessageBox.Show(exception.ToString());
 				}
 
 			}
