@@ -29,16 +29,25 @@ namespace IxraLia
                 bool isData1Found = false;
                 if (ersFileFullPath1 != "")
                 {
-                    // A missing or locked file throws here, outside the try block below. The
-                    // exception then leaves the method and the remaining slots are not sent. Only
-                    // failures during the upload and the reply are caught per slot.
-                    System.IO.FileStream fs = new System.IO.FileStream(ersFileFullPath1, System.IO.FileMode.Open, System.IO.FileAccess.Read);
-                    byte[] buffer1 = new byte[fs.Length];
-                    // A single Read call is trusted to fill the whole buffer, and its return count
-                    // is not checked. The buffer length comes from fs.Length, so it must fit in an
-                    // int.
-                    fs.Read(buffer1, 0, buffer1.Length);
-                    fs.Close();
+                    // A missing or locked file is shown here and this slot is not sent, while the
+                    // remaining slots still go out. Failures during the upload and the reply are
+                    // caught per slot below.
+                    byte[] buffer1 = null;
+                    try
+                    {
+                        System.IO.FileStream fs = new System.IO.FileStream(ersFileFullPath1, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+                        buffer1 = new byte[fs.Length];
+                        // A single Read call is trusted to fill the whole buffer, and its return count
+                        // is not checked. The buffer length comes from fs.Length, so it must fit in an
+                        // int.
+                        fs.Read(buffer1, 0, buffer1.Length);
+                        fs.Close();
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show(ex.ToString());
+                        buffer1 = null;
+                    }
 
                     string filename1 = System.IO.Path.GetFileName(ersFileFullPath1);
                     // The field name stays "ersFile_01" for every slot, and only the value passed
@@ -72,7 +81,7 @@ namespace IxraLia
                         if (radDzVatNotTrade01.Checked) { formData.Add("VatStatus", rstCompressStringWithBase64("NotTrade")); }
                     }
 
-                    isData1Found = true;
+                    isData1Found = buffer1 != null;
                 }
 
                 if (isData1Found)
@@ -126,12 +135,21 @@ namespace IxraLia
                 bool isData1Found = false;
                 if (ersFileFullPath1 != "")
                 {
-                    // A file open failure in this slot also escapes the method, so slots 03 to 08
-                    // are skipped.
-                    System.IO.FileStream fs = new System.IO.FileStream(ersFileFullPath1, System.IO.FileMode.Open, System.IO.FileAccess.Read);
-                    byte[] buffer1 = new byte[fs.Length];
-                    fs.Read(buffer1, 0, buffer1.Length);
-                    fs.Close();
+                    // A file open failure in this slot is shown and only this slot is skipped, so
+                    // slots 03 to 08 are still sent.
+                    byte[] buffer1 = null;
+                    try
+                    {
+                        System.IO.FileStream fs = new System.IO.FileStream(ersFileFullPath1, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+                        buffer1 = new byte[fs.Length];
+                        fs.Read(buffer1, 0, buffer1.Length);
+                        fs.Close();
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show(ex.ToString());
+                        buffer1 = null;
+                    }
 
                     string filename1 = System.IO.Path.GetFileName(ersFileFullPath1);
                     formData.Add("ersFile_01", new FileParameter(buffer1, filename1 + "_01_" + filename1, "101"));
@@ -153,7 +171,7 @@ namespace IxraLia
                         if (radDzVatNotTrade01.Checked) { formData.Add("VatStatus", rstCompressStringWithBase64("NotTrade")); }
                     }
 
-                    isData1Found = true;
+                    isData1Found = buffer1 != null;
                 }
 
                 if (isData1Found)
@@ -195,10 +213,19 @@ namespace IxraLia
                 bool isData1Found = false;
                 if (ersFileFullPath1 != "")
                 {
-                    System.IO.FileStream fs = new System.IO.FileStream(ersFileFullPath1, System.IO.FileMode.Open, System.IO.FileAccess.Read);
-                    byte[] buffer1 = new byte[fs.Length];
-                    fs.Read(buffer1, 0, buffer1.Length);
-                    fs.Close();
+                    byte[] buffer1 = null;
+                    try
+                    {
+                        System.IO.FileStream fs = new System.IO.FileStream(ersFileFullPath1, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+                        buffer1 = new byte[fs.Length];
+                        fs.Read(buffer1, 0, buffer1.Length);
+                        fs.Close();
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show(ex.ToString());
+                        buffer1 = null;
+                    }
 
                     string filename1 = System.IO.Path.GetFileName(ersFileFullPath1);
                     formData.Add("ersFile_01", new FileParameter(buffer1, filename1 + "_01_" + filename1, "101"));
@@ -219,7 +246,7 @@ namespace IxraLia
                         if (radDzVatNotTrade01.Checked) { formData.Add("VatStatus", rstCompressStringWithBase64("NotTrade")); }
                     }
 
-                    isData1Found = true;
+                    isData1Found = buffer1 != null;
                 }
 
                 if (isData1Found)
@@ -261,10 +288,19 @@ namespace IxraLia
                 bool isData1Found = false;
                 if (ersFileFullPath1 != "")
                 {
-                    System.IO.FileStream fs = new System.IO.FileStream(ersFileFullPath1, System.IO.FileMode.Open, System.IO.FileAccess.Read);
-                    byte[] buffer1 = new byte[fs.Length];
-                    fs.Read(buffer1, 0, buffer1.Length);
-                    fs.Close();
+                    byte[] buffer1 = null;
+                    try
+                    {
+                        System.IO.FileStream fs = new System.IO.FileStream(ersFileFullPath1, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+                        buffer1 = new byte[fs.Length];
+                        fs.Read(buffer1, 0, buffer1.Length);
+                        fs.Close();
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show(ex.ToString());
+                        buffer1 = null;
+                    }
 
                     string filename1 = System.IO.Path.GetFileName(ersFileFullPath1);
                     formData.Add("ersFile_01", new FileParameter(buffer1, filename1 + "_01_" + filename1, "101"));
@@ -285,7 +321,7 @@ namespace IxraLia
                         if (radDzVatNotTrade01.Checked) { formData.Add("VatStatus", rstCompressStringWithBase64("NotTrade")); }
                     }
 
-                    isData1Found = true;
+                    isData1Found = buffer1 != null;
                 }
 
                 if (isData1Found)
@@ -328,10 +364,19 @@ namespace IxraLia
                 bool isData1Found = false;
                 if (ersFileFullPath1 != "")
                 {
-                    System.IO.FileStream fs = new System.IO.FileStream(ersFileFullPath1, System.IO.FileMode.Open, System.IO.FileAccess.Read);
-                    byte[] buffer1 = new byte[fs.Length];
-                    fs.Read(buffer1, 0, buffer1.Length);
-                    fs.Close();
+                    byte[] buffer1 = null;
+                    try
+                    {
+                        System.IO.FileStream fs = new System.IO.FileStream(ersFileFullPath1, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+                        buffer1 = new byte[fs.Length];
+                        fs.Read(buffer1, 0, buffer1.Length);
+                        fs.Close();
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show(ex.ToString());
+                        buffer1 = null;
+                    }
 
                     string filename1 = System.IO.Path.GetFileName(ersFileFullPath1);
                     formData.Add("ersFile_01", new FileParameter(buffer1, filename1 + "_01_" + filename1, "101"));
@@ -352,7 +397,7 @@ namespace IxraLia
                         if (radDzVatNotTrade01.Checked) { formData.Add("VatStatus", rstCompressStringWithBase64("NotTrade")); }
                     }
 
-                    isData1Found = true;
+                    isData1Found = buffer1 != null;
                 }
 
                 if (isData1Found)
@@ -398,10 +443,19 @@ namespace IxraLia
                 bool isData1Found = false;
                 if (ersFileFullPath1 != "")
                 {
-                    System.IO.FileStream fs = new System.IO.FileStream(ersFileFullPath1, System.IO.FileMode.Open, System.IO.FileAccess.Read);
-                    byte[] buffer1 = new byte[fs.Length];
-                    fs.Read(buffer1, 0, buffer1.Length);
-                    fs.Close();
+                    byte[] buffer1 = null;
+                    try
+                    {
+                        System.IO.FileStream fs = new System.IO.FileStream(ersFileFullPath1, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+                        buffer1 = new byte[fs.Length];
+                        fs.Read(buffer1, 0, buffer1.Length);
+                        fs.Close();
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show(ex.ToString());
+                        buffer1 = null;
+                    }
 
                     string filename1 = System.IO.Path.GetFileName(ersFileFullPath1);
                     formData.Add("ersFile_01", new FileParameter(buffer1, filename1 + "_01_" + filename1, "101"));
@@ -422,7 +476,7 @@ namespace IxraLia
                         if (radDzVatNotTrade01.Checked) { formData.Add("VatStatus", rstCompressStringWithBase64("NotTrade")); }
                     }
 
-                    isData1Found = true;
+                    isData1Found = buffer1 != null;
                 }
 
                 if (isData1Found)
@@ -463,10 +517,19 @@ namespace IxraLia
                 bool isData1Found = false;
                 if (ersFileFullPath1 != "")
                 {
-                    System.IO.FileStream fs = new System.IO.FileStream(ersFileFullPath1, System.IO.FileMode.Open, System.IO.FileAccess.Read);
-                    byte[] buffer1 = new byte[fs.Length];
-                    fs.Read(buffer1, 0, buffer1.Length);
-                    fs.Close();
+                    byte[] buffer1 = null;
+                    try
+                    {
+                        System.IO.FileStream fs = new System.IO.FileStream(ersFileFullPath1, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+                        buffer1 = new byte[fs.Length];
+                        fs.Read(buffer1, 0, buffer1.Length);
+                        fs.Close();
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show(ex.ToString());
+                        buffer1 = null;
+                    }
 
                     string filename1 = System.IO.Path.GetFileName(ersFileFullPath1);
                     formData.Add("ersFile_01", new FileParameter(buffer1, filename1 + "_01_" + filename1, "101"));
@@ -487,7 +550,7 @@ namespace IxraLia
                         if (radDzVatNotTrade01.Checked) { formData.Add("VatStatus", rstCompressStringWithBase64("NotTrade")); }
                     }
 
-                    isData1Found = true;
+                    isData1Found = buffer1 != null;
                 }
 
                 if (isData1Found)
@@ -529,10 +592,19 @@ namespace IxraLia
                 bool isData1Found = false;
                 if (ersFileFullPath1 != "")
                 {
-                    System.IO.FileStream fs = new System.IO.FileStream(ersFileFullPath1, System.IO.FileMode.Open, System.IO.FileAccess.Read);
-                    byte[] buffer1 = new byte[fs.Length];
-                    fs.Read(buffer1, 0, buffer1.Length);
-                    fs.Close();
+                    byte[] buffer1 = null;
+                    try
+                    {
+                        System.IO.FileStream fs = new System.IO.FileStream(ersFileFullPath1, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+                        buffer1 = new byte[fs.Length];
+                        fs.Read(buffer1, 0, buffer1.Length);
+                        fs.Close();
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show(ex.ToString());
+                        buffer1 = null;
+                    }
 
                     string filename1 = System.IO.Path.GetFileName(ersFileFullPath1);
                     formData.Add("ersFile_01", new FileParameter(buffer1, filename1 + "_01_" + filename1, "101"));
@@ -553,7 +625,7 @@ namespace IxraLia
                         if (radDzVatNotTrade01.Checked) { formData.Add("VatStatus", rstCompressStringWithBase64("NotTrade")); }
                     }
 
-                    isData1Found = true;
+                    isData1Found = buffer1 != null;
                 }
 
                 if (isData1Found)
