@@ -85,15 +85,15 @@ namespace IxraLia
             // text, and the method returns an empty string.
             if (oResult.ToString() != "")
             {
-                string strDateEnd = inqrDtEnd;
+                string strDateEnd = inqrDtEnd.Replace("-", "");
                 string strMustSendDate = "";
                 // When any of these four fields holds 601, only year-end periods map to a
                 // deadline, and any other period end falls to 99999999, which admits every issue
                 // date. Otherwise each quarter end maps to its own deadline.
                 if (frmHometaxvat.txtERSExtension01.Text == "601" || frmHometaxvat.txtERSExtension02.Text == "601" || frmHometaxvat.txtERSExtension05.Text == "601" || frmHometaxvat.txtERSExtension06.Text == "601")
                 {
-                    // inqrDtEnd is compared as given, with no dash removal, so these cases match
-                    // only when the caller passes yyyyMMdd.
+                    // inqrDtEnd is compared without dashes, as the request sends it, so a value
+                    // such as "2015-12-31" matches "20151231".
                     switch (strDateEnd)
                     {
                         case "20151231":
@@ -122,8 +122,9 @@ namespace IxraLia
                 else
                 {
                     // Each deadline falls on or just after the 10th of the month following the
-                    // period end, for example 20150930 maps to 20151012. A new period needs a case
-                    // here and in the matching switch of the other two Z300x methods.
+                    // period end, for example 20150930 maps to 20151012. Any other period end
+                    // falls to 99999999. A new period needs a case here and in the matching switch
+                    // of the other two Z300x methods.
                     switch (strDateEnd)
                     {
                         case "20150331":
@@ -197,6 +198,9 @@ namespace IxraLia
                             break;
                         case "20201231":
                             strMustSendDate = "20210111";
+                            break;
+                        default:
+                            strMustSendDate = "99999999";
                             break;
 
                     }
@@ -349,10 +353,10 @@ namespace IxraLia
                                 rstText += "<T02>3</T02>\n";
                                 rstText += "<T03>" + strBoGubun + "</T03>\n";
                                 rstText += "<T04>" + strSaupNo + "</T04>\n";
-                                // & becomes a space and CDATA markers are removed, because this
-                                // text is built by hand and never escaped. The name is then cut to
-                                // 40 bytes by ByteSubstring.
-                                rstText += "<T05>" + ByteSubstring(strCorpNm.Replace("&", " ").Replace("<![CDATA[", "").Replace("]]>", ""), 0, 40) + "</T05>\n";
+                                // & becomes a space and CDATA markers are removed. The name is then
+                                // cut to 40 bytes by ByteSubstring and escaped, so an angle bracket
+                                // in it does not break the XML built by hand here.
+                                rstText += "<T05>" + System.Security.SecurityElement.Escape(ByteSubstring(strCorpNm.Replace("&", " ").Replace("<![CDATA[", "").Replace("]]>", ""), 0, 40)) + "</T05>\n";
                                 rstText += "<T06>" + strBoCnt + "</T06>\n";
                                 rstText += "<T07>" + strSupAmt + "</T07>\n";
                                 rstText += "<T08>" + strTaxAmt + "</T08>\n";
@@ -368,7 +372,7 @@ namespace IxraLia
                                 rst006Text += "<T03>" + strBoGubun + "</T03>\n";
                                 rst006Text += "<T04>" + strKeySn1 + "</T04>\n";
                                 rst006Text += "<T05>" + strSaupNo + "</T05>\n";
-                                rst006Text += "<T06>" + ByteSubstring(strCorpNm.Replace("&", " ").Replace("<![CDATA[", "").Replace("]]>", ""), 0, 40) + "</T06>\n";
+                                rst006Text += "<T06>" + System.Security.SecurityElement.Escape(ByteSubstring(strCorpNm.Replace("&", " ").Replace("<![CDATA[", "").Replace("]]>", ""), 0, 40)) + "</T06>\n";
                                 rst006Text += "<T07>" + strBoCnt + "</T07>\n";
                                 rst006Text += "<T08>" + strSupAmt + "</T08>\n";
                                 rst006Text += "<T09>" + strTaxAmt + "</T09>\n";
@@ -377,13 +381,16 @@ namespace IxraLia
                                 rst006Text += "</record>\n";
 
                                 // Only KEYSN 12 rows add their supply amount to
-                                // lat002At006YeongSe. If long.Parse throws on an empty or
-                                // non-numeric amount, the outer catch ends the loop; rows already
-                                // built are kept and the result is still ISOK.
+                                // lat002At006YeongSe. An empty or non-numeric amount adds
+                                // nothing, and the loop goes on to the next row.
                                 if (strKeySn1 == "12")
                                 {
                                     //의제매입세액금액 = 의제매입세액금액 + 전자 매출 합계 공급가액					2009.11.09
-                                    Program.pgm.lat002At006YeongSe = Program.pgm.lat002At006YeongSe + long.Parse(strSupAmt);
+                                    long lSupAmt;
+                                    if (long.TryParse(strSupAmt, out lSupAmt))
+                                    {
+                                        Program.pgm.lat002At006YeongSe = Program.pgm.lat002At006YeongSe + lSupAmt;
+                                    }
                                 }
 
                             }
@@ -479,7 +486,7 @@ namespace IxraLia
             // Same flow as Z3001. An empty reply returns an empty string and appends nothing.
             if (oResult.ToString() != "")
             {
-                string strDateEnd = inqrDtEnd;
+                string strDateEnd = inqrDtEnd.Replace("-", "");
                 string strMustSendDate = "";
                 // This uses the same deadline rule as Z3001: year ends only when any field holds
                 // 601, otherwise quarter ends.
@@ -585,6 +592,9 @@ namespace IxraLia
                             break;
                         case "20201231":
                             strMustSendDate = "20210111";
+                            break;
+                        default:
+                            strMustSendDate = "99999999";
                             break;
 
                     }
@@ -720,7 +730,7 @@ namespace IxraLia
                                 rstText += "<T02>1</T02>\n";
                                 rstText += "<T03>" + strBoGubun + "</T03>\n";
                                 rstText += "<T04>" + strSaupNo + "</T04>\n";
-                                rstText += "<T05>" + ByteSubstring(strCorpNm.Replace("&", " ").Replace("<![CDATA[", "").Replace("]]>", ""), 0, 40) + "</T05>\n";
+                                rstText += "<T05>" + System.Security.SecurityElement.Escape(ByteSubstring(strCorpNm.Replace("&", " ").Replace("<![CDATA[", "").Replace("]]>", ""), 0, 40)) + "</T05>\n";
                                 rstText += "<T06>" + strBoCnt + "</T06>\n";
                                 rstText += "<T07>" + strSupAmt + "</T07>\n";
                                 rstText += "<T08>" + strTaxAmt + "</T08>\n";
@@ -733,7 +743,7 @@ namespace IxraLia
                                 rst006Text += "<T03>" + strBoGubun + "</T03>\n";
                                 rst006Text += "<T04>" + strKeySn1 + "</T04>\n";
                                 rst006Text += "<T05>" + strSaupNo + "</T05>\n";
-                                rst006Text += "<T06>" + ByteSubstring(strCorpNm.Replace("&", " ").Replace("<![CDATA[", "").Replace("]]>", ""), 0, 40) + "</T06>\n";
+                                rst006Text += "<T06>" + System.Security.SecurityElement.Escape(ByteSubstring(strCorpNm.Replace("&", " ").Replace("<![CDATA[", "").Replace("]]>", ""), 0, 40)) + "</T06>\n";
                                 rst006Text += "<T07>" + strBoCnt + "</T07>\n";
                                 rst006Text += "<T08>" + strSupAmt + "</T08>\n";
                                 rst006Text += "<T09>" + strTaxAmt + "</T09>\n";
@@ -828,7 +838,7 @@ namespace IxraLia
             // Same flow as Z3001. An empty reply returns an empty string and appends nothing.
             if (oResult.ToString() != "")
             {
-                string strDateEnd = inqrDtEnd;
+                string strDateEnd = inqrDtEnd.Replace("-", "");
                 string strMustSendDate = "";
                 // This uses the same deadline rule as the other two services.
                 if (frmHometaxvat.txtERSExtension01.Text == "601" || frmHometaxvat.txtERSExtension02.Text == "601" || frmHometaxvat.txtERSExtension05.Text == "601" || frmHometaxvat.txtERSExtension06.Text == "601")
@@ -933,6 +943,9 @@ namespace IxraLia
                             break;
                         case "20201231":
                             strMustSendDate = "20210111";
+                            break;
+                        default:
+                            strMustSendDate = "99999999";
                             break;
 
                     }
@@ -1054,7 +1067,7 @@ namespace IxraLia
                                 rstText += "<T02>4</T02>\n";
                                 rstText += "<T03>" + strBoGubun + "</T03>\n";
                                 rstText += "<T04>" + strSaupNo + "</T04>\n";
-                                rstText += "<T05>" + ByteSubstring(strCorpNm.Replace("&", " ").Replace("<![CDATA[", "").Replace("]]>", ""), 0, 40) + "</T05>\n";
+                                rstText += "<T05>" + System.Security.SecurityElement.Escape(ByteSubstring(strCorpNm.Replace("&", " ").Replace("<![CDATA[", "").Replace("]]>", ""), 0, 40)) + "</T05>\n";
                                 rstText += "<T06>" + strBoCnt + "</T06>\n";
                                 rstText += "<T07>" + strSupAmt + "</T07>\n";
                                 rstText += "<T08>" + strTaxAmt + "</T08>\n";
@@ -1067,7 +1080,7 @@ namespace IxraLia
                                 rst006Text += "<T03>" + strBoGubun + "</T03>\n";
                                 rst006Text += "<T04>" + strKeySn1 + "</T04>\n";
                                 rst006Text += "<T05>" + strSaupNo + "</T05>\n";
-                                rst006Text += "<T06>" + ByteSubstring(strCorpNm.Replace("&", " ").Replace("<![CDATA[", "").Replace("]]>", ""), 0, 40) + "</T06>\n";
+                                rst006Text += "<T06>" + System.Security.SecurityElement.Escape(ByteSubstring(strCorpNm.Replace("&", " ").Replace("<![CDATA[", "").Replace("]]>", ""), 0, 40)) + "</T06>\n";
                                 rst006Text += "<T07>" + strBoCnt + "</T07>\n";
                                 rst006Text += "<T08>" + strSupAmt + "</T08>\n";
                                 rst006Text += "<T09>" + strTaxAmt + "</T09>\n";
