@@ -86,15 +86,14 @@ namespace IxraLia
 
 			if (retVal.ToString() != "")
 			{
-				// inqrDtEnd is compared with its dashes still in place. A dashed value such as
-				// "2015-03-31" matches no entry here, even though the request sends it without
-				// dashes.
-				string etcDate = inqrDtEnd;
+				// inqrDtEnd is compared without dashes, as the request sends it, so a value such
+				// as "2015-03-31" matches "20150331".
+				string etcDate = inqrDtEnd.Replace("-", "");
 				string borderDate = "";
 				// Code 601 in any of these four fields selects the yearly table, keyed on December
 				// 31 only. Otherwise the quarterly table is used, keyed on each quarter end. An
-				// end date that neither table lists gives "99999999" in the first branch, so every
-				// invoice is kept, but "" in the second branch.
+				// end date that neither table lists gives "99999999" in either branch, so every
+				// invoice is kept.
 				if (frmHometaxvat.txtERSExtension01.Text == "601" || frmHometaxvat.txtERSExtension02.Text == "601" || frmHometaxvat.txtERSExtension05.Text == "601" || frmHometaxvat.txtERSExtension06.Text == "601")
 				{
 					if ("20151231" == etcDate)
@@ -224,6 +223,10 @@ namespace IxraLia
 					{
 						borderDate = "20210111";
 					}
+					else
+					{
+						borderDate = "99999999";
+					}
 				}
 
 				xmlReturn.LoadXml(Program.pgm.FormatXml(retVal.ToString()));
@@ -304,9 +307,7 @@ namespace IxraLia
 
 							// Dates are compared as yyyyMMdd strings, so ordinal order matches
 							// calendar order. An invoice issued on borderDate is kept:
-							// "20150410".CompareTo("20150410") is 0, and 0 > -1. An empty
-							// borderDate, which happens for an unlisted quarter end on the second
-							// table, keeps only invoices with an empty issueDt.
+							// "20150410".CompareTo("20150410") is 0, and 0 > -1.
 							if (borderDate.CompareTo(dateIssued) > -1)
 							{
 								string taxFlag = "1";
@@ -326,10 +327,10 @@ namespace IxraLia
 								parsedData = parsedData + "<T02>2</T02>\n";
 								parsedData = parsedData + "<T03>" + taxFlag + "</T03>\n";
 								parsedData = parsedData + "<T04>" + supBizNo + "</T04>\n";
-								// "&" and CDATA markers are removed because the name is pasted
-								// into the XML text unescaped. The name is then cut to 40 bytes by
-								// ByteSubstring.
-								parsedData = parsedData + "<T05>" + ByteSubstring(supCoNm.Replace("&", " ").Replace("<![CDATA[", "").Replace("]]>", ""), 0, 40) + "</T05>\n";
+								// "&" and CDATA markers are removed. The name is then cut to 40
+								// bytes by ByteSubstring and escaped before it is pasted into the
+								// XML text.
+								parsedData = parsedData + "<T05>" + System.Security.SecurityElement.Escape(ByteSubstring(supCoNm.Replace("&", " ").Replace("<![CDATA[", "").Replace("]]>", ""), 0, 40)) + "</T05>\n";
 								parsedData = parsedData + "<T06>" + orderBy + "</T06>\n";
 								parsedData = parsedData + "<T07>" + totAmt + "</T07>\n";
 								parsedData = parsedData + "<T08>" + vatAmt + "</T08>\n";
@@ -342,7 +343,7 @@ namespace IxraLia
 								returnData006 = returnData006 + "<T03>" + taxFlag + "</T03>\n";
 								returnData006 = returnData006 + "<T04>" + taxCode + "</T04>\n";
 								returnData006 = returnData006 + "<T05>" + supBizNo + "</T05>\n";
-								returnData006 = returnData006 + "<T06>" + ByteSubstring(supCoNm.Replace("&", " ").Replace("<![CDATA[", "").Replace("]]>", ""), 0, 40) + "</T06>\n";
+								returnData006 = returnData006 + "<T06>" + System.Security.SecurityElement.Escape(ByteSubstring(supCoNm.Replace("&", " ").Replace("<![CDATA[", "").Replace("]]>", ""), 0, 40)) + "</T06>\n";
 								returnData006 = returnData006 + "<T07>" + orderBy + "</T07>\n";
 								returnData006 = returnData006 + "<T08>" + totAmt + "</T08>\n";
 								returnData006 = returnData006 + "<T09>" + vatAmt + "</T09>\n";
