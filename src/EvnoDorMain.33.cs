@@ -185,7 +185,7 @@ namespace IxraLia
                                 // "&" and the CDATA markers are removed because the name is
                                 // written raw into markup. The name is then cut to 40 bytes in the
                                 // system default code page.
-                                retText += "<T05>" + ByteSubstring(T05.Replace("&", " ").Replace("<![CDATA[", "").Replace("]]>", ""), 0, 40) + "</T05>\n";
+                                retText += "<T05>" + System.Security.SecurityElement.Escape(ByteSubstring(T05.Replace("&", " ").Replace("<![CDATA[", "").Replace("]]>", ""), 0, 40)) + "</T05>\n";
                                 retText += "<T06>" + T06 + "</T06>\n";
                                 retText += "<T07>" + T07 + "</T07>\n";
                                 retText += "<T08>" + T08 + "</T08>\n";
@@ -198,7 +198,7 @@ namespace IxraLia
                                 retText006 += "<T03>" + T03 + "</T03>\n"; // 거래처구분( 1:사업자 2:주민번호)
                                 retText006 += "<T04>" + T04Z16 + "</T04>\n";
                                 retText006 += "<T05>" + T04 + "</T05>\n";
-                                retText006 += "<T06>" + ByteSubstring( T05.Replace("&", " ").Replace("<![CDATA[", "").Replace("]]>", "") , 0 , 40) + "</T06>\n";
+                                retText006 += "<T06>" + System.Security.SecurityElement.Escape(ByteSubstring( T05.Replace("&", " ").Replace("<![CDATA[", "").Replace("]]>", "") , 0 , 40)) + "</T06>\n";
                                 retText006 += "<T07>" + T06 + "</T07>\n";
                                 retText006 += "<T08>" + T07 + "</T08>\n";
                                 retText006 += "<T09>" + T08 + "</T09>\n";
@@ -206,10 +206,12 @@ namespace IxraLia
                                 retText006 += "</record>\n";
                                 if (T04Z16 == "12")
                                 {
-                                    // long.Parse throws on a non-numeric supAmt, such as "1,000".
-                                    // The catch below then ends the loop, and rows after this one
-                                    // are lost.
-                                    Program.pgm.lat002At006YeongSe = Program.pgm.lat002At006YeongSe + long.Parse(T07);
+                                    // A supAmt with separators, such as "1,000", is read as a
+                                    // number. An empty or unreadable value adds nothing, and the
+                                    // loop goes on.
+                                    long supAmtYeongSe = 0;
+                                    long.TryParse(T07, System.Globalization.NumberStyles.AllowThousands | System.Globalization.NumberStyles.AllowLeadingSign | System.Globalization.NumberStyles.AllowLeadingWhite | System.Globalization.NumberStyles.AllowTrailingWhite, System.Globalization.CultureInfo.InvariantCulture, out supAmtYeongSe);
+                                    Program.pgm.lat002At006YeongSe = Program.pgm.lat002At006YeongSe + supAmtYeongSe;
                                 }
                             }
                         }
@@ -246,7 +248,7 @@ namespace IxraLia
                                 retText += "<T02>4</T02>\n";
                                 retText += "<T03>" + T03 + "</T03>\n"; // 거래처구분( 1:사업자 2:주민번호)
                                 retText += "<T04>" + T04 + "</T04>\n";
-                                retText += "<T05>" + ByteSubstring(T05.Replace("&", " ").Replace("<![CDATA[", "").Replace("]]>", ""), 0, 40) + "</T05>\n";
+                                retText += "<T05>" + System.Security.SecurityElement.Escape(ByteSubstring(T05.Replace("&", " ").Replace("<![CDATA[", "").Replace("]]>", ""), 0, 40)) + "</T05>\n";
                                 retText += "<T06>" + T06 + "</T06>\n";
                                 retText += "<T07>" + T07 + "</T07>\n";
                                 retText += "<T08>" + T08 + "</T08>\n";
@@ -259,7 +261,7 @@ namespace IxraLia
                                 retText006 += "<T03>" + T03 + "</T03>\n"; // 거래처구분( 1:사업자 2:주민번호)
                                 retText006 += "<T04>" + T04Z16 + "</T04>\n";
                                 retText006 += "<T05>" + T04 + "</T05>\n";
-                                retText006 += "<T06>" + ByteSubstring(T05.Replace("&", " ").Replace("<![CDATA[", "").Replace("]]>", ""), 0, 40) + "</T06>\n";
+                                retText006 += "<T06>" + System.Security.SecurityElement.Escape(ByteSubstring(T05.Replace("&", " ").Replace("<![CDATA[", "").Replace("]]>", ""), 0, 40)) + "</T06>\n";
                                 retText006 += "<T07>" + T06 + "</T07>\n";
                                 retText006 += "<T08>" + T07 + "</T08>\n";
                                 retText006 += "<T09>" + T08 + "</T09>\n";
@@ -301,7 +303,7 @@ namespace IxraLia
                                 retText += "<T02>1</T02>\n";
                                 retText += "<T03>" + T03 + "</T03>\n"; // 거래처구분( 1:사업자 2:주민번호)
                                 retText += "<T04>" + T04 + "</T04>\n";
-                                retText += "<T05>" + ByteSubstring(T05.Replace("&", " ").Replace("<![CDATA[", "").Replace("]]>", ""), 0, 40) + "</T05>\n";
+                                retText += "<T05>" + System.Security.SecurityElement.Escape(ByteSubstring(T05.Replace("&", " ").Replace("<![CDATA[", "").Replace("]]>", ""), 0, 40)) + "</T05>\n";
                                 retText += "<T06>" + T06 + "</T06>\n";
                                 retText += "<T07>" + T07 + "</T07>\n";
                                 retText += "<T08>" + T08 + "</T08>\n";
@@ -314,7 +316,7 @@ namespace IxraLia
                                 retText006 += "<T03>" + T03 + "</T03>\n"; // 거래처구분( 1:사업자 2:주민번호)
                                 retText006 += "<T04>" + T04Z16 + "</T04>\n";
                                 retText006 += "<T05>" + T04 + "</T05>\n";
-                                retText006 += "<T06>" + ByteSubstring(T05.Replace("&", " ").Replace("<![CDATA[", "").Replace("]]>", ""), 0, 40) + "</T06>\n";
+                                retText006 += "<T06>" + System.Security.SecurityElement.Escape(ByteSubstring(T05.Replace("&", " ").Replace("<![CDATA[", "").Replace("]]>", ""), 0, 40)) + "</T06>\n";
                                 retText006 += "<T07>" + T06 + "</T07>\n";
                                 retText006 += "<T08>" + T07 + "</T08>\n";
                                 retText006 += "<T09>" + T08 + "</T09>\n";
@@ -354,7 +356,7 @@ namespace IxraLia
                                 retText += "<T02>2</T02>\n";
                                 retText += "<T03>" + T03 + "</T03>\n"; // 거래처구분( 1:사업자 2:주민번호)
                                 retText += "<T04>" + T04 + "</T04>\n";
-                                retText += "<T05>" + ByteSubstring(T05.Replace("&", " ").Replace("<![CDATA[", "").Replace("]]>", ""), 0, 40) + "</T05>\n";
+                                retText += "<T05>" + System.Security.SecurityElement.Escape(ByteSubstring(T05.Replace("&", " ").Replace("<![CDATA[", "").Replace("]]>", ""), 0, 40)) + "</T05>\n";
                                 retText += "<T06>" + T06 + "</T06>\n";
                                 retText += "<T07>" + T07 + "</T07>\n";
                                 retText += "<T08>" + T08 + "</T08>\n";
@@ -367,7 +369,7 @@ namespace IxraLia
                                 retText006 += "<T03>" + T03 + "</T03>\n"; // 거래처구분( 1:사업자 2:주민번호)
                                 retText006 += "<T04>" + T04Z16 + "</T04>\n";
                                 retText006 += "<T05>" + T04 + "</T05>\n";
-                                retText006 += "<T06>" + ByteSubstring(T05.Replace("&", " ").Replace("<![CDATA[", "").Replace("]]>", ""), 0, 40) + "</T06>\n";
+                                retText006 += "<T06>" + System.Security.SecurityElement.Escape(ByteSubstring(T05.Replace("&", " ").Replace("<![CDATA[", "").Replace("]]>", ""), 0, 40)) + "</T06>\n";
                                 retText006 += "<T07>" + T06 + "</T07>\n";
                                 retText006 += "<T08>" + T07 + "</T08>\n";
                                 retText006 += "<T09>" + T08 + "</T09>\n";
