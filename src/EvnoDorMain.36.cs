@@ -108,27 +108,27 @@ namespace IxraLia
                 }
                 try
                 {
-                    t06 = string.IsNullOrEmpty(nd["T06"].InnerText) == false ? nd["T06"].InnerText : "";
+                    t06 = string.IsNullOrEmpty(nd["T06"].InnerText) == false ? nd["T06"].InnerText : "0";
                 }
                 catch (Exception ex)
                 {
-                    t06 = "";
+                    t06 = "0";
                 }
                 try
                 {
-                    t07 = string.IsNullOrEmpty(nd["T07"].InnerText) == false ? nd["T07"].InnerText : "";
+                    t07 = string.IsNullOrEmpty(nd["T07"].InnerText) == false ? nd["T07"].InnerText : "0";
                 }
                 catch (Exception ex)
                 {
-                    t07 = "";
+                    t07 = "0";
                 }
                 try
                 {
-                    t08 = string.IsNullOrEmpty(nd["T08"].InnerText) == false ? nd["T08"].InnerText : "";
+                    t08 = string.IsNullOrEmpty(nd["T08"].InnerText) == false ? nd["T08"].InnerText : "0";
                 }
                 catch (Exception ex)
                 {
-                    t08 = "";
+                    t08 = "0";
                 }
                 try
                 {
@@ -145,16 +145,16 @@ namespace IxraLia
                 // Each record is copied with its key added as an extra element, so the LINQ query
                 // below can group on a single value.
                 xml2 += "<record type=\"1\" orgidx=\" - 1\">\n";
-                xml2 += "<T01>" + t01 + "</T01>\n";
-                xml2 += "<T02>" + t02 + "</T02>\n";
-                xml2 += "<T03>" + t03 + "</T03>\n";
-                xml2 += "<T04>" + t04 + "</T04>\n";
-                xml2 += "<T05>" + t05 + "</T05>\n";
-                xml2 += "<T06>" + t06 + "</T06>\n";
-                xml2 += "<T07>" + t07 + "</T07>\n";
-                xml2 += "<T08>" + t08 + "</T08>\n";
-                xml2 += "<T09>" + t09 + "</T09>\n";
-                xml2 += "<AT002KEY>" + sKey + "</AT002KEY>\n";
+                xml2 += "<T01>" + System.Security.SecurityElement.Escape(t01) + "</T01>\n";
+                xml2 += "<T02>" + System.Security.SecurityElement.Escape(t02) + "</T02>\n";
+                xml2 += "<T03>" + System.Security.SecurityElement.Escape(t03) + "</T03>\n";
+                xml2 += "<T04>" + System.Security.SecurityElement.Escape(t04) + "</T04>\n";
+                xml2 += "<T05>" + System.Security.SecurityElement.Escape(t05) + "</T05>\n";
+                xml2 += "<T06>" + System.Security.SecurityElement.Escape(t06) + "</T06>\n";
+                xml2 += "<T07>" + System.Security.SecurityElement.Escape(t07) + "</T07>\n";
+                xml2 += "<T08>" + System.Security.SecurityElement.Escape(t08) + "</T08>\n";
+                xml2 += "<T09>" + System.Security.SecurityElement.Escape(t09) + "</T09>\n";
+                xml2 += "<AT002KEY>" + System.Security.SecurityElement.Escape(sKey) + "</AT002KEY>\n";
                 xml2 += "</record>\n";
 
             }
@@ -208,15 +208,15 @@ namespace IxraLia
                 // Grouped records are written without AT002KEY. The key is used only for this step
                 // and is not part of the result.
                 xml3 += "<record type=\"1\" orgidx=\" - 1\">\n";
-                xml3 += "<T01>" + grp.t01 + "</T01>\n";
-                xml3 += "<T02>" + grp.t02 + "</T02>\n";
-                xml3 += "<T03>" + grp.t03 + "</T03>\n";
-                xml3 += "<T04>" + grp.t04 + "</T04>\n";
-                xml3 += "<T05>" + grp.t05 + "</T05>\n";
+                xml3 += "<T01>" + System.Security.SecurityElement.Escape(grp.t01) + "</T01>\n";
+                xml3 += "<T02>" + System.Security.SecurityElement.Escape(grp.t02) + "</T02>\n";
+                xml3 += "<T03>" + System.Security.SecurityElement.Escape(grp.t03) + "</T03>\n";
+                xml3 += "<T04>" + System.Security.SecurityElement.Escape(grp.t04) + "</T04>\n";
+                xml3 += "<T05>" + System.Security.SecurityElement.Escape(grp.t05) + "</T05>\n";
                 xml3 += "<T06>" + grp.t06 + "</T06>\n";
                 xml3 += "<T07>" + grp.t07 + "</T07>\n";
                 xml3 += "<T08>" + grp.t08 + "</T08>\n";
-                xml3 += "<T09>" + grp.t09 + "</T09>\n";
+                xml3 += "<T09>" + System.Security.SecurityElement.Escape(grp.t09) + "</T09>\n";
                 xml3 += "</record>\n";
 
              }
@@ -328,27 +328,27 @@ namespace IxraLia
                 }
                 try
                 {
-                    t07 = string.IsNullOrEmpty(nd["T07"].InnerText) == false ? nd["T07"].InnerText : "";
+                    t07 = string.IsNullOrEmpty(nd["T07"].InnerText) == false ? nd["T07"].InnerText : "0";
                 }
                 catch (Exception ex)
                 {
-                    t07 = "";
+                    t07 = "0";
                 }
                 try
                 {
-                    t08 = string.IsNullOrEmpty(nd["T08"].InnerText) == false ? nd["T08"].InnerText : "";
+                    t08 = string.IsNullOrEmpty(nd["T08"].InnerText) == false ? nd["T08"].InnerText : "0";
                 }
                 catch (Exception ex)
                 {
-                    t08 = "";
+                    t08 = "0";
                 }
                 try 
                 {
-                    t09 = string.IsNullOrEmpty(nd["T09"].InnerText) == false ? nd["T09"].InnerText : "";
+                    t09 = string.IsNullOrEmpty(nd["T09"].InnerText) == false ? nd["T09"].InnerText : "0";
                 }
                 catch (Exception ex)
                 {
-                    t09 = "";
+                    t09 = "0";
                 }
                 try
                 {
@@ -370,18 +370,18 @@ namespace IxraLia
                 // The AT006 key joins T02, T03, T04, T05 and T10 with no separator.
                 string sKey = t02 + t03 + t04 + t05 + t10;
                 xml2 += "<record type=\"1\" orgidx=\" - 1\">\n";
-                xml2 += "<T01>" + t01 + "</T01>\n";
-                xml2 += "<T02>" + t02 + "</T02>\n";
-                xml2 += "<T03>" + t03 + "</T03>\n";
-                xml2 += "<T04>" + t04 + "</T04>\n";
-                xml2 += "<T05>" + t05 + "</T05>\n";
-                xml2 += "<T06>" + t06 + "</T06>\n";
-                xml2 += "<T07>" + t07 + "</T07>\n";
-                xml2 += "<T08>" + t08 + "</T08>\n";
-                xml2 += "<T09>" + t09 + "</T09>\n";
-                xml2 += "<T10>" + t10 + "</T10>\n";
-                xml2 += "<T04VI>" + t04VI + "</T04VI>\n";
-                xml2 += "<AT006KEY>" + sKey + "</AT006KEY>\n";
+                xml2 += "<T01>" + System.Security.SecurityElement.Escape(t01) + "</T01>\n";
+                xml2 += "<T02>" + System.Security.SecurityElement.Escape(t02) + "</T02>\n";
+                xml2 += "<T03>" + System.Security.SecurityElement.Escape(t03) + "</T03>\n";
+                xml2 += "<T04>" + System.Security.SecurityElement.Escape(t04) + "</T04>\n";
+                xml2 += "<T05>" + System.Security.SecurityElement.Escape(t05) + "</T05>\n";
+                xml2 += "<T06>" + System.Security.SecurityElement.Escape(t06) + "</T06>\n";
+                xml2 += "<T07>" + System.Security.SecurityElement.Escape(t07) + "</T07>\n";
+                xml2 += "<T08>" + System.Security.SecurityElement.Escape(t08) + "</T08>\n";
+                xml2 += "<T09>" + System.Security.SecurityElement.Escape(t09) + "</T09>\n";
+                xml2 += "<T10>" + System.Security.SecurityElement.Escape(t10) + "</T10>\n";
+                xml2 += "<T04VI>" + System.Security.SecurityElement.Escape(t04VI) + "</T04VI>\n";
+                xml2 += "<AT006KEY>" + System.Security.SecurityElement.Escape(sKey) + "</AT006KEY>\n";
                 xml2 += "</record>\n";
 
             }
@@ -437,17 +437,17 @@ namespace IxraLia
             {
                 // Output records leave out AT006KEY.
                 xml3 += "<record type=\"1\" orgidx=\" - 1\">\n";
-                xml3 += "<T01>" + grp.t01 + "</T01>\n";
-                xml3 += "<T02>" + grp.t02 + "</T02>\n";
-                xml3 += "<T03>" + grp.t03 + "</T03>\n";
-                xml3 += "<T04>" + grp.t04 + "</T04>\n";
-                xml3 += "<T05>" + grp.t05 + "</T05>\n";
-                xml3 += "<T06>" + grp.t06 + "</T06>\n";
+                xml3 += "<T01>" + System.Security.SecurityElement.Escape(grp.t01) + "</T01>\n";
+                xml3 += "<T02>" + System.Security.SecurityElement.Escape(grp.t02) + "</T02>\n";
+                xml3 += "<T03>" + System.Security.SecurityElement.Escape(grp.t03) + "</T03>\n";
+                xml3 += "<T04>" + System.Security.SecurityElement.Escape(grp.t04) + "</T04>\n";
+                xml3 += "<T05>" + System.Security.SecurityElement.Escape(grp.t05) + "</T05>\n";
+                xml3 += "<T06>" + System.Security.SecurityElement.Escape(grp.t06) + "</T06>\n";
                 xml3 += "<T07>" + grp.t07 + "</T07>\n";
                 xml3 += "<T08>" + grp.t08 + "</T08>\n";
                 xml3 += "<T09>" + grp.t09 + "</T09>\n";
-                xml3 += "<T10>" + grp.t10 + "</T10>\n";
-                xml3 += "<T04VI>" + grp.t04VI + "</T04VI>\n";
+                xml3 += "<T10>" + System.Security.SecurityElement.Escape(grp.t10) + "</T10>\n";
+                xml3 += "<T04VI>" + System.Security.SecurityElement.Escape(grp.t04VI) + "</T04VI>\n";
                 xml3 += "</record>\n";
 
             }
