@@ -342,7 +342,9 @@ namespace IxraLia
                 // 1234-56-78901.
                 gridVat01Tab01Info[idxRow, 1] = new SourceGrid2.Cells.Real.Cell(string.Format("{0:###-##-#####}", Convert.ToDouble(bizNO)), null, stySubDataContent);
                 gridVat01Tab01Info[idxRow, 2] = new SourceGrid2.Cells.Real.Cell("", null, stySubDataContent);
-                gridVat01Tab01Info[idxRow, 2] = new SourceGrid2.Cells.Real.Cell(string.Format("{0:###-##-#####}", Convert.ToDouble(tBizNO)), null, stySubDataContent);
+                double dTBizNO;
+                if (double.TryParse(tBizNO, out dTBizNO))
+                    gridVat01Tab01Info[idxRow, 2] = new SourceGrid2.Cells.Real.Cell(string.Format("{0:###-##-#####}", dTBizNO), null, stySubDataContent);
                 idxRow++;
 
                 gridVat01Tab01Info.Rows[idxRow].Height = intRowHeight;
@@ -356,9 +358,11 @@ namespace IxraLia
                 // exactly, so a thirteen-digit number is not rounded.
                 gridVat01Tab01Info[idxRow, 1] = new SourceGrid2.Cells.Real.Cell(string.Format("{0:######-#######}", Convert.ToDouble(bubNO)), null, stySubDataContent);
                 gridVat01Tab01Info[idxRow, 2] = new SourceGrid2.Cells.Real.Cell("", null, stySubDataContent);
-                // As with the business number, the portal-side corporate number must be numeric
-                // text, or the conversion throws here.
-                gridVat01Tab01Info[idxRow, 2] = new SourceGrid2.Cells.Real.Cell(string.Format("{0:######-#######}", Convert.ToDouble(tBubNO)), null, stySubDataContent);
+                // As with the business number, the portal-side corporate number is shown only
+                // when it is numeric text; a sole proprietor has none.
+                double dTBubNO;
+                if (double.TryParse(tBubNO, out dTBubNO))
+                    gridVat01Tab01Info[idxRow, 2] = new SourceGrid2.Cells.Real.Cell(string.Format("{0:######-#######}", dTBubNO), null, stySubDataContent);
                 idxRow++;
 
                 gridVat01Tab01Info.Rows[idxRow].Height = intRowHeight;
