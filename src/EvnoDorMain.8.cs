@@ -5,6 +5,8 @@ using System.Security.Permissions;
 using System.Security.Cryptography;
 using System.Xml.Serialization;
 using System.Net.Mail;
+using System.Security;
+using System.Text.RegularExpressions;
 using SourceGrid2;
 
 namespace IxraLia
@@ -123,7 +125,7 @@ namespace IxraLia
 
                         // Compression runs once per set, after the whole XML string has been
                         // built.
-                        fs0001 = rstCompressStringWithBase64(fs0101);
+                        fs0001 = rstCompressStringWithBase64(escapeRecordValues(fs0101));
                     }
 
                     // This is the second set, read from gridFS01Tab03Sonik. It uses the same
@@ -181,7 +183,7 @@ namespace IxraLia
                         fs0102 += "    </dataset> \n ";
                         fs0102 += "</root> \n ";
 
-                        fs0002 = rstCompressStringWithBase64(fs0102);
+                        fs0002 = rstCompressStringWithBase64(escapeRecordValues(fs0102));
                     }
 
                     // This is the third set, read from gridFS01Tab04iik. The layout and column
@@ -236,7 +238,7 @@ namespace IxraLia
                         fs0103 += "    </dataset> \n ";
                         fs0103 += "</root> \n ";
 
-                        fs0003 = rstCompressStringWithBase64(fs0103);
+                        fs0003 = rstCompressStringWithBase64(escapeRecordValues(fs0103));
                     }
 
                     // This is the fourth set, and the first of the three gridFS01Tab05 to Tab07
@@ -289,7 +291,7 @@ namespace IxraLia
                         fs0104 += "    </dataset> \n ";
                         fs0104 += "</root> \n ";
 
-                        fs0004 = rstCompressStringWithBase64(fs0104);
+                        fs0004 = rstCompressStringWithBase64(escapeRecordValues(fs0104));
                     }
 
                     // This is the fifth set, from gridFS01Tab06Wonga2. It keeps the same layout,
@@ -342,7 +344,7 @@ namespace IxraLia
                         fs0105 += "    </dataset> \n ";
                         fs0105 += "</root> \n ";
 
-                        fs0005 = rstCompressStringWithBase64(fs0105);
+                        fs0005 = rstCompressStringWithBase64(escapeRecordValues(fs0105));
                     }
 
                     // This is the sixth set, from gridFS01Tab07Wonga3. It keeps the same layout,
@@ -395,7 +397,7 @@ namespace IxraLia
                         fs0106 += "    </dataset> \n ";
                         fs0106 += "</root> \n ";
 
-                        fs0006 = rstCompressStringWithBase64(fs0106);
+                        fs0006 = rstCompressStringWithBase64(escapeRecordValues(fs0106));
                     }
 
                     // This is the seventh and last set, from gridFS01Tab08Jabon. Its compressed
@@ -448,7 +450,7 @@ namespace IxraLia
                         fs0107 += "    </dataset> \n ";
                         fs0107 += "</root> \n ";
 
-                        fs0007 = rstCompressStringWithBase64(fs0107);
+                        fs0007 = rstCompressStringWithBase64(escapeRecordValues(fs0107));
                     }
 
                     // The segment is the info grid's cell [1,1] with every "-" removed, then " |
@@ -526,7 +528,7 @@ namespace IxraLia
 
                         // The compressed balance-sheet set for year two goes into fs0101, which is
                         // the first submit argument below.
-                        fs0101 = rstCompressStringWithBase64(fs0201);
+                        fs0101 = rstCompressStringWithBase64(escapeRecordValues(fs0201));
                     }
 
                     // The year-two income set: fs0202 is raw and fs0102 is compressed. It is
@@ -579,7 +581,7 @@ namespace IxraLia
                         fs0202 += "    </dataset> \n ";
                         fs0202 += "</root> \n ";
 
-                        fs0102 = rstCompressStringWithBase64(fs0202);
+                        fs0102 = rstCompressStringWithBase64(escapeRecordValues(fs0202));
                     }
 
                     // The year-two third set from gridFS02Tab04iik: fs0203 is raw and fs0103 is
@@ -632,7 +634,7 @@ namespace IxraLia
                         fs0203 += "    </dataset> \n ";
                         fs0203 += "</root> \n ";
 
-                        fs0103 = rstCompressStringWithBase64(fs0203);
+                        fs0103 = rstCompressStringWithBase64(escapeRecordValues(fs0203));
                     }
 
                     // The year-two fourth set from gridFS02Tab05Wonga1: fs0204 is raw and fs0104
@@ -685,7 +687,7 @@ namespace IxraLia
                         fs0204 += "    </dataset> \n ";
                         fs0204 += "</root> \n ";
 
-                        fs0104 = rstCompressStringWithBase64(fs0204);
+                        fs0104 = rstCompressStringWithBase64(escapeRecordValues(fs0204));
                     }
 
                     // The year-two fifth set from gridFS02Tab06Wonga2: fs0205 is raw and fs0105 is
@@ -738,7 +740,7 @@ namespace IxraLia
                         fs0205 += "    </dataset> \n ";
                         fs0205 += "</root> \n ";
 
-                        fs0105 = rstCompressStringWithBase64(fs0205);
+                        fs0105 = rstCompressStringWithBase64(escapeRecordValues(fs0205));
                     }
 
                     // The year-two sixth set from gridFS02Tab07Wonga3: fs0206 is raw and fs0106 is
@@ -791,7 +793,7 @@ namespace IxraLia
                         fs0206 += "    </dataset> \n ";
                         fs0206 += "</root> \n ";
 
-                        fs0106 = rstCompressStringWithBase64(fs0206);
+                        fs0106 = rstCompressStringWithBase64(escapeRecordValues(fs0206));
                     }
 
                     // The year-two seventh set from gridFS02Tab08Jabon: fs0207 is raw and fs0107
@@ -844,7 +846,7 @@ namespace IxraLia
                         fs0207 += "    </dataset> \n ";
                         fs0207 += "</root> \n ";
 
-                        fs0107 = rstCompressStringWithBase64(fs0207);
+                        fs0107 = rstCompressStringWithBase64(escapeRecordValues(fs0207));
                     }
 
                     // The segment is built the same way as year one, with the prefix taken from
@@ -918,7 +920,7 @@ namespace IxraLia
 
                         // The compressed year-three balance-sheet set is the first submit argument
                         // below.
-                        fs0201 = rstCompressStringWithBase64(fs0301);
+                        fs0201 = rstCompressStringWithBase64(escapeRecordValues(fs0301));
                     }
 
                     // The year-three income set: fs0302 is raw and fs0202 is compressed. It is
@@ -971,7 +973,7 @@ namespace IxraLia
                         fs0302 += "    </dataset> \n ";
                         fs0302 += "</root> \n ";
 
-                        fs0202 = rstCompressStringWithBase64(fs0302);
+                        fs0202 = rstCompressStringWithBase64(escapeRecordValues(fs0302));
                     }
 
                     // The year-three third set from gridFS03Tab04iik: fs0303 is raw and fs0203 is
@@ -1024,7 +1026,7 @@ namespace IxraLia
                         fs0303 += "    </dataset> \n ";
                         fs0303 += "</root> \n ";
 
-                        fs0203 = rstCompressStringWithBase64(fs0303);
+                        fs0203 = rstCompressStringWithBase64(escapeRecordValues(fs0303));
                     }
 
                     // The year-three fourth set from gridFS03Tab05Wonga1: fs0304 is raw and fs0204
@@ -1077,7 +1079,7 @@ namespace IxraLia
                         fs0304 += "    </dataset> \n ";
                         fs0304 += "</root> \n ";
 
-                        fs0204 = rstCompressStringWithBase64(fs0304);
+                        fs0204 = rstCompressStringWithBase64(escapeRecordValues(fs0304));
                     }
 
                     // The year-three fifth set from gridFS03Tab06Wonga2: fs0305 is raw and fs0205
@@ -1130,7 +1132,7 @@ namespace IxraLia
                         fs0305 += "    </dataset> \n ";
                         fs0305 += "</root> \n ";
 
-                        fs0205 = rstCompressStringWithBase64(fs0305);
+                        fs0205 = rstCompressStringWithBase64(escapeRecordValues(fs0305));
                     }
 
                     // The year-three sixth set from gridFS03Tab07Wonga3: fs0306 is raw and fs0206
@@ -1183,7 +1185,7 @@ namespace IxraLia
                         fs0306 += "    </dataset> \n ";
                         fs0306 += "</root> \n ";
 
-                        fs0206 = rstCompressStringWithBase64(fs0306);
+                        fs0206 = rstCompressStringWithBase64(escapeRecordValues(fs0306));
                     }
 
                     // The year-three seventh set from gridFS03Tab08Jabon: fs0307 is raw and fs0207
@@ -1236,7 +1238,7 @@ namespace IxraLia
                         fs0307 += "    </dataset> \n ";
                         fs0307 += "</root> \n ";
 
-                        fs0207 = rstCompressStringWithBase64(fs0307);
+                        fs0207 = rstCompressStringWithBase64(escapeRecordValues(fs0307));
                     }
 
                     // The seven year-three sets are submitted with year index 3. The segment has
@@ -1250,6 +1252,15 @@ namespace IxraLia
 
             // Returns all three segments together, even when no year was sent.
             return rpVal;
+        }
+
+        // Escapes the text inside each record field element so cell text is kept as character data.
+        private static string escapeRecordValues(string xml)
+        {
+            return Regex.Replace(xml,
+                "<(RPT_CD|DZ_ACC_CD|DZ_ACC_NM|NOM_DZ_ACC_NM|LEFT_VAL|RIGHT_VAL|MG_ACC_CD|MG_PACC_CD|MG_ACC_NM|NOM_MG_ACC_NM|MG_ACC_VAL|M_YN|MAPP_YN|USER_MAPP_YN)>(.*?)</\\1> \\n ",
+                m => "<" + m.Groups[1].Value + ">" + SecurityElement.Escape(m.Groups[2].Value) + "</" + m.Groups[1].Value + "> \n ",
+                RegexOptions.Singleline);
         }
     }
 }
