@@ -104,7 +104,7 @@ namespace IxraLia
 
                     // The compressed form, not the XML text, is what goes to submitFsData. If
                     // count01 were zero this would stay "" rather than hold an empty dataset.
-                    mgFsCompreeData01 = rstCompressStringWithBase64(mgFsData01);
+                    mgFsCompreeData01 = rstCompressStringWithBase64(escapeRecordValues(mgFsData01));
                 }
 
                 // This Tab03 dataset fills the second submitFsData slot. It is built after the
@@ -161,7 +161,7 @@ namespace IxraLia
                                 // Pairing only looks one row ahead in the same MG code column (2).
                                 // The two rows must be adjacent; a matching row further down is
                                 // not merged.
-                                String nextMgCode02 = nulltoString(gridFS01Tab03Sonik[i + 1, 2].Value);
+                                String nextMgCode02 = i + 1 < count02 ? nulltoString(gridFS01Tab03Sonik[i + 1, 2].Value) : "";
 
                                 // Both tests must pass before two rows merge. The MG code text
                                 // must match exactly, so "04100" (parsed as 4100) next to "4100"
@@ -253,7 +253,7 @@ namespace IxraLia
 
                     // The compression runs on the finished XML, so any merged pairs are already
                     // netted in what gets sent.
-                    mgFsCompreeData02 = rstCompressStringWithBase64(mgFsData02);
+                    mgFsCompreeData02 = rstCompressStringWithBase64(escapeRecordValues(mgFsData02));
                 }
 
                 // The third slot comes from the Tab04 grid, with the same fourteen columns and the
@@ -312,7 +312,7 @@ namespace IxraLia
                     mgFsData03 += "    </dataset> \n ";
                     mgFsData03 += "</root> \n ";
 
-                    mgFsCompreeData03 = rstCompressStringWithBase64(mgFsData03);
+                    mgFsCompreeData03 = rstCompressStringWithBase64(escapeRecordValues(mgFsData03));
                 }
 
                 // The fourth slot comes from Tab05; this and the next two blocks share the layout
@@ -368,7 +368,7 @@ namespace IxraLia
                     mgFsData04 += "    </dataset> \n ";
                     mgFsData04 += "</root> \n ";
 
-                    mgFsCompreeData04 = rstCompressStringWithBase64(mgFsData04);
+                    mgFsCompreeData04 = rstCompressStringWithBase64(escapeRecordValues(mgFsData04));
                 }
 
                 // The fifth slot comes from Tab06, and an empty grid sends "".
@@ -422,7 +422,7 @@ namespace IxraLia
                     mgFsData05 += "    </dataset> \n ";
                     mgFsData05 += "</root> \n ";
 
-                    mgFsCompreeData05 = rstCompressStringWithBase64(mgFsData05);
+                    mgFsCompreeData05 = rstCompressStringWithBase64(escapeRecordValues(mgFsData05));
                 }
 
                 // The sixth slot comes from Tab07.
@@ -477,7 +477,7 @@ namespace IxraLia
                     mgFsData06 += "    </dataset> \n ";
                     mgFsData06 += "</root> \n ";
 
-                    mgFsCompreeData06 = rstCompressStringWithBase64(mgFsData06);
+                    mgFsCompreeData06 = rstCompressStringWithBase64(escapeRecordValues(mgFsData06));
                 }
 
                 // The seventh and last slot comes from Tab08. It goes just before the year index
@@ -535,7 +535,7 @@ namespace IxraLia
 
                     // The last dataset of the year is compressed before submitFsData runs, so all
                     // seven arguments are ready in one call.
-                    mgFsCompreeData07 = rstCompressStringWithBase64(mgFsData07);
+                    mgFsCompreeData07 = rstCompressStringWithBase64(escapeRecordValues(mgFsData07));
                 }
 
                 // Every '-' is removed from the identifier, so "12-345" becomes "12345". The
@@ -610,7 +610,7 @@ namespace IxraLia
 
                     // Filled only when this grid has rows and is passed as the first slot for year
                     // index 2.
-                    mgFsCompreeData01 = rstCompressStringWithBase64(mgFsData01);
+                    mgFsCompreeData01 = rstCompressStringWithBase64(escapeRecordValues(mgFsData01));
                 }
 
                 String mgFsData02 = "";
@@ -667,7 +667,7 @@ namespace IxraLia
                     mgFsData02 += "    </dataset> \n ";
                     mgFsData02 += "</root> \n ";
 
-                    mgFsCompreeData02 = rstCompressStringWithBase64(mgFsData02);
+                    mgFsCompreeData02 = rstCompressStringWithBase64(escapeRecordValues(mgFsData02));
                 }
 
                 String mgFsData03 = "";
@@ -721,7 +721,7 @@ namespace IxraLia
                     mgFsData03 += "    </dataset> \n ";
                     mgFsData03 += "</root> \n ";
 
-                    mgFsCompreeData03 = rstCompressStringWithBase64(mgFsData03);
+                    mgFsCompreeData03 = rstCompressStringWithBase64(escapeRecordValues(mgFsData03));
                 }
 
                 String mgFsData04 = "";
@@ -774,7 +774,7 @@ namespace IxraLia
                     mgFsData04 += "    </dataset> \n ";
                     mgFsData04 += "</root> \n ";
 
-                    mgFsCompreeData04 = rstCompressStringWithBase64(mgFsData04);
+                    mgFsCompreeData04 = rstCompressStringWithBase64(escapeRecordValues(mgFsData04));
                 }
 
                 String mgFsData05 = "";
@@ -827,7 +827,7 @@ namespace IxraLia
                     mgFsData05 += "    </dataset> \n ";
                     mgFsData05 += "</root> \n ";
 
-                    mgFsCompreeData05 = rstCompressStringWithBase64(mgFsData05);
+                    mgFsCompreeData05 = rstCompressStringWithBase64(escapeRecordValues(mgFsData05));
                 }
 
                 String mgFsData06 = "";
@@ -880,7 +880,7 @@ namespace IxraLia
                     mgFsData06 += "    </dataset> \n ";
                     mgFsData06 += "</root> \n ";
 
-                    mgFsCompreeData06 = rstCompressStringWithBase64(mgFsData06);
+                    mgFsCompreeData06 = rstCompressStringWithBase64(escapeRecordValues(mgFsData06));
                 }
 
                 String mgFsData07 = "";
@@ -935,7 +935,7 @@ namespace IxraLia
 
                     // After this, all seven prior-year slots are set, either to compressed text or
                     // to "".
-                    mgFsCompreeData07 = rstCompressStringWithBase64(mgFsData07);
+                    mgFsCompreeData07 = rstCompressStringWithBase64(escapeRecordValues(mgFsData07));
                 }
 
                 // Year index 2 marks the prior-year submission. Its identifier is read from the
@@ -1007,7 +1007,7 @@ namespace IxraLia
                     mgFsData01 += "    </dataset> \n ";
                     mgFsData01 += "</root> \n ";
 
-                    mgFsCompreeData01 = rstCompressStringWithBase64(mgFsData01);
+                    mgFsCompreeData01 = rstCompressStringWithBase64(escapeRecordValues(mgFsData01));
                 }
 
                 String mgFsData02 = "";
@@ -1062,7 +1062,7 @@ namespace IxraLia
                     mgFsData02 += "    </dataset> \n ";
                     mgFsData02 += "</root> \n ";
 
-                    mgFsCompreeData02 = rstCompressStringWithBase64(mgFsData02);
+                    mgFsCompreeData02 = rstCompressStringWithBase64(escapeRecordValues(mgFsData02));
                 }
 
                 String mgFsData03 = "";
@@ -1115,7 +1115,7 @@ namespace IxraLia
                     mgFsData03 += "    </dataset> \n ";
                     mgFsData03 += "</root> \n ";
 
-                    mgFsCompreeData03 = rstCompressStringWithBase64(mgFsData03);
+                    mgFsCompreeData03 = rstCompressStringWithBase64(escapeRecordValues(mgFsData03));
                 }
 
                 String mgFsData04 = "";
@@ -1168,7 +1168,7 @@ namespace IxraLia
                     mgFsData04 += "    </dataset> \n ";
                     mgFsData04 += "</root> \n ";
 
-                    mgFsCompreeData04 = rstCompressStringWithBase64(mgFsData04);
+                    mgFsCompreeData04 = rstCompressStringWithBase64(escapeRecordValues(mgFsData04));
                 }
 
                 String mgFsData05 = "";
@@ -1221,7 +1221,7 @@ namespace IxraLia
                     mgFsData05 += "    </dataset> \n ";
                     mgFsData05 += "</root> \n ";
 
-                    mgFsCompreeData05 = rstCompressStringWithBase64(mgFsData05);
+                    mgFsCompreeData05 = rstCompressStringWithBase64(escapeRecordValues(mgFsData05));
                 }
 
                 String mgFsData06 = "";
@@ -1274,7 +1274,7 @@ namespace IxraLia
                     mgFsData06 += "    </dataset> \n ";
                     mgFsData06 += "</root> \n ";
 
-                    mgFsCompreeData06 = rstCompressStringWithBase64(mgFsData06);
+                    mgFsCompreeData06 = rstCompressStringWithBase64(escapeRecordValues(mgFsData06));
                 }
 
                 String mgFsData07 = "";
@@ -1329,7 +1329,7 @@ namespace IxraLia
 
                     // The last dataset is compressed before the final submitFsData call. After
                     // that the method only appends the closing '#'.
-                    mgFsCompreeData07 = rstCompressStringWithBase64(mgFsData07);
+                    mgFsCompreeData07 = rstCompressStringWithBase64(escapeRecordValues(mgFsData07));
                 }
 
                 // Year index 3. The seven datasets keep the same slot order as in the other two
