@@ -229,8 +229,9 @@ namespace IxraLia {
                 gridVat01Tab01Info.Rows[intIdx].Height = intRowHeight;
                 gridVat01Tab01Info[intIdx, 0] = new SourceGrid2.Cells.Real.Cell(" 법인등록번호", null, visCommon_S);
                 // The 13-digit pattern splits 6 and 7, e.g. 1101111234567 becomes
-                // "110111-1234567". An empty or non-numeric value throws as above.
-                gridVat01Tab01Info[intIdx, 1] = new SourceGrid2.Cells.Real.Cell(string.Format("{0:######-#######}", Convert.ToDouble(tax01_soncompanyregno)), null, visCommon_E);
+                // "110111-1234567". An empty or non-numeric value is shown as it is.
+                double dblTax01_soncompanyregno;
+                gridVat01Tab01Info[intIdx, 1] = new SourceGrid2.Cells.Real.Cell(double.TryParse(tax01_soncompanyregno, out dblTax01_soncompanyregno) ? string.Format("{0:######-#######}", dblTax01_soncompanyregno) : tax01_soncompanyregno, null, visCommon_E);
                 gridVat01Tab01Info[intIdx, 2] = new SourceGrid2.Cells.Real.Cell("", null, visCommon_E);
                 intIdx++;
                 gridVat01Tab01Info.Rows[intIdx].Height = intRowHeight;
@@ -411,7 +412,8 @@ namespace IxraLia {
                 intIdx++;
                 gridVat01Tab02Info.Rows[intIdx].Height = intRowHeight;
                 gridVat01Tab02Info[intIdx, 0] = new SourceGrid2.Cells.Real.Cell(" 법인등록번호", null, visCommon_S);
-                gridVat01Tab02Info[intIdx, 1] = new SourceGrid2.Cells.Real.Cell(string.Format("{0:######-#######}", Convert.ToDouble(tax21_soncompanyregno)), null, visCommon_E);
+                double dblTax21_soncompanyregno;
+                gridVat01Tab02Info[intIdx, 1] = new SourceGrid2.Cells.Real.Cell(double.TryParse(tax21_soncompanyregno, out dblTax21_soncompanyregno) ? string.Format("{0:######-#######}", dblTax21_soncompanyregno) : tax21_soncompanyregno, null, visCommon_E);
                 gridVat01Tab02Info[intIdx, 2] = new SourceGrid2.Cells.Real.Cell("", null, visCommon_E);
                 intIdx++;
                 gridVat01Tab02Info.Rows[intIdx].Height = intRowHeight;
@@ -585,7 +587,8 @@ namespace IxraLia {
                 intIdx++;
                 gridVat01Tab03Info.Rows[intIdx].Height = intRowHeight;
                 gridVat01Tab03Info[intIdx, 0] = new SourceGrid2.Cells.Real.Cell(" 법인등록번호", null, visCommon_S);
-                gridVat01Tab03Info[intIdx, 1] = new SourceGrid2.Cells.Real.Cell(string.Format("{0:######-#######}", Convert.ToDouble(tax31_soncompanyregno)), null, visCommon_E);
+                double dblTax31_soncompanyregno;
+                gridVat01Tab03Info[intIdx, 1] = new SourceGrid2.Cells.Real.Cell(double.TryParse(tax31_soncompanyregno, out dblTax31_soncompanyregno) ? string.Format("{0:######-#######}", dblTax31_soncompanyregno) : tax31_soncompanyregno, null, visCommon_E);
                 gridVat01Tab03Info[intIdx, 2] = new SourceGrid2.Cells.Real.Cell("", null, visCommon_E);
                 intIdx++;
                 gridVat01Tab03Info.Rows[intIdx].Height = intRowHeight;
@@ -758,7 +761,8 @@ namespace IxraLia {
                 intIdx++;
                 gridVat01Tab04Info.Rows[intIdx].Height = intRowHeight;
                 gridVat01Tab04Info[intIdx, 0] = new SourceGrid2.Cells.Real.Cell(" 법인등록번호", null, visCommon_S);
-                gridVat01Tab04Info[intIdx, 1] = new SourceGrid2.Cells.Real.Cell(string.Format("{0:######-#######}", Convert.ToDouble(tax41_soncompanyregno)), null, visCommon_E);
+                double dblTax41_soncompanyregno;
+                gridVat01Tab04Info[intIdx, 1] = new SourceGrid2.Cells.Real.Cell(double.TryParse(tax41_soncompanyregno, out dblTax41_soncompanyregno) ? string.Format("{0:######-#######}", dblTax41_soncompanyregno) : tax41_soncompanyregno, null, visCommon_E);
                 gridVat01Tab04Info[intIdx, 2] = new SourceGrid2.Cells.Real.Cell("", null, visCommon_E);
                 intIdx++;
                 gridVat01Tab04Info.Rows[intIdx].Height = intRowHeight;
