@@ -275,6 +275,13 @@ namespace IxraLia
             string tmpPer = Row.Cells[2].Value.ToString();
             string tmpJobGubn = Row.Cells[3].Value.ToString();
             
+            var oldJobGubn = Program.pgm.corpInfo.jobGubn;
+            var oldBizNo1 = Program.pgm.corpInfo.bizNo1;
+            var oldBizNo2 = Program.pgm.corpInfo.bizNo2;
+            var oldBizNo3 = Program.pgm.corpInfo.bizNo3;
+            var oldCorpNm = Program.pgm.corpInfo.corpNm;
+            var oldRpstvNm = Program.pgm.corpInfo.rpstvNm;
+
             // 1 is the default for corporate rows and 2 is used for individual rows.
             Program.pgm.corpInfo.jobGubn = 1;
             if (tmpJobGubn == "개인사업자")
@@ -290,7 +297,7 @@ namespace IxraLia
             string[] tmpBizNo = tmpBiz.Split('-');
 
             // These fields must be set before the Z1002 call because it builds bizNo from them.
-            // They keep the picked values even if the check fails.
+            // They are put back to their earlier values if the check fails.
             Program.pgm.corpInfo.bizNo1 = tmpBizNo[0];
             Program.pgm.corpInfo.bizNo2 = tmpBizNo[1];
             Program.pgm.corpInfo.bizNo3 = tmpBizNo[2];
@@ -301,6 +308,12 @@ namespace IxraLia
 
             if (!getBizDataFromHomeTax("Z1002"))
             {
+                Program.pgm.corpInfo.jobGubn = oldJobGubn;
+                Program.pgm.corpInfo.bizNo1 = oldBizNo1;
+                Program.pgm.corpInfo.bizNo2 = oldBizNo2;
+                Program.pgm.corpInfo.bizNo3 = oldBizNo3;
+                Program.pgm.corpInfo.corpNm = oldCorpNm;
+                Program.pgm.corpInfo.rpstvNm = oldRpstvNm;
                 return;
             }
             
