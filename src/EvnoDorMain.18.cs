@@ -344,9 +344,8 @@ namespace IxraLia
 									//// icube : 첫 4행은 빈행, 0,0값이 비어있을경우 첫 4행 삭제
 									WorkBook srcExcelFile = new WorkBook();
 									string after_xlsFullPath = "";
-									// Exceptions while adjusting the layout are swallowed. The
-									// upload then reads whatever file is already at the "_co.xls"
-									// path.
+									// An exception while adjusting the layout is shown, and
+									// nothing is posted.
 									try{
 
 										string xlsFullPath = "";
@@ -398,7 +397,11 @@ namespace IxraLia
 										// the adjusted layout.
 										srcExcelFile.write(after_xlsFullPath);
 
-									}catch(Exception e1){}
+									}catch(Exception e1){
+										System.Windows.Forms.MessageBox.Show(e1.Message);
+										rtnVal = "ERROR";
+										isContinueGo = false;
+									}
 
 
 								}//ICUBEEXCELPREVIEW
@@ -468,7 +471,11 @@ namespace IxraLia
 
 										srcExcelFile.write(after_xlsFullPath);
 
-									}catch(Exception e1){}
+									}catch(Exception e1){
+										System.Windows.Forms.MessageBox.Show(e1.Message);
+										rtnVal = "ERROR";
+										isContinueGo = false;
+									}
 
 
 								}//EXCELEXPORT
