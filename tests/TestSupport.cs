@@ -38,6 +38,8 @@ namespace IxraLia.Tests
             {
                 action();
                 Application.DoEvents();
+                // a window the action left open without waiting on it
+                dialogs.Answer();
                 return dialogs.Texts;
             }
         }
@@ -91,28 +93,36 @@ namespace IxraLia.Tests
         readonly List<Form> before = Application.OpenForms.Cast<Form>().ToList();
         readonly Timer timer = new Timer { Interval = 50 };
 
+        readonly bool withCaption;
+        readonly Func<Form, string> other;
+
         public Dialogs(bool withCaption = false, Func<Form, string> other = null)
         {
-            this.timer.Tick += (s, e) =>
-            {
-                foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Visible && !this.before.Contains(f)).ToList())
-                {
-                    if (open.GetType().Name == "MessageBoxForm")
-                    {
-                        this.Texts.Add((withCaption ? open.Text + ": " : "") + TestSupport.Field<string>(open, "msgbox_text"));
-                        bool yesNo = TestSupport.Field<MessageBoxButtons>(open, "msgbox_buttons") == MessageBoxButtons.YesNo;
-                        open.DialogResult = yesNo ? DialogResult.Yes : DialogResult.OK;
-                        continue;
-                    }
-                    string kept = other == null ? open.GetType().Name : other(open);
-                    if (kept != null)
-                    {
-                        this.Texts.Add(kept);
-                        open.Close();
-                    }
-                }
-            };
+            this.withCaption = withCaption;
+            this.other = other;
+            this.timer.Tick += (s, e) => this.Answer();
             this.timer.Start();
+        }
+
+        /// <summary>Answers or closes the windows opened since this began; the timer does it while a dialog waits.</summary>
+        public void Answer()
+        {
+            foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Visible && !this.before.Contains(f)).ToList())
+            {
+                if (open.GetType().Name == "MessageBoxForm")
+                {
+                    this.Texts.Add((this.withCaption ? open.Text + ": " : "") + TestSupport.Field<string>(open, "msgbox_text"));
+                    bool yesNo = TestSupport.Field<MessageBoxButtons>(open, "msgbox_buttons") == MessageBoxButtons.YesNo;
+                    open.DialogResult = yesNo ? DialogResult.Yes : DialogResult.OK;
+                    continue;
+                }
+                string kept = this.other == null ? open.GetType().Name : this.other(open);
+                if (kept != null)
+                {
+                    this.Texts.Add(kept);
+                    open.Close();
+                }
+            }
         }
 
         public void Dispose()
