@@ -167,6 +167,33 @@ namespace IxraLia.Tests
             Assert.Equal(new[] { "2022", "2023" }, this.RegisteredYears());
         }
 
+        [Fact]
+        public void StatementsWithUpperCaseExtensionsAreRead()
+        {
+            this.ToAttachFile("radDuzon");
+            this.AttachFs(1, 1, this.BalanceSheet("BS2023.XLS", 2023, "1,000,000"));
+            this.AttachFs(1, 2, this.Statement("IS2023.Xls", "제 5(당)기 2023년 1월 1일부터 2023년 12월 31일까지", "Ⅰ. 매출액||1,000,000", "상품매출|1,000,000", "당기순이익||1,000,000"));
+            this.Next();
+
+            Assert.Empty(this.messages);
+            Assert.Equal(new[] { "4000", "4001", "9400" }, this.Column(this.Get<SourceGrid.Grid>("gridFS01Tab03Sonik"), 2));
+            Assert.Equal("자료등록 완료하기", this.Get<Button>("btnRegNext").Text);
+        }
+
+        // The last income-statement row may be a sales account, with no row after it to pair with.
+        [Fact]
+        public void AnIncomeStatementEndingInASalesAccountIsRegistered()
+        {
+            this.ToAttachFile("radDuzon");
+            this.AttachFs(1, 1, this.BalanceSheet("bs2023.xls", 2023, "1,000,000"));
+            this.AttachFs(1, 2, this.Statement("is2023.xls", "제 5(당)기 2023년 1월 1일부터 2023년 12월 31일까지", "Ⅰ. 매출액||1,000,000", "상품매출|1,000,000"));
+            this.Next();
+            Assert.Equal(new[] { "4000", "4001" }, this.Column(this.Get<SourceGrid.Grid>("gridFS01Tab03Sonik"), 2));
+
+            this.Next();
+            this.AssertRegistered("2023");
+        }
+
         // J5: the standard-FS PDF is read by the server and registered like an export.
         [Fact]
         public void StandardFsPdfIsReadAndRegistered()
@@ -242,14 +269,16 @@ namespace IxraLia.Tests
 
         // J8: an account the server could not map is mapped in the preview through the mapping dialog, then the
         // year registers.
-        [Fact]
-        public void MappingChangedInThePreviewIsRegistered()
+        [Theory]
+        [InlineData("가지급금")]
+        [InlineData("R&D<선급>금")]
+        public void MappingChangedInThePreviewIsRegistered(string account)
         {
             this.ToAttachFile("radDuzon");
-            this.AttachFs(1, 1, this.BalanceSheet("bs.xls", 2023, "990,000", "가지급금|510,000"));
+            this.AttachFs(1, 1, this.BalanceSheet("bs.xls", 2023, "990,000", account + "|510,000"));
             this.Next();
             SourceGrid.Grid bs = this.Get<SourceGrid.Grid>("gridFS01Tab02Daecha");
-            int row = 2 + Array.IndexOf(this.Column(bs, 0), "가지급금");
+            int row = 2 + Array.IndexOf(this.Column(bs, 0), account);
             Assert.Equal("", bs[row, 2].Value);
 
             this.mappingPick = "1116";

@@ -157,11 +157,16 @@ namespace IxraLia.Tests
         /// <summary>J10: 2019년의 분기마다 전자신고파일(EUC-KR 글)을 그 분기 칸에 붙이고 홈택스 거래내역을 쓰기로 한 뒤 "다음".</summary>
         void AttachQuarterForPortalVat(params int[] quarters)
         {
+            this.AttachQuarterForPortalVat(2019, quarters);
+        }
+
+        void AttachQuarterForPortalVat(int year, int[] quarters)
+        {
             this.ToAttachFile("radVat");
             this.Check("radDzUseHometaxScraping");
             foreach (int q in quarters.Length == 0 ? new[] { 1 } : quarters)
             {
-                DateTime start = new DateTime(2019, q * 3 - 2, 1);
+                DateTime start = new DateTime(year, q * 3 - 2, 1);
                 string ers = Path.Combine(this.folder, "q" + q + ".101");
                 File.WriteAllBytes(ers, Encoding.GetEncoding(51949).GetBytes("V101|1234567890|" + start.ToString("yyyyMMdd") + "|" + start.AddMonths(3).AddDays(-1).ToString("yyyyMMdd") + "|가나상사|홍길동"));
                 this.SetText("txtDzIplusVat01Ers" + q + "FileFullPath", ers);
@@ -212,6 +217,25 @@ namespace IxraLia.Tests
             Assert.Equal("[등록완료]", this.Get<Label>("lblVatBungi01Result").Text);
             ConvServer.Submission vat = this.server.Store.Submissions(s => s.Kind == "B" && s.BizNo == "1234567890").Single();
             Assert.Equal(new[] { "Y", "2019년 1분기", "2|2|850000|70000|2|2|1200000|100000" }, new[] { vat.SuccYN, vat.Period, vat.Sums });
+        }
+
+        // A quarter the deadline table does not list keeps its invoices, and a business with no corporate number
+        // (a sole proprietor) still gets its preview.
+        [Fact]
+        public void J10_ASoleProprietorsQuarterAfter2020IsPreviewed()
+        {
+            this.Portal("companies.tsv",
+                "bizNo\tsignCert\ttxprNm\trprsTxprNm\tcrpno\trprsResno\titmNm\tbcNm\tldAdr\troadAdr\ttxprStatNm",
+                "123-45-67890\tCERT-GANA\t가나상사\t홍길동\t\t800101-1000000\t도매\t전자부품\t서울 중구 1\t서울 중구 을지로 1\t계속사업자");
+            this.Portal("invoices.tsv",
+                "bizNo\tsupByr\ttaxGb\twrtDt\tissueDt\tpartnerBizNo\tpartnerNm\tsupAmt\ttaxAmt",
+                "123-45-67890\t01\t01\t20210115\t20210115\t2148600001\t라마상사\t1000000\t100000");
+            this.AttachQuarterForPortalVat(2021, new[] { 1 });
+
+            Assert.True(this.Get<Panel>("panShowVatData").Visible);
+            Assert.Equal(new[] { "2021년  1분기" }, this.Get<TabControl>("tabVat01SubmitData").TabPages.Cast<TabPage>().Select(p => p.Text));
+            SourceGrid2.Grid sums = this.Get<SourceGrid2.Grid>("gridVat01Tab01SummarySum");
+            Assert.Equal(new[] { "0", "0", "1,000,000", "100,000" }, Enumerable.Range(1, 4).Select(c => Convert.ToString(sums[2, c].Value)));
         }
 
         [Theory]

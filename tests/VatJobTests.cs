@@ -238,6 +238,22 @@ namespace IxraLia.Tests
             Assert.False(this.Get<Panel>("panShowVatData").Visible);
         }
 
+        // The copy that is uploaded is written beside the ledger, never over it, whatever the case of its extension.
+        [Fact]
+        public void AnICubeLedgerWithAnUpperCaseExtensionIsConvertedAndKept()
+        {
+            this.ToAttachFile("radDuzonICUBE");
+            this.SetText("txtDzIplusVat01Ers1FileFullPath", this.Ers("q1.101", "20230101~20230331"));
+            string ledger = this.Ledger("LEDGER.XLS", new[] { new[] { "번호" }.Concat(DzHeads).ToArray() }, new[] { "1" }.Concat(Sale("2023-01-15", "1000000")).ToArray());
+            byte[] picked = File.ReadAllBytes(ledger);
+            this.SetText("txtDzIplusVat01ExcelFileFullPath", ledger);
+
+            this.Next();
+            Assert.Equal("자료등록 완료하기", this.Get<Button>("btnRegNext").Text);
+            Assert.Equal(picked, File.ReadAllBytes(ledger));
+            Assert.Equal("1000000|100000", string.Join("|", this.VatSubmissions().Single().Sums.Split('|').Skip(6)));
+        }
+
         [Fact]
         public void ALedgerOfAnUnknownLayoutIsRefusedBeforeAnyUpload()
         {
