@@ -6,7 +6,7 @@ using System.Windows.Forms;
 namespace IxraLia
 {
     /// <summary>
-    /// 양식·샘플과 인증확인 프로그램 내려받기, 원격지원 (J17). 내려받는 파일은 회사 서버의 /conv/down/ 아래에 있다.
+    /// 양식·샘플과 인증확인 프로그램 내려받기, 원격지원. 내려받는 파일은 회사 서버의 /conv/down/ 아래에 있다.
     /// </summary>
     public partial class EvnoDorMain : Form
     {

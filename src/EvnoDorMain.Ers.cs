@@ -9,7 +9,7 @@ using System.Xml;
 namespace IxraLia
 {
     /// <summary>
-    /// 전자신고(법인세/소득세/원천세) 자료등록, 기관제출, 등록/제출 결과조회, 세무대리인 확인자료 결제요청 (J13-J15)
+    /// 전자신고(법인세/소득세/원천세) 자료등록, 기관제출, 등록/제출 결과조회, 세무대리인 확인자료 결제요청
     /// </summary>
     public partial class EvnoDorMain : Form
     {
@@ -74,7 +74,7 @@ namespace IxraLia
 
         #endregion
 
-        #region 전자신고파일 분석 / 등록 (J13)
+        #region 전자신고파일 분석 / 등록
 
         /// <summary>
         /// 첨부한 전자신고파일(최대 12개)과 비밀번호를 CcErsExecFile.jsp 로 보내 분석한다. 성공하면
@@ -192,7 +192,7 @@ namespace IxraLia
 
         #endregion
 
-        #region 제출기관 선택 / 기관제출 (J13)
+        #region 제출기관 선택 / 기관제출
 
         // panSelectOrg 의 기관 체크박스 (chkNN기관코드)
         private List<CheckBox> selectOrgCheckBoxes()
@@ -344,7 +344,7 @@ namespace IxraLia
 
         #endregion
 
-        #region 자료등록 / 기관제출 결과조회 (J14)
+        #region 자료등록 / 기관제출 결과조회
 
         /// <summary>
         /// 결과조회 링크와 세무대리인의 확인자료 조회 단추를 연결한다 (EvnoDorMain_Load 에서).
@@ -467,7 +467,7 @@ namespace IxraLia
 
         #endregion
 
-        #region 세무대리인 확인자료 결제요청 (J15)
+        #region 세무대리인 확인자료 결제요청
 
         private void radCpaCertData_CheckedChanged(object sender, EventArgs e)
         {

@@ -9,7 +9,7 @@ using System.Xml;
 namespace IxraLia
 {
     /// <summary>
-    /// 재무제표(J4, J5, J7) 변환/미리보기/등록과 계정과목 맵핑(J8).
+    /// 재무제표 변환/미리보기/등록과 계정과목 맵핑.
     ///
     /// 서버 변환 결과(한 개년도)는 sendFSDataByDataSet, 표준재무제표 PDF, 엑셀서식 변환이 모두 같은 모양이다:
     ///   Z( INFO "#" D1 "#" ... "#" D7 )
@@ -88,7 +88,7 @@ namespace IxraLia
 
         #endregion
 
-        #region 더존/아이큐브/키컴 엑셀 (J4)
+        #region 더존/아이큐브/키컴 엑셀
 
         /// <summary>
         /// parseDzFsDataByDataSet 의 현재판: 같은 본문으로 개년도별 파일을 읽어 변환/미리보기 하고,
@@ -253,7 +253,7 @@ namespace IxraLia
                 {
                     grid[row, 0].View = noMappView;
                 }
-                // 맵핑 변경 (J8): 누른 그리드를 기억한 뒤 CellButton_Click 이 맵핑 창을 연다
+                // 맵핑 변경: 누른 그리드를 기억한 뒤 CellButton_Click 이 맵핑 창을 연다
                 grid[row, 4] = new SourceGrid.Cells.Button("변경");
                 SourceGrid.Cells.Controllers.Button mappButton = new SourceGrid.Cells.Controllers.Button();
                 mappButton.Executed += fsMappButton_Executed;
@@ -269,7 +269,7 @@ namespace IxraLia
         }
 
         /// <summary>
-        /// 재무상태표 그리드에서 계정 행을 두 번 누르면 그 행의 [변경] 버튼을 누른 것과 같다 (J8).
+        /// 재무상태표 그리드에서 계정 행을 두 번 누르면 그 행의 [변경] 버튼을 누른 것과 같다.
         /// </summary>
         private void gridFS01Tab02Daecha_MouseDoubleClick(object sender, MouseEventArgs e)
         {
@@ -344,7 +344,7 @@ namespace IxraLia
 
         #endregion
 
-        #region 표준재무제표 PDF (J5)
+        #region 표준재무제표 PDF
 
         /// <summary>
         /// 개년도별 표준재무제표 PDF(최대 10개)를 서버로 보내 읽히고, 그 결과로 미리보기를 만든다.
@@ -384,7 +384,7 @@ namespace IxraLia
 
         #endregion
 
-        #region 기타 회계프로그램 서식 / 회계프로그램 미사용 엑셀 (J7)
+        #region 기타 회계프로그램 서식 / 회계프로그램 미사용 엑셀
 
         /// <summary>
         /// 기타 회계프로그램의 재무제표 엑셀서식(개년도별 1개)을 회계프로그램 미사용 엑셀과 같은 서버 변환으로 읽어
@@ -457,7 +457,7 @@ namespace IxraLia
 
         #endregion
 
-        #region 계정과목 맵핑 (J8)
+        #region 계정과목 맵핑
 
         /// <summary>
         /// 맵핑 계정코드가 없거나 숫자가 아닌 행을 모은다. 없으면 "allClear".
@@ -506,7 +506,7 @@ namespace IxraLia
 
         #endregion
 
-        #region 등록과 결과 (J4)
+        #region 등록과 결과
 
         /// <summary>
         /// 한 개년도의 재무제표 7종(Z(XML))을 등록한다. 성공이면 "REGOK", 아니면 여러 줄의 오류 내용.

@@ -11,8 +11,8 @@ using System.Xml;
 namespace IxraLia
 {
     /// <summary>
-    /// 홈택스 스크래핑 라이브러리로 가져오는 자료: 표준재무제표 증명원 (J6), 홈택스 부가세 거래내역 (J10),
-    /// 세무대리인의 수임기업 선택 (J16).
+    /// 홈택스 스크래핑 라이브러리로 가져오는 자료: 표준재무제표 증명원, 홈택스 부가세 거래내역,
+    /// 세무대리인의 수임기업 선택.
     /// </summary>
     public partial class EvnoDorMain : Form
     {
@@ -94,7 +94,7 @@ namespace IxraLia
 
         #endregion
 
-        #region 표준재무제표 증명원 (J6)
+        #region 표준재무제표 증명원
 
         private void btnHometaxFSScrapStart_Click(object sender, EventArgs e)
         {
@@ -301,7 +301,7 @@ namespace IxraLia
 
         #endregion
 
-        #region 홈택스 부가세 거래내역 (J10)
+        #region 홈택스 부가세 거래내역
 
         // frmHometaxvat 의 분기 칸 (이름 + 슬롯 01~08)
         private TextBox vatBox(string name)
@@ -498,7 +498,7 @@ namespace IxraLia
 
         #endregion
 
-        #region 세무대리인의 수임기업 선택 (J16)
+        #region 세무대리인의 수임기업 선택
 
         /// <summary>
         /// 세무대리인이 재무자료 확인 및 검증 화면으로 가기 전에 수임기업 목록(subPopup41, Z1001)에서 제출할 기업을 고른다.

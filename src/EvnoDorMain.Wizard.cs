@@ -78,7 +78,7 @@ namespace IxraLia
                     // 세무대리인은 재무자료 확인 및 검증 정보를 입력한 뒤(입력완료) 기본정보로 간다.
                     if (radCpa.Checked)
                     {
-                        // 제출할 수임기업을 먼저 고른다 (J16).
+                        // 제출할 수임기업을 먼저 고른다.
                         if (!pickCpaClientCompany())
                         {
                             return;
@@ -443,7 +443,7 @@ namespace IxraLia
 
         #endregion
 
-        #region 첫 화면 : 제출자, 등록자료, 회계프로그램 (J1)
+        #region 첫 화면 : 제출자, 등록자료, 회계프로그램
 
         private void radCorp_CheckedChanged(object sender, EventArgs e)
         {
@@ -542,7 +542,7 @@ namespace IxraLia
 
         #endregion
 
-        #region 동의 화면 : 세무대리인 재무자료 확인 및 검증 (J2)
+        #region 동의 화면 : 세무대리인 재무자료 확인 및 검증
 
         private void btnCPACERTOK_Click(object sender, EventArgs e)
         {
@@ -557,7 +557,7 @@ namespace IxraLia
 
         #endregion
 
-        #region 기본정보 화면 (J3)
+        #region 기본정보 화면
 
         /// <summary>
         /// 업종코드 선택 : 업종코드와 업종명을 받아 읽기전용 칸에 넣는다.
@@ -729,7 +729,7 @@ namespace IxraLia
 
         #endregion
 
-        #region 기관선택 : 대표자 주민등록번호 확인 (J13)
+        #region 기관선택 : 대표자 주민등록번호 확인
 
         /// <summary>
         /// 대표자 주민등록번호(6자리-7자리)를 법인번호란에 넣고 확인창을 닫는다.

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace IxraLia
 {
     /// <summary>
-    /// 홈택스 부가세 자료(J10)의 값 보관용 폼. 화면에 띄우지 않고, 분기 슬롯 01~08(01~04 = 첫 해의 1~4분기,
+    /// 홈택스 부가세 자료의 값 보관용 폼. 화면에 띄우지 않고, 분기 슬롯 01~08(01~04 = 첫 해의 1~4분기,
     /// 05~08 = 둘째 해)마다 전자신고 파일 확인 결과, 스크래핑 자료, 매입/매출 금액을 TextBox.Text 로 담는다.
     /// </summary>
     public class frmHometaxScrapingVatData : Form

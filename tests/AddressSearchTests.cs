@@ -5,7 +5,7 @@ using static IxraLia.Tests.TestSupport;
 
 namespace IxraLia.Tests
 {
-    /// <summary>The address search dialog (J3, btnSearchAddr) against the conversion-server stand-in.</summary>
+    /// <summary>The address search dialog (btnSearchAddr) against the conversion-server stand-in.</summary>
     public class AddressSearchTests : ServerTest
     {
         [Fact]

@@ -10,7 +10,7 @@ using static IxraLia.Tests.TestSupport;
 namespace IxraLia.Tests
 {
     /// <summary>
-    /// J16 (a tax agent picks a client company in subPopup41, through the scraping stand-in) and the
+    /// The client pick (a tax agent picks a client company in subPopup41, through the scraping stand-in) and the
     /// agency checklist page subForm5.
     /// </summary>
     public class ClientPickTests

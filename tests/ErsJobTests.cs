@@ -12,8 +12,9 @@ using static IxraLia.Tests.TestSupport;
 namespace IxraLia.Tests
 {
     /// <summary>
-    /// J13-J15 from the program's start against the conversion-server stand-in: tax e-filing files registered and
-    /// submitted to agencies, the registration and agency results, the tax agent's statements and fee payment.
+    /// The tax e-filing jobs from the program's start against the conversion-server stand-in: tax e-filing files
+    /// registered and submitted to agencies, the registration and agency results, the tax agent's statements and fee
+    /// payment.
     /// </summary>
     public class ErsJobTests : ServerTest
     {
@@ -45,7 +46,7 @@ namespace IxraLia.Tests
             Field<RadioButton>(form, "radCrPr").Checked = true;
             Click(form, "btnRegNext_Click");
             Field<CheckBox>(form, "chkLicenseAgreed").Checked = true;
-            // The tax agent's client list (J16), modal, is closed (or, with no portal certificate, its download window).
+            // The tax agent's client list, modal, is closed (or, with no portal certificate, its download window).
             Messages(() => Click(form, "btnRegNext_Click"));
             if (taxAgent)
             {
@@ -90,7 +91,7 @@ namespace IxraLia.Tests
             return form;
         }
 
-        // J13: two corporate-tax files are analysed (one list item each), registered, and submitted to the two ticked
+        // Two corporate-tax files are analysed (one list item each), registered, and submitted to the two ticked
         // agencies; the result screen shows both fiscal years and the agency results search lists the four submissions.
         [Fact]
         public void TwoEFilingFilesAreRegisteredSubmittedToTwoAgenciesAndListedInTheAgencyResults()
@@ -147,7 +148,7 @@ namespace IxraLia.Tests
             Assert.Equal(5, Field<SourceGrid.Grid>(fresh, "grdResultSearchResult").Rows.Count);
         }
 
-        // J14: the main form's "자료등록 결과조회" finds the registration made before, and nothing for another number.
+        // The main form's "자료등록 결과조회" finds the registration made before, and nothing for another number.
         [Fact]
         public void RegistrationResultsFindTheEarlierRegistrationOnlyForItsBusinessNumber()
         {
@@ -166,7 +167,7 @@ namespace IxraLia.Tests
             Assert.Equal(1, grid.Rows.Count);
         }
 
-        // J15: the tax agent registers a file, lists it among the statements sent with its number, opens the viewer on
+        // The tax agent registers a file, lists it among the statements sent with its number, opens the viewer on
         // it, and requests the fee by message: the billing stand-in leaves it unpaid, and the list still shows 미확인.
         [Fact]
         public void TaxAgentListsTheStatementViewsItAndThePaymentRequestStaysUnpaid()

@@ -18,7 +18,7 @@ using static IxraLia.Tests.TestSupport;
 namespace IxraLia.Tests
 {
     /// <summary>
-    /// The financial-statement jobs (J4, J5, J7, J8) from the program's start through the wizard against the
+    /// The financial-statement jobs from the program's start through the wizard against the
     /// conversion-server stand-in, with statements the tests write (through the SmartXLS stand-in, or a PDF).
     /// </summary>
     public class FsJobTests : ServerTest
@@ -27,7 +27,7 @@ namespace IxraLia.Tests
 
         /// <summary>"caption: text" of each message box shown.</summary>
         readonly List<string> messages;
-        /// <summary>The account code the mapping dialog (J8) picks when it opens.</summary>
+        /// <summary>The account code the mapping dialog picks when it opens.</summary>
         string mappingPick;
 
         public FsJobTests()
@@ -113,7 +113,7 @@ namespace IxraLia.Tests
             return Enumerable.Range(2, grid.Rows.Count - 2).Select(r => grid[r, col].Value.ToString()).ToArray();
         }
 
-        /// <summary>The closing years the results search (J14) lists as 재무제표 for the company.</summary>
+        /// <summary>The closing years the results search lists as 재무제표 for the company.</summary>
         string[] RegisteredYears()
         {
             using (frmShowREGResult search = new frmShowREGResult(this.baseURL))
@@ -142,7 +142,7 @@ namespace IxraLia.Tests
             Assert.Empty(this.messages);
         }
 
-        // J4: two closing years of Duzon exports (balance sheet, and an income statement for year 1) are converted,
+        // Two closing years of Duzon exports (balance sheet, and an income statement for year 1) are converted,
         // previewed with their accounts mapped, registered, and then found by the results search.
         [Fact]
         public void DuzonStatementsAreMappedRegisteredAndFound()
@@ -194,7 +194,7 @@ namespace IxraLia.Tests
             this.AssertRegistered("2023");
         }
 
-        // J5: the standard-FS PDF is read by the server and registered like an export.
+        // The standard-FS PDF is read by the server and registered like an export.
         [Fact]
         public void StandardFsPdfIsReadAndRegistered()
         {
@@ -240,7 +240,7 @@ namespace IxraLia.Tests
             return path;
         }
 
-        // J7: the other-ERP FS template goes through the preview; the no-accounting-program Excel registers at once.
+        // The other-ERP FS template goes through the preview; the no-accounting-program Excel registers at once.
         [Fact]
         public void OtherErpTemplateIsPreviewedThenRegistered()
         {
@@ -267,7 +267,7 @@ namespace IxraLia.Tests
             Assert.Equal(new[] { "2023" }, this.RegisteredYears());
         }
 
-        // J8: an account the server could not map is mapped in the preview through the mapping dialog, then the
+        // An account the server could not map is mapped in the preview through the mapping dialog, then the
         // year registers.
         [Theory]
         [InlineData("가지급금")]

@@ -12,8 +12,8 @@ using static IxraLia.Tests.TestSupport;
 namespace IxraLia.Tests
 {
     /// <summary>
-    /// 홈택스 스크래핑 작업 J6 (표준재무제표 증명원 발급·등록), J10 (홈택스 부가세 거래내역), J16 (세무대리인의
-    /// 수임기업 선택), J18 (증명원 보기): 프로그램의 시작부터, 변환서버 대역(ConvServer)과 스크래핑 라이브러리 대역에
+    /// 홈택스 스크래핑 작업 (표준재무제표 증명원 발급·등록, 홈택스 부가세 거래내역, 세무대리인의 수임기업 선택,
+    /// 증명원 보기): 프로그램의 시작부터, 변환서버 대역(ConvServer)과 스크래핑 라이브러리 대역에
     /// 대고. 홈택스 자료는 테스트가 대역의 자료 폴더(BIZQ_PORTAL_DATA)에 쓴다.
     /// </summary>
     public class PortalJobTests : ServerTest
@@ -96,7 +96,7 @@ namespace IxraLia.Tests
             this.Answering(() => this.Get<Button>("btnRegNext").PerformClick());
         }
 
-        /// <summary>J1-J3: 사업자(법인)가 회계프로그램과 등록자료를 고르고, 동의하고, 회사 정보를 넣어 첨부파일 화면까지 간다.</summary>
+        /// <summary>사업자(법인)가 회계프로그램과 등록자료를 고르고, 동의하고, 회사 정보를 넣어 첨부파일 화면까지 간다.</summary>
         void ToAttachFile(string kindRadio)
         {
             this.Check("radCorp");
@@ -115,7 +115,7 @@ namespace IxraLia.Tests
             Assert.Equal("AttachFile", this.Get<string>("currentStage"));
         }
 
-        /// <summary>J6: 첨부파일 화면에서 표준재무제표 증명원 발급을 고르고, 2019년 12월 결산분을 "발급" 한다.</summary>
+        /// <summary>첨부파일 화면에서 표준재무제표 증명원 발급을 고르고, 2019년 12월 결산분을 "발급" 한다.</summary>
         void IssueStandardFs()
         {
             this.ToAttachFile("radFs");
@@ -126,7 +126,7 @@ namespace IxraLia.Tests
         }
 
         [Fact]
-        public void J6_TheStandardFsIssuedForAClosingYearIsRegistered()
+        public void TheStandardFsIssuedForAClosingYearIsRegistered()
         {
             this.IssueStandardFs();
             Assert.True(this.Get<CheckBox>("chkHomeTaxUSEYN01").Checked);
@@ -141,7 +141,7 @@ namespace IxraLia.Tests
         }
 
         [Fact]
-        public void J18_TheCertificateViewerShowsTheIssuedCertificate()
+        public void TheCertificateViewerShowsTheIssuedCertificate()
         {
             this.IssueStandardFs();
             Call(this.form, "btnShowMWData_Click", null, EventArgs.Empty);
@@ -154,7 +154,7 @@ namespace IxraLia.Tests
             Assert.Equal(new[] { "30000000", "20000000", "10000000", "40000000", "100000000", "100000000" }, grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[3].Value));
         }
 
-        /// <summary>J10: 2019년의 분기마다 전자신고파일(EUC-KR 글)을 그 분기 칸에 붙이고 홈택스 거래내역을 쓰기로 한 뒤 "다음".</summary>
+        /// <summary>2019년의 분기마다 전자신고파일(EUC-KR 글)을 그 분기 칸에 붙이고 홈택스 거래내역을 쓰기로 한 뒤 "다음".</summary>
         void AttachQuarterForPortalVat(params int[] quarters)
         {
             this.AttachQuarterForPortalVat(2019, quarters);
@@ -175,9 +175,9 @@ namespace IxraLia.Tests
             this.Next();
         }
 
-        // J10: two quarters without transactions have equal sums; each is registered as its own quarter.
+        // Two quarters without transactions have equal sums; each is registered as its own quarter.
         [Fact]
-        public void J10_TwoQuartersWithEqualSumsAreBothRegistered()
+        public void TwoPortalQuartersWithEqualSumsAreBothRegistered()
         {
             this.AttachQuarterForPortalVat(2, 3);
 
@@ -187,7 +187,7 @@ namespace IxraLia.Tests
         }
 
         [Fact]
-        public void J10_ThePortalTransactionsFillTheVatPreview()
+        public void ThePortalTransactionsFillTheVatPreview()
         {
             this.AttachQuarterForPortalVat();
 
@@ -222,7 +222,7 @@ namespace IxraLia.Tests
         // A quarter the deadline table does not list keeps its invoices, and a business with no corporate number
         // (a sole proprietor) still gets its preview.
         [Fact]
-        public void J10_ASoleProprietorsQuarterAfter2020IsPreviewed()
+        public void ASoleProprietorsPortalQuarterAfter2020IsPreviewed()
         {
             this.Portal("companies.tsv",
                 "bizNo\tsignCert\ttxprNm\trprsTxprNm\tcrpno\trprsResno\titmNm\tbcNm\tldAdr\troadAdr\ttxprStatNm",
@@ -241,7 +241,7 @@ namespace IxraLia.Tests
         [Theory]
         [InlineData(null, "frmDownloadInfotechLib")]
         [InlineData("{\"cert_nm\": \"다른상사\", \"file1\": \"CERT-OTHER\", \"file2\": \"KEY-OTHER\", \"cert_pw\": \"pw\"}", "조회에 사용되는 인증서가 조회하는 사업자의 인증서가 아니거나")]
-        public void J10_IsStoppedWhenTheLibraryFailsOrTheCertificateIsAnotherBusinesss(string certJson, string shown)
+        public void ThePortalVatIsStoppedWhenTheLibraryFailsOrTheCertificateIsOfAnotherBusiness(string certJson, string shown)
         {
             if (certJson == null)
             {
@@ -260,7 +260,7 @@ namespace IxraLia.Tests
         }
 
         [Fact]
-        public void J16_TheTaxAgentsChosenClientBecomesTheCurrentCompany()
+        public void TheTaxAgentsChosenClientBecomesTheCurrentCompany()
         {
             this.Check("radCpa");
             this.Next();

@@ -18,7 +18,7 @@ namespace IxraLia.Tests
             return Messages(action).FirstOrDefault();
         }
 
-        // J8: the mapping dialog loads the report's accounts from the server, the name search narrows them, and the
+        // The mapping dialog loads the report's accounts from the server, the name search narrows them, and the
         // picked row comes back as the six '#'-joined fields.
         [Fact]
         public void MappingDialogLoadsTheReportAccountsFiltersThemAndReturnsThePick()
@@ -54,7 +54,7 @@ namespace IxraLia.Tests
             }
         }
 
-        // J14: a VAT upload posted as the program posts it is listed for its business number, and an unknown number
+        // A VAT upload posted as the program posts it is listed for its business number, and an unknown number
         // lists nothing.
         [Fact]
         public void RegistrationResultsListTheSubmissionsHeldForABusinessNumber()

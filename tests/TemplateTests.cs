@@ -12,7 +12,7 @@ using static IxraLia.Tests.TestSupport;
 namespace IxraLia.Tests
 {
     /// <summary>
-    /// J17: a form downloaded from the conversion-server stand-in is read by the program's own path (J7), and the
+    /// A form downloaded from the conversion-server stand-in is read by the program's own path, and the
     /// VAT caution notice opens. Save dialogs are answered with a path in the test's folder, message boxes closed.
     /// </summary>
     public class TemplateTests : ServerTest
@@ -68,8 +68,8 @@ namespace IxraLia.Tests
             Assert.Equal("AttachFile", this.Get<string>("currentStage"));
         }
 
-        // J17 with J7: the other-ERP FS form saved from the attach screen, filled in as a user would, is converted
-        // into the preview by the program's own J7 path.
+        // The other-ERP FS form saved from the attach screen, filled in as a user would, is converted
+        // into the preview by the program's own path.
         [Fact]
         public void DownloadedFsFormIsReadByTheOtherErpPath()
         {
@@ -134,7 +134,7 @@ namespace IxraLia.Tests
             Assert.False(File.Exists(Path.Combine(this.folder, "BizQCertWin.exe")));
         }
 
-        // J17: with no web browser here, the remote-support page can't be opened: a message names its address and the
+        // With no web browser here, the remote-support page can't be opened: a message names its address and the
         // program goes on.
         [Fact]
         public void RemoteSupportPageThatCannotBeOpenedIsNamed()
@@ -145,7 +145,7 @@ namespace IxraLia.Tests
             Assert.True(TakesInput(this.form));
         }
 
-        // J17: the VAT caution button of the Duzon VAT attach screen opens the e-filing notice; its 확인 gives the main
+        // The VAT caution button of the Duzon VAT attach screen opens the e-filing notice; its 확인 gives the main
         // form back, and the notice opens again.
         [Fact]
         public void VatNoticeOpensAgainAfterItsOkButton()

@@ -11,7 +11,7 @@ using static IxraLia.Tests.TestSupport;
 namespace IxraLia.Tests
 {
     /// <summary>
-    /// 부가세 작업 J9 (더존 전자신고파일 + 매입매출장), J11 (케이컴), J12 (기타 ERP 양식): 프로그램의 시작부터
+    /// 부가세 작업 (더존 전자신고파일 + 매입매출장, 케이컴, 기타 ERP 양식): 프로그램의 시작부터
     /// 마법사를 따라 미리보기와 등록결과까지, 변환서버 대역(ConvServer)에 대고. 파일은 테스트가 만든다
     /// (전자신고파일은 과세기간이 적힌 글, 매입매출장은 SmartXLS 대역으로 쓴 .xls).
     /// </summary>
@@ -33,7 +33,7 @@ namespace IxraLia.Tests
             this.messages.AddRange(Messages(() => this.Get<Button>("btnRegNext").PerformClick()));
         }
 
-        /// <summary>J1-J3: 사업자가 부가세를 고르고, 동의하고, 회사 정보를 넣어 첨부파일 화면까지 간다.</summary>
+        /// <summary>사업자가 부가세를 고르고, 동의하고, 회사 정보를 넣어 첨부파일 화면까지 간다.</summary>
         void ToAttachFile(string erpRadio)
         {
             this.Check("radCorp");
@@ -122,7 +122,7 @@ namespace IxraLia.Tests
         }
 
         [Fact]
-        public void J9_OneYearReachesTheResultScreenWithEachQuarterRegistered()
+        public void OneYearReachesTheResultScreenWithEachQuarterRegistered()
         {
             this.ToAttachFile("radDuzon");
             this.SetText("txtDzIplusVat01Ers1FileFullPath", this.Ers("q1.101", "20230101~20230331"));
@@ -148,7 +148,7 @@ namespace IxraLia.Tests
         }
 
         [Fact]
-        public void J9_TwoYearsFillTheSecondYearTabs()
+        public void TwoYearsFillTheSecondYearTabs()
         {
             this.ToAttachFile("radDuzon");
             this.SetText("txtDzIplusVat01Ers1FileFullPath", this.Ers("y1q1.101", "20230101~20230331"));
@@ -171,7 +171,7 @@ namespace IxraLia.Tests
         }
 
         [Fact]
-        public void J11_KicomQuartersAreConvertedAndRegistered()
+        public void KicomQuartersAreConvertedAndRegistered()
         {
             this.ToAttachFile("radKicom");
             this.SetText("txtKicomVatErs1FileFullPath", this.Ers("k1.101", "20230101~20230331"));
@@ -190,7 +190,7 @@ namespace IxraLia.Tests
         }
 
         [Fact]
-        public void J12_OtherErpTemplateQuartersAreConvertedAndRegistered()
+        public void OtherErpTemplateQuartersAreConvertedAndRegistered()
         {
             this.ToAttachFile("radEtcErp");
             this.SetText("txtEtcErpVat01Ers1FileFullPath", this.Ers("e3.101", "20230701~20230930"));
@@ -206,7 +206,7 @@ namespace IxraLia.Tests
         }
 
         [Fact]
-        public void J7_NoProgramVatExcelFilesAreConvertedAndRegistered()
+        public void NoProgramVatExcelFilesAreConvertedAndRegistered()
         {
             this.ToAttachFile("useMCGExcel");
             this.SetText("txtMCGExcelVatFilePath01", this.Ledger("q1.xls", new[] { new[] { "일자", "거래처명", "사업자번호", "구분", "공급가액", "세액" } },

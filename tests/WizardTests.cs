@@ -9,7 +9,7 @@ using static IxraLia.Tests.TestSupport;
 namespace IxraLia.Tests
 {
     /// <summary>
-    /// J0-J3 : 프로그램의 시작부터 첫 화면, 동의, 기본정보를 지나 첨부파일 화면까지. 변환서버 대역(ConvServer)을
+    /// 프로그램의 시작부터 첫 화면, 동의, 기본정보를 지나 첨부파일 화면까지. 변환서버 대역(ConvServer)을
     /// 빈 포트에 띄우고 폼의 주소를 그리로 돌린다.
     /// </summary>
     public class WizardTests : ServerTest
@@ -65,7 +65,7 @@ namespace IxraLia.Tests
         {
             using (EvnoDorMain form = this.StartMainForm())
             {
-                // J1 : 사업자 직접제출, 회계프로그램, 등록자료
+                // 사업자 직접제출, 회계프로그램, 등록자료
                 Field<RadioButton>(form, "radCorp").Checked = true;
                 Field<RadioButton>(form, erpRadio).Checked = true;
                 if (erpRadio == "radEtcErp")
@@ -77,14 +77,14 @@ namespace IxraLia.Tests
                 Assert.Equal("ShowAgree", Field<string>(form, "currentStage"));
                 Assert.True(Field<Panel>(form, "panShowAgree").Visible);
 
-                // J2 : 동의하지 않으면 넘어가지 않는다.
+                // 동의하지 않으면 넘어가지 않는다.
                 Assert.NotEmpty(ClickNext(form));
                 Assert.Equal("ShowAgree", Field<string>(form, "currentStage"));
                 Field<CheckBox>(form, "chkLicenseAgreed").Checked = true;
                 Assert.Empty(ClickNext(form));
                 Assert.Equal("BaseInfoInput", Field<string>(form, "currentStage"));
 
-                // J3 : 사업자등록번호가 비면 등록하지 않는다.
+                // 사업자등록번호가 비면 등록하지 않는다.
                 Assert.NotEmpty(ClickNext(form));
                 Assert.Equal("BaseInfoInput", Field<string>(form, "currentStage"));
                 Assert.Null(this.server.Store.LastRegistration(""));

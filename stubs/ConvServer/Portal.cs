@@ -1,5 +1,5 @@
 // Endpoint of the conversion-server stand-in for the standard financial statements that the client fetches from the
-// tax portal (J6): /conv/FSV10/CcFsExecHometaxData.jsp. The client sends the certificate's company line
+// Tax portal: /conv/FSV10/CcFsExecHometaxData.jsp. The client sends the certificate's company line
 // (fsList = Z(사업자번호|법인번호|상호|대표자|시작일|종료일)), its account lines (fsDetail = Z(lines of
 // FS002|코드|표참조번호|항목명|금액, FS002 = 재무상태표, FS003 = the other statements)) and the compressed scrape
 // (fsScrapData). Each line is mapped on the mapping master by its name; the reply is one converted year as the
@@ -8,7 +8,7 @@
 //   Dn = "" or Z(root/dataset/record) with LABEL and the 14 fields the client registers
 //   (D1 재무상태표 11, D2 손익계산서 12, D3 이익잉여금처분계산서 13, D4 원가명세서 15, D7 자본변동표 14).
 // A certificate of another business, or one without its business year, is refused: "discord|" + Z(message).
-// It also registers the quarters of the portal VAT job (J10) that CcVatSubmitData receives: those were not converted
+// It also registers the quarters of the portal VAT job that CcVatSubmitData receives: those were not converted
 // here but checked (ScErsFileChk) and filled from the portal's transactions by the client.
 using System;
 using System.Collections.Generic;
@@ -23,7 +23,7 @@ namespace ConvServer
         static readonly string[] HometaxFsRptCds = { "11", "12", "13", "15", "15", "15", "14" };
 
         /// <summary>
-        /// CcVatSubmitData 의 홈택스 거래내역 분기 (J10): vatDetail = Z( Z(전자신고파일 확인 토큰) | AT002 | AT003 | AT006 ),
+        /// CcVatSubmitData 의 홈택스 거래내역 분기: vatDetail = Z( Z(전자신고파일 확인 토큰) | AT002 | AT003 | AT006 ),
         /// vatList = Z(매입/매출 거래처수|매수|공급가액|세액). 그 토큰으로 확인한 전자신고파일의 분기를 새 등록 건으로
         /// 둔다. 확인한 파일이 없으면 null.
         /// </summary>

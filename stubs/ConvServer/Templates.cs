@@ -1,4 +1,4 @@
-// Downloads of the conversion-server stand-in (J17): the Excel forms (양식) and samples the client saves, made
+// Downloads of the conversion-server stand-in: the Excel forms (양식) and samples the client saves, made
 // with NPOI from the layouts the readers take (the FS form read by CcFsExecFileMCGExcel in Fs.cs, for the
 // other-ERP and the no-program FS; the purchase/sales ledger read by Ledger in Vat.cs, under the VAT form
 // version the client checks in A1), and the remote-support page. The remote-support service and the
