@@ -239,7 +239,7 @@ namespace IxraLia
                                         // rows, and that block is removed before saving.
                                         if (cellVal_wb == "")
                                         {
-                                            wb.deleteRange(0, 0, 4, 26, 3);
+                                            wb.deleteRange(0, 0, 4, 26, SmartXLS.WorkBook.ShiftRows);
                                         }
 
 
@@ -322,7 +322,7 @@ namespace IxraLia
                                         // and is deleted across all used rows before saving.
                                         if (cellVal_wb == "번호")
                                         {
-                                            wb.deleteRange(0, 0, lastRow_wb, 0, 1);
+                                            wb.deleteRange(0, 0, lastRow_wb, 0, SmartXLS.WorkBook.ShiftHorizontal);
                                         }
 
 
@@ -746,7 +746,7 @@ namespace IxraLia
 
                                         if (cellVal_wb == "")
                                         {
-                                            wb.deleteRange(0, 0, 4, 26, 3);
+                                            wb.deleteRange(0, 0, 4, 26, SmartXLS.WorkBook.ShiftRows);
                                         }
 
 
@@ -817,7 +817,7 @@ namespace IxraLia
                                         }
                                         if (cellVal_wb == "번호")
                                         {
-                                            wb.deleteRange(0, 0, lastRow_wb, 0, 1);
+                                            wb.deleteRange(0, 0, lastRow_wb, 0, SmartXLS.WorkBook.ShiftHorizontal);
                                         }
 
 

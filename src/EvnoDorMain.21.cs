@@ -216,7 +216,7 @@ private string parseDzVatDataUseOriginalFile02()
                             {
                                 // A blank A1 marks the preview layout. Its leading block of rows 0
                                 // to 4 and columns 0 to 26 is removed before upload.
-                                workbook1.deleteRange(0, 0, 4, 26,  3);
+                                workbook1.deleteRange(0, 0, 4, 26, SmartXLS.WorkBook.ShiftRows);
                             }
 
                         // The output name always ends in "_co.xls". For example, "a.xls" and
@@ -287,7 +287,7 @@ private string parseDzVatDataUseOriginalFile02()
                             // removed over every used row.
                             if (cellValue01 == "번호")
                             {
-                                workbook1.deleteRange(0,  0,  lastRow1, 0, 1);
+                                workbook1.deleteRange(0, 0, lastRow1, 0, SmartXLS.WorkBook.ShiftHorizontal);
                             }
 
                         // The output name always ends in "_co.xls", as on the preview branch.
@@ -635,7 +635,7 @@ private string parseDzVatDataUseOriginalFileWithNotTrade01()
                                 {
                                     // A blank A1 marks the preview layout. Its leading block of
                                     // rows 0 to 4 and columns 0 to 26 is removed before upload.
-                                    workbook1.deleteRange(0, 0,  4, 26,  3);
+                                    workbook1.deleteRange(0, 0, 4, 26, SmartXLS.WorkBook.ShiftRows);
                                 }
 
                             // The output name always ends in "_co.xls". For example, "a.xls"
@@ -704,7 +704,7 @@ private string parseDzVatDataUseOriginalFileWithNotTrade01()
                                 // removed over every used row.
                                 if (cellValue01 == "번호")
                                 {
-                                    workbook1.deleteRange(0,   0,  lastRow1, 0, 1);
+                                    workbook1.deleteRange(0, 0, lastRow1, 0, SmartXLS.WorkBook.ShiftHorizontal);
                                 }
 
                             // The output name always ends in "_co.xls", as on the preview

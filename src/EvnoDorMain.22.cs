@@ -200,9 +200,8 @@ namespace IxraLia
 									{
 										// This only runs when cell A1 is blank after trimming. It
 										// deletes the block from row 0, column 0 through row 4,
-										// column 26 (19+7). The last argument, 3, is the SmartXLS
-										// shift mode.
-										wb.deleteRange(0, 0, 4, 19+7, 3);
+										// column 26 (19+7), shifting the rows below up.
+										wb.deleteRange(0, 0, 4, 19+7, WorkBook.ShiftRows);
 									}
 									
 									// Only the extension is replaced, whatever its case: "a.xls" and
@@ -281,7 +280,7 @@ namespace IxraLia
 										// This only runs when A1 reads "번호". It deletes column 0
 										// over every row up to LastRow, so the sheet starts with
 										// the first data column.
-										wb.deleteRange(0, 0, lastRow, 0, 1);
+										wb.deleteRange(0, 0, lastRow, 0, WorkBook.ShiftHorizontal);
 									}
 									
 									filePath = System.IO.Path.ChangeExtension(this.txtDzIplusVat02ExcelFileFullPath.Text, null) + "_co.xls";
