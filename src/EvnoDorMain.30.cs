@@ -32,22 +32,7 @@ namespace IxraLia
                     // A missing or locked file is shown here and this slot is not sent, while the
                     // remaining slots still go out. Failures during the upload and the reply are
                     // caught per slot below.
-                    byte[] buffer1 = null;
-                    try
-                    {
-                        System.IO.FileStream fs = new System.IO.FileStream(ersFileFullPath1, System.IO.FileMode.Open, System.IO.FileAccess.Read);
-                        buffer1 = new byte[fs.Length];
-                        // A single Read call is trusted to fill the whole buffer, and its return count
-                        // is not checked. The buffer length comes from fs.Length, so it must fit in an
-                        // int.
-                        fs.Read(buffer1, 0, buffer1.Length);
-                        fs.Close();
-                    }
-                    catch (Exception ex)
-                    {
-                        MessageBox.Show(ex.ToString());
-                        buffer1 = null;
-                    }
+                    byte[] buffer1 = readErsSlotFile(ersFileFullPath1);
 
                     string filename1 = System.IO.Path.GetFileName(ersFileFullPath1);
                     // The field name stays "ersFile_01" for every slot, and only the value passed
@@ -137,19 +122,7 @@ namespace IxraLia
                 {
                     // A file open failure in this slot is shown and only this slot is skipped, so
                     // slots 03 to 08 are still sent.
-                    byte[] buffer1 = null;
-                    try
-                    {
-                        System.IO.FileStream fs = new System.IO.FileStream(ersFileFullPath1, System.IO.FileMode.Open, System.IO.FileAccess.Read);
-                        buffer1 = new byte[fs.Length];
-                        fs.Read(buffer1, 0, buffer1.Length);
-                        fs.Close();
-                    }
-                    catch (Exception ex)
-                    {
-                        MessageBox.Show(ex.ToString());
-                        buffer1 = null;
-                    }
+                    byte[] buffer1 = readErsSlotFile(ersFileFullPath1);
 
                     string filename1 = System.IO.Path.GetFileName(ersFileFullPath1);
                     formData.Add("ersFile_01", new FileParameter(buffer1, filename1 + "_01_" + filename1, "101"));
@@ -213,19 +186,7 @@ namespace IxraLia
                 bool isData1Found = false;
                 if (ersFileFullPath1 != "")
                 {
-                    byte[] buffer1 = null;
-                    try
-                    {
-                        System.IO.FileStream fs = new System.IO.FileStream(ersFileFullPath1, System.IO.FileMode.Open, System.IO.FileAccess.Read);
-                        buffer1 = new byte[fs.Length];
-                        fs.Read(buffer1, 0, buffer1.Length);
-                        fs.Close();
-                    }
-                    catch (Exception ex)
-                    {
-                        MessageBox.Show(ex.ToString());
-                        buffer1 = null;
-                    }
+                    byte[] buffer1 = readErsSlotFile(ersFileFullPath1);
 
                     string filename1 = System.IO.Path.GetFileName(ersFileFullPath1);
                     formData.Add("ersFile_01", new FileParameter(buffer1, filename1 + "_01_" + filename1, "101"));
@@ -288,19 +249,7 @@ namespace IxraLia
                 bool isData1Found = false;
                 if (ersFileFullPath1 != "")
                 {
-                    byte[] buffer1 = null;
-                    try
-                    {
-                        System.IO.FileStream fs = new System.IO.FileStream(ersFileFullPath1, System.IO.FileMode.Open, System.IO.FileAccess.Read);
-                        buffer1 = new byte[fs.Length];
-                        fs.Read(buffer1, 0, buffer1.Length);
-                        fs.Close();
-                    }
-                    catch (Exception ex)
-                    {
-                        MessageBox.Show(ex.ToString());
-                        buffer1 = null;
-                    }
+                    byte[] buffer1 = readErsSlotFile(ersFileFullPath1);
 
                     string filename1 = System.IO.Path.GetFileName(ersFileFullPath1);
                     formData.Add("ersFile_01", new FileParameter(buffer1, filename1 + "_01_" + filename1, "101"));
@@ -364,19 +313,7 @@ namespace IxraLia
                 bool isData1Found = false;
                 if (ersFileFullPath1 != "")
                 {
-                    byte[] buffer1 = null;
-                    try
-                    {
-                        System.IO.FileStream fs = new System.IO.FileStream(ersFileFullPath1, System.IO.FileMode.Open, System.IO.FileAccess.Read);
-                        buffer1 = new byte[fs.Length];
-                        fs.Read(buffer1, 0, buffer1.Length);
-                        fs.Close();
-                    }
-                    catch (Exception ex)
-                    {
-                        MessageBox.Show(ex.ToString());
-                        buffer1 = null;
-                    }
+                    byte[] buffer1 = readErsSlotFile(ersFileFullPath1);
 
                     string filename1 = System.IO.Path.GetFileName(ersFileFullPath1);
                     formData.Add("ersFile_01", new FileParameter(buffer1, filename1 + "_01_" + filename1, "101"));
@@ -443,19 +380,7 @@ namespace IxraLia
                 bool isData1Found = false;
                 if (ersFileFullPath1 != "")
                 {
-                    byte[] buffer1 = null;
-                    try
-                    {
-                        System.IO.FileStream fs = new System.IO.FileStream(ersFileFullPath1, System.IO.FileMode.Open, System.IO.FileAccess.Read);
-                        buffer1 = new byte[fs.Length];
-                        fs.Read(buffer1, 0, buffer1.Length);
-                        fs.Close();
-                    }
-                    catch (Exception ex)
-                    {
-                        MessageBox.Show(ex.ToString());
-                        buffer1 = null;
-                    }
+                    byte[] buffer1 = readErsSlotFile(ersFileFullPath1);
 
                     string filename1 = System.IO.Path.GetFileName(ersFileFullPath1);
                     formData.Add("ersFile_01", new FileParameter(buffer1, filename1 + "_01_" + filename1, "101"));
@@ -517,19 +442,7 @@ namespace IxraLia
                 bool isData1Found = false;
                 if (ersFileFullPath1 != "")
                 {
-                    byte[] buffer1 = null;
-                    try
-                    {
-                        System.IO.FileStream fs = new System.IO.FileStream(ersFileFullPath1, System.IO.FileMode.Open, System.IO.FileAccess.Read);
-                        buffer1 = new byte[fs.Length];
-                        fs.Read(buffer1, 0, buffer1.Length);
-                        fs.Close();
-                    }
-                    catch (Exception ex)
-                    {
-                        MessageBox.Show(ex.ToString());
-                        buffer1 = null;
-                    }
+                    byte[] buffer1 = readErsSlotFile(ersFileFullPath1);
 
                     string filename1 = System.IO.Path.GetFileName(ersFileFullPath1);
                     formData.Add("ersFile_01", new FileParameter(buffer1, filename1 + "_01_" + filename1, "101"));
@@ -592,19 +505,7 @@ namespace IxraLia
                 bool isData1Found = false;
                 if (ersFileFullPath1 != "")
                 {
-                    byte[] buffer1 = null;
-                    try
-                    {
-                        System.IO.FileStream fs = new System.IO.FileStream(ersFileFullPath1, System.IO.FileMode.Open, System.IO.FileAccess.Read);
-                        buffer1 = new byte[fs.Length];
-                        fs.Read(buffer1, 0, buffer1.Length);
-                        fs.Close();
-                    }
-                    catch (Exception ex)
-                    {
-                        MessageBox.Show(ex.ToString());
-                        buffer1 = null;
-                    }
+                    byte[] buffer1 = readErsSlotFile(ersFileFullPath1);
 
                     string filename1 = System.IO.Path.GetFileName(ersFileFullPath1);
                     formData.Add("ersFile_01", new FileParameter(buffer1, filename1 + "_01_" + filename1, "101"));
@@ -659,6 +560,30 @@ namespace IxraLia
             // The empty string set at the start is returned whether or not any file was sent or
             // any upload failed.
             return returnValue;
+        }
+
+        /// <summary>
+        /// Reads one slot's file whole. A missing or locked file is shown and gives null, so the
+        /// caller skips that slot only.
+        /// </summary>
+        private byte[] readErsSlotFile(string ersFileFullPath)
+        {
+            try
+            {
+                System.IO.FileStream fs = new System.IO.FileStream(ersFileFullPath, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+                byte[] buffer = new byte[fs.Length];
+                // A single Read call is trusted to fill the whole buffer, and its return count
+                // is not checked. The buffer length comes from fs.Length, so it must fit in an
+                // int.
+                fs.Read(buffer, 0, buffer.Length);
+                fs.Close();
+                return buffer;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.ToString());
+                return null;
+            }
         }
     }
 }
