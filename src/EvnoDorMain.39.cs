@@ -194,16 +194,16 @@ namespace IxraLia
             //폼매개변수로 옳고 그름을 판별해서 결과값을 받아옴
             DialogResult result = frm.ShowDialog();
 
-            // Cleared before the result is checked, so cancelling the dialog leaves the address
-            // empty rather than keeping the old one.
-            cmbCORPLOCAL01.Text = "";
-            cmbCORPLOCAL02.Text = "";
-            txtDefCORPAddrZipCode.Text = "";
-            txtDefCORPAddrDetail.Text = "";
-            txtDefCORPAddrDetail2.Text = "";
             //OK가 반환되면 동작
             if (result == DialogResult.OK)
             {
+                // Cleared only once an address is picked, so cancelling the dialog keeps the old
+                // one.
+                cmbCORPLOCAL01.Text = "";
+                cmbCORPLOCAL02.Text = "";
+                txtDefCORPAddrZipCode.Text = "";
+                txtDefCORPAddrDetail.Text = "";
+                txtDefCORPAddrDetail2.Text = "";
                 //팝업창에 입력한 결과 리턴
                 string postNum = frm.ReturnValue1;
                 string addr1 = frm.ReturnValue2;

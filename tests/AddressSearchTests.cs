@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using IxraLia;
 using Xunit;
@@ -25,6 +27,21 @@ namespace IxraLia.Tests
             Assert.Equal(DialogResult.OK, frm.DialogResult);
             Assert.Equal(new[] { "35242", "대전광역시", "서구", "3층 301호", "둔산로 100 (대전광역시청)" },
                          new[] { frm.ReturnValue1, frm.ReturnValue2, frm.ReturnValue3, frm.ReturnValue4, frm.ReturnValue5 });
+        }
+
+        [Fact]
+        public void ClosingTheSearchWithoutAPickKeepsTheEnteredAddress()
+        {
+            this.StartMainForm();
+            this.SetText("txtDefCORPAddrZipCode", "35242");
+            this.SetText("cmbCORPLOCAL01", "대전광역시");
+            this.SetText("txtDefCORPAddrDetail", "둔산로 100");
+
+            List<string> opened = Messages(() => Call(this.form, "btnSearchAddr_Click", null, EventArgs.Empty));
+
+            Assert.Equal(new[] { "frm03SubSearchAddr" }, opened);
+            Assert.Equal(new[] { "35242", "대전광역시", "둔산로 100" },
+                         new[] { this.Get<TextBox>("txtDefCORPAddrZipCode").Text, this.Get<ComboBox>("cmbCORPLOCAL01").Text, this.Get<TextBox>("txtDefCORPAddrDetail").Text });
         }
     }
 }
