@@ -18,7 +18,8 @@ namespace IxraLia
 {
     public partial class frmShowMappCh : Form
     {
-        FsMappCh[] mappSrcData;
+        // Empty until a load returns records, so a search before that shows only the header.
+        FsMappCh[] mappSrcData = new FsMappCh[0];
 
         public string ReturnValue1 { get; set; }
         public string ReturnValue2 { get; set; }
@@ -458,7 +459,7 @@ namespace IxraLia
 
         private void filterMappingTable()
         {
-            // Needs mappSrcData from an earlier load; it is set to null whenever the dialog
+            // Filters the records of the last load; it is set to null whenever the dialog
             // returns a value.
             int arrCnt = mappSrcData.Length;
             int seqRowCnt = 0;

@@ -78,5 +78,19 @@ namespace IxraLia.Tests
                 Assert.Equal(new[] { true, true, true, false, false }, new[] { grid.Rows[0].Visible, grid.Rows[1].Visible, grid.Rows[2].Visible, grid.Rows[3].Visible, grid.Rows[4].Visible });
             }
         }
+
+        [Fact]
+        public void SearchAfterAnEmptyLoadShowsOnlyTheHeader()
+        {
+            using (var form = new frmShowMappCh())
+            {
+                Call(form, "showSettMappingTable", "");
+                Field<TextBox>(form, "txtAccNm").Text = "현금";
+
+                Call(form, "btnSrchMapp_Click", null, EventArgs.Empty);
+
+                Assert.Equal(1, Field<SourceGrid.Grid>(form, "grdFsMappCh").Rows.Count);
+            }
+        }
     }
 }
