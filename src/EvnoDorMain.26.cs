@@ -90,6 +90,7 @@ namespace IxraLia
                 else
                 {
                     MessageBox.Show("처리가능한 엑셀 파일이 아닙니다");
+                    return "IMPORTEXCELERROR";
                 }
 
                 wb1.Sheet = 0;
@@ -105,7 +106,8 @@ namespace IxraLia
                 intR1 = wb1.LastRow;
 
                 // Rows are walked from the bottom up so deleting a row does not shift an unvisited
-                // row into the current index. Row 0 is never checked or deleted.
+                // row into the current index. Row 0 is never checked or deleted. Each deletion
+                // moves the last row up by one.
                 for (int i1 = intR1; i1 > 0; i1--)
                 {
                     //빈 Cell이 나오므로 Row삭제 처리함
@@ -128,13 +130,14 @@ namespace IxraLia
                     if (str1 == "" && str2 == "" && str3 == "" && str4 == "" && str5 == "" && str6 == "")
                     {
                         wb1.deleteRange(i1, 0, i1, 10, 2);
+                        intR1--;
                     }
                 }
                 //과목을 찾아서
                 bool blC1 = false;
-                // The bound is the row count read before the deletions, so it does not shrink when
-                // rows are removed.
-                for (int i1 = 0; i1 < intR1; i1++)
+                // The bound is the last row left after the deletions, so the rows they emptied at
+                // the bottom are not filled.
+                for (int i1 = 0; i1 <= intR1; i1++)
                 {
                     str1 = wb1.getRichText(i1, 0);
                     str2 = wb1.getRichText(i1, 1);
