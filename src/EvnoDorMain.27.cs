@@ -288,9 +288,9 @@ namespace IxraLia
                 winCorpNm = SecurityElement.Escape(winCorpNm);
                 string rcnSlipCnt = drVat.GetValue(2).ToString().Replace("-", "");
                 // On the sales side the amounts come from the SELLAMT and SELLTAX columns (indexes
-                // 5 and 6). Removing "-" also drops a minus sign, so "-1500" becomes "1500".
-                string rcnPurAmt = drVat.GetValue(5).ToString().Replace("-", "");
-                string rcnPurVat = drVat.GetValue(6).ToString().Replace("-", "");
+                // 5 and 6). A partner whose returns outweigh its sales keeps its minus sign.
+                string rcnPurAmt = drVat.GetValue(5).ToString();
+                string rcnPurVat = drVat.GetValue(6).ToString();
                 if (winBizNo == "") { winBizNo = "9999999999"; }
 
 
@@ -362,8 +362,8 @@ namespace IxraLia
                 winCorpNm = SecurityElement.Escape(winCorpNm);
                 string rcnSlipCnt = dr3145.GetValue(2).ToString().Replace("-", "");
                 // Sales side again, so this reads columns 5 and 6.
-                string rcnPurAmt = dr3145.GetValue(5).ToString().Replace("-", "");
-                string rcnPurVat = dr3145.GetValue(6).ToString().Replace("-", "");
+                string rcnPurAmt = dr3145.GetValue(5).ToString();
+                string rcnPurVat = dr3145.GetValue(6).ToString();
                 if (winBizNo == "") { winBizNo = "9999999999"; }
 
 
@@ -431,8 +431,8 @@ namespace IxraLia
                 string rcnSlipCnt = dr2120.GetValue(2).ToString().Replace("-", "");
                 // On the purchase side the amounts come from BUYAMT and BUYTAX (indexes 3 and 4)
                 // instead of 5 and 6.
-                string rcnPurAmt = dr2120.GetValue(3).ToString().Replace("-", "");
-                string rcnPurVat = dr2120.GetValue(4).ToString().Replace("-", "");
+                string rcnPurAmt = dr2120.GetValue(3).ToString();
+                string rcnPurVat = dr2120.GetValue(4).ToString();
                 if (winBizNo == "") { winBizNo = "9999999999"; }
 
 
@@ -502,8 +502,8 @@ namespace IxraLia
                 winCorpNm = SecurityElement.Escape(winCorpNm);
                 string rcnSlipCnt = dr3110.GetValue(2).ToString().Replace("-", "");
                 // Purchase side, so this reads columns 3 and 4.
-                string rcnPurAmt = dr3110.GetValue(3).ToString().Replace("-", "");
-                string rcnPurVat = dr3110.GetValue(4).ToString().Replace("-", "");
+                string rcnPurAmt = dr3110.GetValue(3).ToString();
+                string rcnPurVat = dr3110.GetValue(4).ToString();
                 if (winBizNo == "") { winBizNo = "9999999999"; }
 
 
