@@ -241,13 +241,13 @@ namespace IxraLia
                     //엑셀엔 강의과목이었지만 서버에선 사업장명으로 파일을 읽기때문에 convert 해줘야함.
                     strClassName = "과목";
 
-                    // The From and To strings are built from the same parts, so the range shows
-                    // the same year/month/day on both sides of "~". The prior-period strings are
-                    // labelled "(당)기" here as well.
-                    strTimeFrom = "제" + strTimeFromTerm + "(당)기[" + strTimeFromYear + "/" + strTimeFromMonth + "/" + strTimeFromDay + "~" + strTimeFromYear + "/" + strTimeFromMonth + "/" + strTimeFromDay + "]";
-                    strTimeTo = "제" + strTimeFromTerm + "(당)기[" + strTimeFromYear + "/" + strTimeFromMonth + "/" + strTimeFromDay + "~" + strTimeFromYear + "/" + strTimeFromMonth + "/" + strTimeFromDay + "]";
-                    strNextTimeFrom = "제" + strNextTimeFromTerm + "(당)기[" + strNextTimeFromYear + "/" + strNextTimeFromMonth + "/" + strNextTimeFromDay + "~" + strNextTimeFromYear + "/" + strNextTimeFromMonth + "/" + strNextTimeFromDay + "]";
-                    strNextTimeTo = "제" + strNextTimeFromTerm + "(당)기[" + strNextTimeFromYear + "/" + strNextTimeFromMonth + "/" + strNextTimeFromDay + "~" + strNextTimeFromYear + "/" + strNextTimeFromMonth + "/" + strNextTimeFromDay + "]";
+                    // The From and To strings are the same range, from the heading's first date
+                    // ("…부터") to the one after it ("…까지"). The prior-period strings are labelled
+                    // "(전)기".
+                    strTimeFrom = "제" + strTimeFromTerm + "(당)기[" + strTimeFromYear + "/" + strTimeFromMonth + "/" + strTimeFromDay + "~" + fsPeriodEndDate(strTimeFrom, i5, strTimeFromYear + "/" + strTimeFromMonth + "/" + strTimeFromDay) + "]";
+                    strTimeTo = strTimeFrom;
+                    strNextTimeFrom = "제" + strNextTimeFromTerm + "(전)기[" + strNextTimeFromYear + "/" + strNextTimeFromMonth + "/" + strNextTimeFromDay + "~" + fsPeriodEndDate(strNextTimeFrom, i10, strNextTimeFromYear + "/" + strNextTimeFromMonth + "/" + strNextTimeFromDay) + "]";
+                    strNextTimeTo = strNextTimeFrom;
 
                     //두번째 행 열 이름
                     string strClassName2 = "과목";   //강의과목
@@ -328,5 +328,22 @@ namespace IxraLia
             return rstStr;
         }
 
+        /// <summary>
+        /// The end date ("yyyy/M/d") of a period heading with its spaces removed, such as
+        /// "제5(당)기2023년1월1일부터2023년12월31일까지": the 년, 월 and 일 after the start date's 일 at
+        /// startDay. A heading with one date ("…현재") ends on that date, startDate.
+        /// </summary>
+        private string fsPeriodEndDate(string heading, int startDay, string startDate)
+        {
+            int year = heading.IndexOf("년", startDay + 1);
+            int month = heading.IndexOf("월", startDay + 1);
+            int day = heading.IndexOf("일", startDay + 1);
+            if (startDay < 0 || year < 0 || month < year || day < month)
+            {
+                return startDate;
+            }
+            string endYear = heading.Substring(startDay + 1, year - startDay - 1);
+            return endYear.Substring(Math.Max(0, endYear.Length - 4)) + "/" + heading.Substring(year + 1, month - year - 1) + "/" + heading.Substring(month + 1, day - month - 1);
+        }
     }
 }

@@ -194,6 +194,36 @@ namespace IxraLia.Tests
             this.AssertRegistered("2023");
         }
 
+        /// <summary>A statement as the accounting program's preview saves it: its headings and "과목" placed at (row, col).</summary>
+        string PreviewStatement(string name, params object[] cells)
+        {
+            SmartXLS.WorkBook book = new SmartXLS.WorkBook();
+            for (int i = 0; i < cells.Length; i += 3)
+            {
+                book.setText((int)cells[i], (int)cells[i + 1], (string)cells[i + 2]);
+            }
+            string path = Path.Combine(this.folder, name);
+            book.write(path);
+            return path;
+        }
+
+        [Fact]
+        public void PreviewStatementsHeadEachPeriodWithItsOwnRangeAndLabel()
+        {
+            string income = this.PreviewStatement("is.xls", 2, 1, "제 5(당)기 2022년 7월 1일부터 2023년 6월 30일까지",
+                3, 1, "제 4(전)기 2021년 7월 1일부터 2022년 6월 30일까지", 7, 0, "과 목", 8, 0, "Ⅰ. 매출액", 9, 0, "");
+            string balance = this.PreviewStatement("bs.xls", 2, 1, "제 5기 2023년 6월 30일 현재", 4, 1, "제 4기 2022년 6월 30일 현재",
+                8, 0, "과목", 9, 0, "Ⅰ. 유동자산", 10, 0, "");
+
+            string incomeXml = (string)Call(this.form, "rstDecompressStringWithBase64", Call(this.form, "readExcelAndMakeXmlByDataSetBELTATIA", "", income));
+            string balanceXml = (string)Call(this.form, "rstDecompressStringWithBase64", Call(this.form, "readExcelAndMakeXmlByDataSetDAECHA", "", balance));
+
+            Assert.Contains("<E3>제5(당)기[2022/7/1~2023/6/30]</E3>", incomeXml);
+            Assert.Contains("<E5>제4(전)기[2021/7/1~2022/6/30]</E5>", incomeXml);
+            Assert.Contains("<E3>제5(당)기[2023/6/30~2023/6/30]</E3>", balanceXml);
+            Assert.Contains("<E5>제4(전)기[2022/6/30~2022/6/30]</E5>", balanceXml);
+        }
+
         // The standard-FS PDF is read by the server and registered like an export.
         [Fact]
         public void StandardFsPdfIsReadAndRegistered()
