@@ -232,11 +232,12 @@ namespace IxraLia
                     과목 = "과목";
                     // Each range runs from the heading's first date to the date after it; a heading
                     // with one date ("…현재") gives that date on both sides of "~". The current
-                    // period's two headers are labelled "(당)기" and the prior period's "(전)기".
+                    // period's two headers are labelled "(당)기" and the prior period's "(전)기";
+                    // each period's two headers are the same.
                     기_반기시작일 = "제" + 당기기수 + "(당)기[" + 시작일_연 + "/" + 시작일_월 + "/" + 시작일_일 + "~" + fsPeriodEndDate(기수시작일, check5, 시작일_연 + "/" + 시작일_월 + "/" + 시작일_일) + "]";
-                    기_분기시작일 = "제" + 당기기수 + "(당)기[" + 시작일_연 + "/" + 시작일_월 + "/" + 시작일_일 + "~" + fsPeriodEndDate(기수시작일, check5, 시작일_연 + "/" + 시작일_월 + "/" + 시작일_일) + "]";
+                    기_분기시작일 = 기_반기시작일;
                     전기_반기시작일 = "제" + 기수종료일 + "(전)기[" + 종료일_연 + "/" + 종료일_월 + "/" + 종료일_일 + "~" + fsPeriodEndDate(결산일시작일, check10, 종료일_연 + "/" + 종료일_월 + "/" + 종료일_일) + "]";
-                    전기_분기시작일 = "제" + 기수종료일 + "(전)기[" + 종료일_연 + "/" + 종료일_월 + "/" + 종료일_일 + "~" + fsPeriodEndDate(결산일시작일, check10, 종료일_연 + "/" + 종료일_월 + "/" + 종료일_일) + "]";
+                    전기_분기시작일 = 전기_반기시작일;
 
                     항목1 = "과목";
                     항목2 = "금액";
